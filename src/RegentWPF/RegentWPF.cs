@@ -1,0 +1,922 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
+using System.Windows.Documents;
+
+namespace RegentWPF
+{
+    internal partial class Module1
+    {
+        internal static unsafe sbyte* range_iterator_pointer(boost.oj* c)
+        {
+            sbyte* d = cau(c);
+            return d;
+        }
+        internal static unsafe std.of* erase_range(std.of* c, std.aj* Input, std.of From, std.of To)
+        {
+            std.of* d;
+            std.cy e;
+            std.cy f = To;
+            e = From;
+            ctw(Input, c, e, f);
+            d = c;
+            return d;
+        }
+        internal static unsafe void insert_range(std.aj* Input, std.of At, std.oh Begin, std.oh End)
+        {
+            std.cy c = At;
+            ccy(Input, c, Begin, End);
+        }
+        internal static unsafe sbyte* empty_range_begin(boost.algorithm.detail.og* c)
+        {
+            sbyte* d = empty_container_begin(c);
+            return d;
+        }
+        internal static unsafe sbyte* empty_range_end(boost.algorithm.detail.og* c)
+        {
+            sbyte* d = empty_container_end(c);
+            return d;
+        }
+        internal static unsafe std.oy* convert_allocator(std.oy* c, std.be* d)
+        {
+            return c;
+        }
+        internal static unsafe void destroy_pointer(sbyte** _Ptr)
+        {
+        }
+        internal static unsafe std.eg* convert_allocator(std.eg* c, std.be* d)
+        {
+            return c;
+        }
+        internal static unsafe sbyte* empty_container_begin(boost.algorithm.detail.og* c)
+        {
+            sbyte* d = (sbyte*)0;
+            return d;
+        }
+        internal static unsafe sbyte* empty_container_end(boost.algorithm.detail.og* c)
+        {
+            sbyte* d = (sbyte*)0;
+            return d;
+        }
+        internal static unsafe sbyte* const_iterator_value(std.oh* c)
+        {
+            sbyte* d = cdh((std.oi*)c);
+            return d;
+        }
+        internal static unsafe uint max_size(std.oq* c)
+        {
+            uint d = cuh((std.be*)((byte*)c + 12));
+            return d;
+        }
+        internal static unsafe sbyte** allocate_pointers(std.oy* c, uint _Count)
+        {
+            sbyte** d = cdt(_Count, (sbyte*)0);
+            return d;
+        }
+        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* c, sbyte** d)
+        {
+            std.random_access_iterator_tag* e = c;
+            return e;
+        }
+        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* c, std.oh* d)
+        {
+            std.random_access_iterator_tag* e = c;
+            return e;
+        }
+        internal static unsafe void replace_range(std.aj* c, std.cy _Where, std.oh _First, std.oh _Last, std.input_iterator_tag __unnamed003)
+        {
+            ceh(c, _Where, _Where, _First, _Last);
+        }
+        internal static unsafe int iterator_difference(std.oi* c, std.oi* _Right)
+        {
+            if (!bjj((std._Iterator_base_aux*)c) || !bjf((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
+            {
+                _invalid_parameter_noinfo();
+            }
+            int e;
+            if ((uint)(*(int*)((byte*)_Right + 4)) <= (uint)(*(int*)((byte*)c + 4)))
+            {
+                e = *(int*)((byte*)c + 4) - *(int*)((byte*)_Right + 4);
+            }
+            else
+            {
+                e = -(*(int*)((byte*)_Right + 4) - *(int*)((byte*)c + 4));
+            }
+            int d = e;
+            return d;
+        }
+        internal static unsafe std.oh* advance_iterator(std.oh* c, int _Off)
+        {
+            advance_const_iterator((std.oi*)c, _Off);
+            std.oh* d = c;
+            return d;
+        }
+        internal static unsafe std.oi* advance_const_iterator(std.oi* c, int _Off)
+        {
+            if (!bjj((std._Iterator_base_aux*)c))
+            {
+                _invalid_parameter_noinfo();
+            }
+            if ((uint)(*(int*)((byte*)c + 4) + _Off) > (uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)bji((std._Iterator_base_aux*)c) + 28)) || (uint)(*(int*)((byte*)c + 4) + _Off) < (uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 24)))
+            {
+                _invalid_parameter_noinfo();
+            }
+            *(int*)((byte*)c + 4) = *(int*)((byte*)c + 4) + _Off;
+            std.oi* d = c;
+            return d;
+        }
+        internal static unsafe sbyte* checked_base(std.of* _It)
+        {
+            sbyte* c;
+            std._Different_checked_iterator_base_type_tag d = new std._Different_checked_iterator_base_type_tag();
+            c = checked_base(_It, d);
+            return c;
+        }
+        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* c, std.of* d, std.of* e)
+        {
+            std.random_access_iterator_tag* f = c;
+            return f;
+        }
+        internal static unsafe std._Scalar_ptr_iterator_tag pointer_category(std.of* c, std.of* d)
+        {
+            std._Scalar_ptr_iterator_tag e, f;
+            f = new std._Scalar_ptr_iterator_tag();
+            e = f;
+            return e;
+        }
+        internal static unsafe std.of* range_begin(std.of* c, boost.oe* r)
+        {
+            range_begin_impl(c, r);
+            std.of* d = c;
+            return d;
+        }
+        internal static unsafe std.of* range_end(std.of* c, boost.oe* r)
+        {
+            range_end_impl(c, r);
+            std.of* d = c;
+            return d;
+        }
+        internal static unsafe sbyte** unchecked_base(sbyte*** _It)
+        {
+            sbyte** c;
+            std._Unchanged_checked_iterator_base_type_tag d = new std._Unchanged_checked_iterator_base_type_tag();
+            c = unchecked_base(_It, d);
+            return c;
+        }
+        internal static unsafe std._Scalar_ptr_iterator_tag pointer_category(sbyte*** c, sbyte*** d)
+        {
+            std._Scalar_ptr_iterator_tag e, f;
+            f = new std._Scalar_ptr_iterator_tag();
+            e = f;
+            return e;
+        }
+        internal static unsafe sbyte** copy_pointers(sbyte** _First, sbyte** _Last, sbyte** _Dest, std.oy* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+        {
+            uint c = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
+            sbyte** d;
+            sbyte** e = (sbyte**)((byte*)_Dest + (int)(c * 4u));
+            if (c > 0u)
+            {
+                memmove_s((void*)_Dest, c * 4u, (void*)_First, c * 4u);
+            }
+            d = e;
+            return d;
+        }
+        internal static unsafe void fill_pointers(sbyte** _First, uint _Count, sbyte** _Val, std.oy* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+        {
+            ceq(_First, _Count, _Val);
+        }
+        internal static unsafe void destroy_pointers(sbyte** _First, sbyte** _Last, std.oy* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+        {
+        }
+        internal static unsafe sbyte* checked_base(std.of* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
+        {
+            sbyte* c = string_iterator_pointer(_It);
+            return c;
+        }
+        internal static unsafe std.of* range_begin_impl(std.of* d, boost.oe* c)
+        {
+            cbi(c, d);
+            std.of* e = d;
+            return e;
+        }
+        internal static unsafe std.of* range_end_impl(std.of* d, boost.oe* c)
+        {
+            cbj(c, d);
+            std.of* e = d;
+            return e;
+        }
+        internal static unsafe sbyte** unchecked_base(sbyte*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
+        {
+            sbyte** c = *(sbyte***)_It;
+            return c;
+        }
+        internal static unsafe sbyte* string_iterator_pointer(std.of* c)
+        {
+            sbyte* d = *(sbyte**)((byte*)c + 4);
+            return d;
+        }
+        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* c, sbyte*** d)
+        {
+            std.random_access_iterator_tag* e = c;
+            return e;
+        }
+        internal static unsafe void fill_n_pointers(sbyte** _First, uint _Count, sbyte** _Val, std._Range_checked_iterator_tag __unnamed003)
+        {
+            while (0u < _Count)
+            {
+                *_First = *_Val;
+                _Count = _Count - 1u;
+                _First = (sbyte**)((byte*)_First + 4);
+            }
+        }
+        internal static unsafe std.oh* increment_iterator(std.oh* c)
+        {
+            increment_const_iterator((std.oi*)c);
+            std.oh* d = c;
+            return d;
+        }
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        unsafe internal static System.Boolean iterators_differ(std.oi* c, std.oi* _Right)
+        {
+            int e;
+            if (!iterators_equal(c, _Right))
+            {
+                e = 1;
+            }
+            else
+            {
+                e = 0;
+            }
+            bool d = e != 0;
+            return d;
+        }
+        internal static unsafe std.oi* increment_const_iterator(std.oi* c)
+        {
+            if (!bjj((std._Iterator_base_aux*)c))
+            {
+                _invalid_parameter_noinfo();
+            }
+            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)bji((std._Iterator_base_aux*)c) + 28)))
+            {
+                _invalid_parameter_noinfo();
+            }
+            *(int*)((byte*)c + 4) = *(int*)((byte*)c + 4) + 1;
+            std.oi* d = c;
+            return d;
+        }
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        unsafe internal static System.Boolean iterators_equal(std.oi* c, std.oi* _Right)
+        {
+            if (!bjj((std._Iterator_base_aux*)c) || !bjf((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
+            {
+                _invalid_parameter_noinfo();
+            }
+            int e;
+            if (*(int*)((byte*)c + 4) == *(int*)((byte*)_Right + 4))
+            {
+                e = 1;
+            }
+            else
+            {
+                e = 0;
+            }
+            bool d = e != 0;
+            return d;
+        }
+        internal static unsafe int iterator_distance(std.oh* c, std.oi* _Right)
+        {
+            int d = iterator_difference((std.oi*)c, _Right);
+            return d;
+        }
+        internal static unsafe std.of* advance_string_iterator(std.of* c, int _Off)
+        {
+            cfd((std.cy*)c, _Off);
+            std.of* d = c;
+            return d;
+        }
+        internal static unsafe sbyte* string_iterator_value(std.of* c)
+        {
+            sbyte* d = cfh((std.cy*)c);
+            return d;
+        }
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        unsafe internal static System.Boolean string_iterators_equal(std.cy* c, std.cy* _Right)
+        {
+            if (*(int*)c != -4)
+            {
+                if (!bjl((std._Iterator_base_secure*)c) || !bjk((std._Iterator_base_secure*)c, (std._Iterator_base_secure*)_Right))
+                {
+                    _invalid_parameter_noinfo();
+                }
+            }
+            int e;
+            if (*(int*)((byte*)c + 4) == *(int*)((byte*)_Right + 4))
+            {
+                e = 1;
+            }
+            else
+            {
+                e = 0;
+            }
+            bool d = e != 0;
+            return d;
+        }
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        unsafe internal static System.Boolean string_iterators_differ(std.cy* c, std.cy* _Right)
+        {
+            int e;
+            if (!string_iterators_equal(c, _Right))
+            {
+                e = 1;
+            }
+            else
+            {
+                e = 0;
+            }
+            bool d = e != 0;
+            return d;
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal static unsafe boost.detail.shared_count* copy_shared_count(boost.detail.shared_count* c, boost.detail.shared_count* r)
+        {
+            *(int*)c = *(int*)r;
+            if (*(int*)c != 0)
+            {
+                cfq(*(int*)c);
+            }
+            return c;
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal static unsafe boost.detail.weak_count* copy_weak_count(boost.detail.weak_count* c, boost.detail.weak_count* r)
+        {
+            *(int*)c = *(int*)r;
+            if (*(int*)c != 0)
+            {
+                cfr(*(int*)c);
+            }
+            return c;
+        }
+        internal static unsafe void destroy_bad_weak_ptr(boost.bad_weak_ptr* c)
+        {
+            cpq((std.exception*)c);
+        }
+        internal static unsafe std.pn* auto_ptr_init(std.pn* c, sbyte* _Ptr)
+        {
+            *(sbyte**)c = _Ptr;
+            return c;
+        }
+        internal static unsafe void auto_ptr_delete(std.pn* c)
+        {
+            delete(*(sbyte**)c);
+        }
+        internal static unsafe sbyte* auto_ptr_get(std.pn* c)
+        {
+            sbyte* d = *(sbyte**)c;
+            return d;
+        }
+        internal static unsafe sbyte* auto_ptr_release(std.pn* c)
+        {
+            sbyte* d;
+            sbyte* e = *(sbyte**)c;
+            *(int*)c = 0;
+            d = e;
+            return d;
+        }
+        internal static void add_auto_row_definition(System.Windows.Controls.Grid grid)
+        {
+            RowDefinition row = new RowDefinition();
+            row.Height = System.Windows.GridLength.Auto;
+            grid.RowDefinitions.Add(row);
+        }
+        internal static void add_star_row_definition(double height, System.Windows.Controls.Grid grid)
+        {
+            RowDefinition row = new RowDefinition();
+            row.Height = new GridLength(height, GridUnitType.Star);
+            grid.RowDefinitions.Add(row);
+        }
+        internal static void add_auto_column_definition(System.Windows.Controls.Grid grid)
+        {
+            ColumnDefinition col = new ColumnDefinition();
+            col.Width = System.Windows.GridLength.Auto;
+            grid.ColumnDefinitions.Add(col);
+        }
+        internal static void add_star_column_definition(double width, System.Windows.Controls.Grid grid)
+        {
+            ColumnDefinition col = new ColumnDefinition();
+            col.Width = new GridLength(width, GridUnitType.Star);
+            grid.ColumnDefinitions.Add(col);
+        }
+        internal static void add_child(System.Windows.Controls.Grid grid, FrameworkElement child, uint row, uint column)
+        {
+            grid.Children.Add(child);
+            Grid.SetRow(child, (int)row);
+            Grid.SetColumn(child, (int)column);
+        }
+        unsafe internal static global::System.Windows.Controls.Label create_label(std.er* text)
+        {
+            Label label = new Label();
+            label.Content = bws(text);
+            label.VerticalAlignment = VerticalAlignment.Center;
+            Label result = label;
+            return result;
+        }
+        internal static void paste_from_clipboard(global::System.Windows.Controls.TextBox box)
+        {
+            string clip = null;
+            clip = null;
+            try
+            {
+                clip = Clipboard.GetText();
+            }
+            catch (global::System.Exception exc)
+            {
+            }
+            if (clip != null)
+            {
+                clip = clip.Replace("\n", " ");
+                clip = clip.Replace("\r", " ");
+                box.Text = clip;
+                box.CaretIndex = box.Text.Length;
+                box.Focus();
+            }
+        }
+        unsafe internal static void copy_text_to_clipboard(std.er* text)
+        {
+            try
+            {
+                Clipboard.SetText(bws(text));
+            }
+            catch (global::System.Exception exc)
+            {
+            }
+        }
+        unsafe internal static void add_menu_item(System.Windows.Controls.ItemsControl menu, MenuItem item, std.er* header)
+        {
+            item.Header = bws(header);
+            menu.Items.Add(item);
+        }
+        unsafe internal static void add_grid_view_column(global::System.Windows.Controls.GridView grid_view, std.er* header, std.er* binding)
+        {
+            GridViewColumn column = new GridViewColumn();
+            column.Header = bws(header);
+            column.DisplayMemberBinding = new Binding(bws(binding));
+            grid_view.Columns.Add(column);
+        }
+        unsafe internal static void rich_text_box_set_text(global::System.Windows.Controls.RichTextBox box, std.er* text)
+        {
+            box.Document.Blocks.Clear();
+            Paragraph par = new Paragraph();
+            box.Document.Blocks.Add(par);
+            Run run = new Run(bws(text));
+            par.Inlines.Add(run);
+        }
+        internal static uint rich_box_offset(global::System.Windows.Controls.RichTextBox box, global::System.Windows.Documents.TextPointer p)
+        {
+            int i;
+            uint result, num;
+            int offset = box.Document.ContentStart.GetOffsetToPosition(p);
+            if (offset <= 0)
+            {
+                result = 0u;
+            }
+            else
+            {
+                num = 0u;
+                for (i = 0; i < offset; i++)
+                {
+                    if (box.Document.ContentStart.GetPositionAtOffset(i).GetPointerContext(LogicalDirection.Forward) == TextPointerContext.Text)
+                    {
+                        num += 1u;
+                    }
+                }
+                result = num;
+            }
+            return result;
+        }
+        internal static global::System.Windows.Documents.TextPointer rich_box_position(global::System.Windows.Controls.RichTextBox box, uint offset)
+        {
+            int i = 0;
+            uint num = 0u;
+            TextPointerContext contextOfPos;
+            while (num < offset)
+            {
+                contextOfPos = box.Document.ContentStart.GetPositionAtOffset(i).GetPointerContext(LogicalDirection.Forward);
+                if (contextOfPos == TextPointerContext.Text)
+                {
+                    num += 1u;
+                }
+                if (contextOfPos == TextPointerContext.None)
+                {
+                    break;
+                }
+                i++;
+            }
+            TextPointer result = box.Document.ContentStart.GetPositionAtOffset(i);
+            return result;
+        }
+        internal static unsafe std.rn* blocks_begin(std.ji* c, std.rn* d)
+        {
+            init_block_iterator(d, *(PrettyFormatBlock**)((byte*)c + 12), (std._Container_base_aux*)c);
+            std.rn* e = d;
+            return e;
+        }
+        internal static unsafe std.rn* blocks_end(std.ji* c, std.rn* d)
+        {
+            init_block_iterator(d, *(PrettyFormatBlock**)((byte*)c + 16), (std._Container_base_aux*)c);
+            std.rn* e = d;
+            return e;
+        }
+        internal static unsafe PrettyFormatBlock* block_value(std.rn* c)
+        {
+            PrettyFormatBlock* d = checked_block_value(c);
+            return d;
+        }
+        internal static unsafe std.rn* increment_block_iterator(std.rn* c)
+        {
+            if (!bjj((std._Iterator_base_aux*)c))
+            {
+                _invalid_parameter_noinfo();
+            }
+            if ((uint)(*(int*)((byte*)c + 4)) >= ((uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 16))))
+            {
+                _invalid_parameter_noinfo();
+            }
+            *(int*)((byte*)c + 4) = *(int*)((byte*)c + 4) + 32;
+            std.rn* d = c;
+            return d;
+        }
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        unsafe internal static System.Boolean block_iterators_differ(std.rn* c, std.rn* _Right)
+        {
+            int e;
+            if (!block_iterators_equal(c, _Right))
+            {
+                e = 1;
+            }
+            else
+            {
+                e = 0;
+            }
+            bool d = e != 0;
+            return d;
+        }
+        internal static unsafe std.rn* init_block_iterator(std.rn* c, PrettyFormatBlock* _Ptr, std._Container_base_aux* _Pvector)
+        {
+            construct_block_iterator((std.ro*)c);
+            if (_Pvector == null || ((uint)(*(int*)((byte*)_Pvector + 12))) > (uint)_Ptr || (uint)_Ptr > (uint)(*(int*)((byte*)_Pvector + 16)))
+            {
+                _invalid_parameter_noinfo();
+            }
+            bjg((std._Iterator_base_aux*)c, _Pvector);
+            *(PrettyFormatBlock**)((byte*)c + 4) = _Ptr;
+            return c;
+        }
+        internal static unsafe PrettyFormatBlock* checked_block_value(std.rn* c)
+        {
+            if (!bjj((std._Iterator_base_aux*)c))
+            {
+                _invalid_parameter_noinfo();
+            }
+            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 16)))
+            {
+                _invalid_parameter_noinfo();
+            }
+            PrettyFormatBlock* d = *(PrettyFormatBlock**)((byte*)c + 4);
+            return d;
+        }
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        unsafe internal static System.Boolean block_iterators_equal(std.rn* c, std.rn* _Right)
+        {
+            if (!bjj((std._Iterator_base_aux*)c) || !bjf((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
+            {
+                _invalid_parameter_noinfo();
+            }
+            int e;
+            if (*(int*)((byte*)c + 4) == *(int*)((byte*)_Right + 4))
+            {
+                e = 1;
+            }
+            else
+            {
+                e = 0;
+            }
+            bool d = e != 0;
+            return d;
+        }
+        internal static unsafe std.ro* construct_block_iterator(std.ro* c)
+        {
+            construct_block_iterator_base((std.rp*)c);
+            return c;
+        }
+        internal static unsafe std.rp* construct_block_iterator_base(std.rp* c)
+        {
+            bje((std._Iterator_base_aux*)c);
+            return c;
+        }
+        unsafe internal static global::System.Windows.Controls.Button vs_button_control(VSButton* c)
+        {
+            Button button = bmg((msclr.ir*)((byte*)c + 4));
+            return button;
+        }
+        internal static unsafe void destroy_function(std.tr1.rz* c)
+        {
+            destroy_bound_string((std.tr1.sa*)c);
+        }
+        internal static unsafe void destroy_bound_string(std.tr1.sa* c)
+        {
+            csz((std.er*)((byte*)c + 4));
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal static unsafe std.tr1.rz* copy_function(std.tr1.rz* c, std.tr1.rz* d)
+        {
+            cgt((std.tr1.sa*)c, (std.tr1.sa*)d);
+            return c;
+        }
+        internal static unsafe void vs_button_on_event(VSButton* c, object sender, EventArgs e)
+        {
+            vs_button_refresh_availability(c);
+            vs_button_update_enabled(c);
+        }
+        internal static unsafe void vs_button_update_enabled(VSButton* c)
+        {
+            bool is_allowed_by_Regent;
+            if (*(byte*)((byte*)c + 64) != 0 && !cta((std.er*)((byte*)c + 8)))
+            {
+                is_allowed_by_Regent = true;
+            }
+            else
+            {
+                is_allowed_by_Regent = false;
+            }
+            bmh((msclr.ir*)((byte*)c + 4)).IsEnabled = is_allowed_by_Regent;
+        }
+        unsafe internal static void vs_button_set_first_text(VSButton* c, std.er* s)
+        {
+            crj((std.er*)((byte*)c + 8), s);
+            vs_button_update_enabled(c);
+        }
+        unsafe internal static void vs_button_set_second_text(VSButton* c, std.er* s)
+        {
+            crj((std.er*)((byte*)c + 36), s);
+            vs_button_update_enabled(c);
+        }
+        internal static unsafe void vs_button_show(VSButton* c)
+        {
+            if (cup((VisualStudio*)((byte*)c + 68)))
+            {
+                vs_button_refresh_availability(c);
+                bmh((msclr.ir*)((byte*)c + 4)).Visibility = System.Windows.Visibility.Visible;
+                bxa((msclr.nd*)c).Start();
+            }
+        }
+        internal static unsafe void vs_button_hide(VSButton* c)
+        {
+            bmh((msclr.ir*)((byte*)c + 4)).Visibility = System.Windows.Visibility.Collapsed;
+            bxa((msclr.nd*)c).Stop();
+        }
+        internal static unsafe void vs_button_refresh_availability(VSButton* c)
+        {
+            if (!cup((VisualStudio*)((byte*)c + 68)))
+            {
+                *(System.Boolean*)((byte*)c + 64) = false;
+            }
+            else
+            {
+                *(System.Boolean*)((byte*)c + 64) = cun((VisualStudio*)((byte*)c + 68));
+            }
+        }
+        internal static unsafe void destroy_optional_guid(boost.sc* c)
+        {
+            destroy_optional_guid_base((boost.optional_detail.sf*)c);
+        }
+        internal static unsafe void destroy_optional_string(boost.sd* c)
+        {
+            destroy_optional_string_base((boost.optional_detail.sg*)c);
+        }
+        internal static unsafe void destroy_shared_function(std.tr1.se* c)
+        {
+            chg((std.tr1.sh*)c);
+        }
+        internal static unsafe void destroy_optional_guid_base(boost.optional_detail.sf* c)
+        {
+            destroy_guid_if_set(c);
+        }
+        internal static unsafe void destroy_optional_string_base(boost.optional_detail.sg* c)
+        {
+            destroy_string_if_set(c);
+        }
+        internal static unsafe void destroy_guid_if_set(boost.optional_detail.sf* c)
+        {
+            if (*(byte*)c != 0)
+            {
+                boost.mpl.df instance = new boost.mpl.df();
+                destroy_guid_value(c, instance);
+            }
+        }
+        internal static unsafe void destroy_string_if_set(boost.optional_detail.sg* c)
+        {
+            if (*(byte*)c != 0)
+            {
+                boost.mpl.df instance = new boost.mpl.df();
+                destroy_string_value(c, instance);
+            }
+        }
+        internal static unsafe void destroy_guid_value(boost.optional_detail.sf* c, boost.mpl.df __unnamed001)
+        {
+            guid_value(c);
+            *(System.Boolean*)c = false;
+        }
+        internal static unsafe void destroy_string_value(boost.optional_detail.sg* c, boost.mpl.df __unnamed001)
+        {
+            csz(string_value(c));
+            *(System.Boolean*)c = false;
+        }
+        internal static unsafe _GUID* guid_value(boost.optional_detail.sf* c)
+        {
+            _GUID* result;
+            boost.mpl.df instance = new boost.mpl.df();
+            result = guid_pointer(c, guid_storage(c), instance);
+            return result;
+        }
+        internal static unsafe std.er* string_value(boost.optional_detail.sg* c)
+        {
+            std.er* result;
+            boost.mpl.df instance = new boost.mpl.df();
+            result = string_pointer(c, string_storage(c), instance);
+            return result;
+        }
+        internal static unsafe _GUID* guid_storage(boost.optional_detail.sf* c)
+        {
+            _GUID* result = (_GUID*)(guid_address((boost.optional_detail.sk*)((byte*)c + 4)));
+            return result;
+        }
+        unsafe internal static _GUID* guid_pointer(boost.optional_detail.sf* c, _GUID* p, boost.mpl.df __unnamed001)
+        {
+            _GUID* result = p;
+            return result;
+        }
+        internal static unsafe std.er* string_storage(boost.optional_detail.sg* c)
+        {
+            std.er* result = (std.er*)(string_address((boost.optional_detail.sl*)((byte*)c + 4)));
+            return result;
+        }
+        internal static unsafe std.er* string_pointer(boost.optional_detail.sg* c, std.er* p, boost.mpl.df __unnamed001)
+        {
+            std.er* result = p;
+            return result;
+        }
+        internal static unsafe void* guid_address(boost.optional_detail.sk* c)
+        {
+            void* result = (void*)c;
+            return result;
+        }
+        internal static unsafe void* string_address(boost.optional_detail.sl* c)
+        {
+            void* result = (void*)c;
+            return result;
+        }
+        internal static unsafe std.sm* construct_allocator(std.sm* c)
+        {
+            return c;
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal static unsafe std.sm* construct_allocator(std.sm* c, std.sm* d)
+        {
+            return c;
+        }
+        internal static unsafe void set_function_impl(std.tr1.sh* c, std.tr1.sj* _Ptr)
+        {
+            *(int*)((byte*)c + 16) = (int)_Ptr;
+        }
+        internal static unsafe void destroy_node_value(std.tr1.ss* c)
+        {
+            destroy_slot_value((std.tr1.st*)((byte*)c + 4));
+        }
+        internal static unsafe void release_node_value(std.tr1.ss* c)
+        {
+            release_slot_value((std.tr1.st*)((byte*)c + 4));
+        }
+        unsafe internal static void* node_value_address(std.tr1.ss* c)
+        {
+            void* result = (void*)slot_function_pointer((std.tr1.su*)((byte*)c + 4));
+            return result;
+        }
+        internal static unsafe std.sr* construct_node_allocator(std.sr* c)
+        {
+            return c;
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal static unsafe std.sr* construct_node_allocator(std.sr* c, std.sr* d)
+        {
+            return c;
+        }
+        internal static unsafe std.tr1.ss* allocate_nodes(std.sr* c, uint _Count)
+        {
+            std.tr1.ss* result = ciz(_Count, (void*)null);
+            return result;
+        }
+        internal static unsafe void destroy_slot(std.tr1.st* c)
+        {
+            destroy_slot_function((std.tr1.su*)c);
+        }
+        internal static unsafe void destroy_slot_function(std.tr1.su* c)
+        {
+            destroy_function((std.tr1.rz*)c);
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal static unsafe std.tr1.st* assign_slot(std.tr1.st* c, std.tr1.st* d)
+        {
+            assign_slot_function((std.tr1.su*)c, (std.tr1.su*)d);
+            return c;
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal static unsafe std.tr1.su* assign_slot_function(std.tr1.su* c, std.tr1.su* d)
+        {
+            copy_function((std.tr1.rz*)c, (std.tr1.rz*)d);
+            return c;
+        }
+        internal static unsafe std.tr1.st* assign_slot(std.tr1.st* c, std.tr1.rz* _Val)
+        {
+            assign_slot_function((std.tr1.su*)c, _Val);
+            return c;
+        }
+        unsafe internal static std.tr1.rz* slot_function_pointer(std.tr1.su* c)
+        {
+            std.tr1.rz* result = (std.tr1.rz*)c;
+            return result;
+        }
+        internal static unsafe void deallocate_node(std.sr* c, std.tr1.ss* _Ptr, uint __unnamed001)
+        {
+            delete(_Ptr);
+        }
+        internal static unsafe void destroy_node(std.sr* c, std.tr1.ss* _Ptr)
+        {
+            cja(_Ptr);
+        }
+        internal static unsafe std.tr1.su* assign_slot_function(std.tr1.su* c, std.tr1.rz* _Val)
+        {
+            copy_function((std.tr1.rz*)c, _Val);
+            return c;
+        }
+        internal static unsafe std.sr* construct_node_allocator(std.sr* c, std.sm* d)
+        {
+            return c;
+        }
+        internal static unsafe void destroy_slot_value(std.tr1.st* c)
+        {
+            cjb(slot_function_pointer((std.tr1.su*)c));
+        }
+        internal static unsafe void release_slot_value(std.tr1.st* c)
+        {
+            cyl(slot_function_address((std.tr1.su*)c));
+        }
+        unsafe internal static std.tr1.rz* slot_function_address(std.tr1.su* c)
+        {
+            std.tr1.rz* result = (std.tr1.rz*)c;
+            return result;
+        }
+        internal static unsafe void construct_bound_string(std.tr1.sa* c, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
+        {
+            cje((std.tr1.sp*)c, forward_bound_string((std.er*)((byte*)c + 4), _Bx0, _Bx1, _Bx2, _Bx3, _Bx4, _Bx5, _Bx6, _Bx7, _Bx8, _Bx9));
+        }
+        internal static unsafe void construct_bound_string_copy(std.tr1.sa* c, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
+        {
+            cyn((std.tr1.sp*)c, forward_bound_string_copy((std.er*)((byte*)c + 4), _Bx0, _Bx1, _Bx2, _Bx3, _Bx4, _Bx5, _Bx6, _Bx7, _Bx8, _Bx9));
+        }
+        unsafe internal static std.er* forward_bound_string(std.er* _Val, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
+        {
+            std.er* result = _Val;
+            return result;
+        }
+        unsafe internal static std.er* forward_bound_string_copy(std.er* _Val, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
+        {
+            std.er* result = _Val;
+            return result;
+        }
+        internal static unsafe void destroy_vector(std.tg* c)
+        {
+            cjo((std.th*)c);
+        }
+        internal static unsafe void tidy_format_items(std.te* c)
+        {
+            if (*(int*)((byte*)c + 12) != 0)
+            {
+                destroy_format_items(c, *(boost.io.detail.tj**)((byte*)c + 12), *(boost.io.detail.tj**)((byte*)c + 16));
+                deallocate_format_items((std.tk*)((byte*)c + 8), *(boost.io.detail.tj**)((byte*)c + 12), (uint)((*(int*)((byte*)c + 20) - *(int*)((byte*)c + 12)) / 100));
+            }
+            *(int*)((byte*)c + 12) = 0;
+            *(int*)((byte*)c + 16) = 0;
+            *(int*)((byte*)c + 20) = 0;
+        }
+        internal static unsafe void destroy_format_items(std.te* c, boost.io.detail.tj* _First, boost.io.detail.tj* _Last)
+        {
+            ckb(_First, _Last, (std.tk*)((byte*)c + 8));
+        }
+        internal static unsafe void deallocate_format_items(std.tk* c, boost.io.detail.tj* _Ptr, uint __unnamed001)
+        {
+            delete(_Ptr);
+        }
+    }
+}
