@@ -90,7 +90,7 @@ namespace RegentWPF
         }
         internal static unsafe int iterator_difference(std.oi* c, std.oi* _Right)
         {
-            if (!bjj((std._Iterator_base_aux*)c) || !bjf((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
             {
                 _invalid_parameter_noinfo();
             }
@@ -114,7 +114,7 @@ namespace RegentWPF
         }
         internal static unsafe std.oi* advance_const_iterator(std.oi* c, int _Off)
         {
-            if (!bjj((std._Iterator_base_aux*)c))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c))
             {
                 _invalid_parameter_noinfo();
             }
@@ -254,7 +254,7 @@ namespace RegentWPF
         }
         internal static unsafe std.oi* increment_const_iterator(std.oi* c)
         {
-            if (!bjj((std._Iterator_base_aux*)c))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c))
             {
                 _invalid_parameter_noinfo();
             }
@@ -269,7 +269,7 @@ namespace RegentWPF
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         unsafe internal static System.Boolean iterators_equal(std.oi* c, std.oi* _Right)
         {
-            if (!bjj((std._Iterator_base_aux*)c) || !bjf((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
             {
                 _invalid_parameter_noinfo();
             }
@@ -306,7 +306,7 @@ namespace RegentWPF
         {
             if (*(int*)c != -4)
             {
-                if (!bjl((std._Iterator_base_secure*)c) || !bjk((std._Iterator_base_secure*)c, (std._Iterator_base_secure*)_Right))
+                if (!IteratorBaseSecureHasContainer((std._Iterator_base_secure*)c) || !IteratorBaseSecureSameContainer((std._Iterator_base_secure*)c, (std._Iterator_base_secure*)_Right))
                 {
                     _invalid_parameter_noinfo();
                 }
@@ -452,6 +452,17 @@ namespace RegentWPF
             {
             }
         }
+        unsafe internal static void copy_to_clipboard(global::System.Windows.Controls.RichTextBox box)
+        {
+            std.er text;
+            copy_text_to_clipboard(rich_text_box_get_text(&text, box));
+            csz(&text);
+        }
+        unsafe internal static std.er* rich_text_box_get_text(std.er* result, global::System.Windows.Controls.RichTextBox box)
+        {
+            TextRange range = new TextRange(box.Document.ContentStart, box.Document.ContentEnd);
+            return bws(result, range.Text.TrimEnd('\r', '\n'));
+        }
         unsafe internal static void add_menu_item(System.Windows.Controls.ItemsControl menu, MenuItem item, std.er* header)
         {
             item.Header = bws(header);
@@ -535,7 +546,7 @@ namespace RegentWPF
         }
         internal static unsafe std.rn* increment_block_iterator(std.rn* c)
         {
-            if (!bjj((std._Iterator_base_aux*)c))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c))
             {
                 _invalid_parameter_noinfo();
             }
@@ -569,13 +580,13 @@ namespace RegentWPF
             {
                 _invalid_parameter_noinfo();
             }
-            bjg((std._Iterator_base_aux*)c, _Pvector);
+            AdoptContainer((std._Iterator_base_aux*)c, _Pvector);
             *(PrettyFormatBlock**)((byte*)c + 4) = _Ptr;
             return c;
         }
         internal static unsafe PrettyFormatBlock* checked_block_value(std.rn* c)
         {
-            if (!bjj((std._Iterator_base_aux*)c))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c))
             {
                 _invalid_parameter_noinfo();
             }
@@ -589,7 +600,7 @@ namespace RegentWPF
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         unsafe internal static System.Boolean block_iterators_equal(std.rn* c, std.rn* _Right)
         {
-            if (!bjj((std._Iterator_base_aux*)c) || !bjf((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
             {
                 _invalid_parameter_noinfo();
             }
@@ -612,12 +623,12 @@ namespace RegentWPF
         }
         internal static unsafe std.rp* construct_block_iterator_base(std.rp* c)
         {
-            bje((std._Iterator_base_aux*)c);
+            InitIteratorBaseAux((std._Iterator_base_aux*)c);
             return c;
         }
         unsafe internal static global::System.Windows.Controls.Button vs_button_control(VSButton* c)
         {
-            Button button = bmg((msclr.ir*)((byte*)c + 4));
+            Button button = GetButton((msclr.ir*)((byte*)c + 4));
             return button;
         }
         internal static unsafe void destroy_function(std.tr1.rz* c)
@@ -650,7 +661,7 @@ namespace RegentWPF
             {
                 is_allowed_by_Regent = false;
             }
-            bmh((msclr.ir*)((byte*)c + 4)).IsEnabled = is_allowed_by_Regent;
+            GetButtonConst((msclr.ir*)((byte*)c + 4)).IsEnabled = is_allowed_by_Regent;
         }
         unsafe internal static void vs_button_set_first_text(VSButton* c, std.er* s)
         {
@@ -667,13 +678,13 @@ namespace RegentWPF
             if (cup((VisualStudio*)((byte*)c + 68)))
             {
                 vs_button_refresh_availability(c);
-                bmh((msclr.ir*)((byte*)c + 4)).Visibility = System.Windows.Visibility.Visible;
+                GetButtonConst((msclr.ir*)((byte*)c + 4)).Visibility = System.Windows.Visibility.Visible;
                 bxa((msclr.nd*)c).Start();
             }
         }
         internal static unsafe void vs_button_hide(VSButton* c)
         {
-            bmh((msclr.ir*)((byte*)c + 4)).Visibility = System.Windows.Visibility.Collapsed;
+            GetButtonConst((msclr.ir*)((byte*)c + 4)).Visibility = System.Windows.Visibility.Collapsed;
             bxa((msclr.nd*)c).Stop();
         }
         internal static unsafe void vs_button_refresh_availability(VSButton* c)
@@ -917,6 +928,355 @@ namespace RegentWPF
         internal static unsafe void deallocate_format_items(std.tk* c, boost.io.detail.tj* _Ptr, uint __unnamed001)
         {
             delete(_Ptr);
+        }
+        unsafe internal static string bws(std.er* c)
+        {
+            string result = new string(string_chars(c), 0, *(int*)((byte*)c + 20));
+            return result;
+        }
+        unsafe internal static std.er* bws(std.er* c, string text)
+        {
+            byte[] bytes = System.Text.Encoding.Default.GetBytes(text);
+            construct_string(c);
+            fixed (byte* d = bytes)
+            {
+                replace_chars(c, 0u, 0u, (sbyte*)d, (uint)bytes.Length);
+            }
+            return c;
+        }
+        internal static unsafe std.er* construct_string(std.er* c)
+        {
+            *(int*)c = 0;
+            *(sbyte*)((byte*)c + 4) = 0;
+            *(uint*)((byte*)c + 20) = 0u;
+            *(uint*)((byte*)c + 24) = 15u;
+            return c;
+        }
+        internal static unsafe sbyte* string_chars(std.er* c)
+        {
+            sbyte* d;
+            if (*(uint*)((byte*)c + 24) < 16u)
+            {
+                d = (sbyte*)((byte*)c + 4);
+            }
+            else
+            {
+                d = *(sbyte**)((byte*)c + 4);
+            }
+            return d;
+        }
+        internal static unsafe std.er* replace_chars(std.er* c, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
+        {
+            uint size = *(uint*)((byte*)c + 20);
+            uint length = size - _N0 + _Count;
+            sbyte* d = (sbyte*)@new(length + 1u);
+            memmove_s(d, length + 1u, string_chars(c), _Off);
+            memmove_s(d + _Off, length + 1u - _Off, _Ptr, _Count);
+            memmove_s(d + _Off + _Count, length + 1u - _Off - _Count, string_chars(c) + _Off + _N0, size - _Off - _N0);
+            d[length] = 0;
+            csz(c);
+            if (length < 16u)
+            {
+                memmove_s((byte*)c + 4, 16u, d, length + 1u);
+                delete(d);
+            }
+            else
+            {
+                *(sbyte**)((byte*)c + 4) = d;
+                *(uint*)((byte*)c + 24) = length;
+            }
+            *(uint*)((byte*)c + 20) = length;
+            return c;
+        }
+        internal static unsafe uint string_iterator_offset(std.er* c, std.cy* _It)
+        {
+            if (*(int*)_It != (int)c || (uint)(*(int*)((byte*)_It + 4)) < (uint)string_chars(c) || (uint)(*(int*)((byte*)_It + 4)) > (uint)string_chars(c) + *(uint*)((byte*)c + 20))
+            {
+                _invalid_parameter_noinfo();
+            }
+            uint d = (uint)(*(int*)((byte*)_It + 4)) - (uint)string_chars(c);
+            return d;
+        }
+        internal static unsafe void csz(std.er* c)
+        {
+            if (*(uint*)((byte*)c + 24) >= 16u)
+            {
+                delete(*(sbyte**)((byte*)c + 4));
+            }
+            *(uint*)((byte*)c + 24) = 15u;
+            *(uint*)((byte*)c + 20) = 0u;
+            *(sbyte*)((byte*)c + 4) = 0;
+        }
+        internal static unsafe std.er* crj(std.er* c, std.er* s)
+        {
+            replace_chars(c, 0u, *(uint*)((byte*)c + 20), string_chars(s), *(uint*)((byte*)s + 20));
+            return c;
+        }
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        unsafe internal static System.Boolean cta(std.er* c)
+        {
+            bool d = *(uint*)((byte*)c + 20) == 0u;
+            return d;
+        }
+        internal static unsafe std.of* ctw(std.aj* Input, std.of* c, std.cy _First, std.cy _Last)
+        {
+            uint e = string_iterator_offset((std.er*)Input, &_First);
+            uint f = string_iterator_offset((std.er*)Input, &_Last);
+            if (f < e)
+            {
+                _invalid_parameter_noinfo();
+            }
+            replace_chars((std.er*)Input, e, f - e, (sbyte*)0, 0u);
+            *(int*)c = (int)Input;
+            *(sbyte**)((byte*)c + 4) = string_chars((std.er*)Input) + e;
+            return c;
+        }
+        internal static unsafe void ccy(std.aj* Input, std.cy _Where, std.oh _First, std.oh _Last)
+        {
+            replace_range(Input, _Where, _First, _Last, new std.input_iterator_tag());
+        }
+        internal static unsafe std.aj* ceh(std.aj* c, std.cy _First, std.cy _Last, std.oh _First2, std.oh _Last2)
+        {
+            std.er right;
+            construct_string(&right);
+            while (iterators_differ((std.oi*)&_First2, (std.oi*)&_Last2))
+            {
+                replace_chars(&right, *(uint*)((byte*)&right + 20), 0u, const_iterator_value(&_First2), 1u);
+                increment_iterator(&_First2);
+            }
+            uint e = string_iterator_offset((std.er*)c, &_First);
+            uint f = string_iterator_offset((std.er*)c, &_Last);
+            if (f < e)
+            {
+                _invalid_parameter_noinfo();
+            }
+            replace_chars((std.er*)c, e, f - e, string_chars(&right), *(uint*)((byte*)&right + 20));
+            csz(&right);
+            return c;
+        }
+        internal static unsafe sbyte* cdh(std.oi* c)
+        {
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c))
+            {
+                _invalid_parameter_noinfo();
+            }
+            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)bji((std._Iterator_base_aux*)c) + 28)))
+            {
+                _invalid_parameter_noinfo();
+            }
+            sbyte* d = *(sbyte**)((byte*)c + 4);
+            return d;
+        }
+        internal static unsafe std.cy* cfd(std.cy* c, int _Off)
+        {
+            if (!IteratorBaseSecureHasContainer((std._Iterator_base_secure*)c))
+            {
+                _invalid_parameter_noinfo();
+            }
+            std.er* e = (std.er*)(*(int*)c);
+            if ((uint)(*(int*)((byte*)c + 4) + _Off) > (uint)string_chars(e) + *(uint*)((byte*)e + 20) || (uint)(*(int*)((byte*)c + 4) + _Off) < (uint)string_chars(e))
+            {
+                _invalid_parameter_noinfo();
+            }
+            *(int*)((byte*)c + 4) = *(int*)((byte*)c + 4) + _Off;
+            return c;
+        }
+        internal static unsafe sbyte* cfh(std.cy* c)
+        {
+            if (!IteratorBaseSecureHasContainer((std._Iterator_base_secure*)c))
+            {
+                _invalid_parameter_noinfo();
+            }
+            std.er* e = (std.er*)(*(int*)c);
+            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)string_chars(e) + *(uint*)((byte*)e + 20))
+            {
+                _invalid_parameter_noinfo();
+            }
+            sbyte* d = *(sbyte**)((byte*)c + 4);
+            return d;
+        }
+        internal static unsafe sbyte* cau(boost.oj* c)
+        {
+            sbyte* d = *(sbyte**)c;
+            return d;
+        }
+        internal static unsafe std.of* cbi(boost.oe* c, std.of* d)
+        {
+            *d = *(std.of*)c;
+            return d;
+        }
+        internal static unsafe std.of* cbj(boost.oe* c, std.of* d)
+        {
+            *d = *(std.of*)((byte*)c + 8);
+            return d;
+        }
+        internal static unsafe uint cuh(std.be* c)
+        {
+            return 0xFFFFFFFFu;
+        }
+        internal static unsafe sbyte** cdt(uint _Count, sbyte* _Ptr)
+        {
+            if (0xFFFFFFFFu / 4u < _Count)
+            {
+                throw new OutOfMemoryException();
+            }
+            sbyte** d = (sbyte**)@new(_Count * 4u);
+            return d;
+        }
+        internal static unsafe std.tr1.ss* ciz(uint _Count, void* _Ptr)
+        {
+            if (0xFFFFFFFFu / 36u < _Count)
+            {
+                throw new OutOfMemoryException();
+            }
+            std.tr1.ss* d = (std.tr1.ss*)@new(_Count * 36u);
+            return d;
+        }
+        internal static unsafe void ceq(sbyte** _First, uint _Count, sbyte** _Val)
+        {
+            fill_n_pointers(_First, _Count, _Val, new std._Range_checked_iterator_tag());
+        }
+        internal static void cfq(int pi)
+        {
+            unsafe
+            {
+                *(int*)(pi + 4) = *(int*)(pi + 4) + 1;
+            }
+        }
+        internal static void cfr(int pi)
+        {
+            unsafe
+            {
+                *(int*)(pi + 8) = *(int*)(pi + 8) + 1;
+            }
+        }
+        internal static unsafe std.tr1.sa* cgt(std.tr1.sa* c, std.tr1.sa* d)
+        {
+            *(int*)c = *(int*)d;
+            crj((std.er*)((byte*)c + 4), (std.er*)((byte*)d + 4));
+            return c;
+        }
+        internal static unsafe void chg(std.tr1.sh* c)
+        {
+            delete((void*)(*(int*)((byte*)c + 16)));
+            *(int*)((byte*)c + 16) = 0;
+        }
+        internal static unsafe void cja(std.tr1.ss* _Ptr)
+        {
+            destroy_node_value(_Ptr);
+        }
+        internal static unsafe void cjb(std.tr1.rz* _Ptr)
+        {
+            destroy_function(_Ptr);
+        }
+        internal static unsafe void cyl(std.tr1.rz* _Ptr)
+        {
+            destroy_function(_Ptr);
+        }
+        internal static unsafe void cje(std.tr1.sp* c, std.er* _Val)
+        {
+            construct_string((std.er*)((byte*)c + 4));
+            crj((std.er*)((byte*)c + 4), _Val);
+        }
+        internal static unsafe void cyn(std.tr1.sp* c, std.er* _Val)
+        {
+            cje(c, _Val);
+        }
+        internal static unsafe void cjo(std.th* c)
+        {
+            TidyVector((std._Container_base_aux*)c);
+        }
+        internal static unsafe void ckb(boost.io.detail.tj* _First, boost.io.detail.tj* _Last, std.tk* _Al)
+        {
+            for (; _First != _Last; _First = (boost.io.detail.tj*)((byte*)_First + 100))
+            {
+                csz((std.er*)((byte*)_First + 4));
+                csz((std.er*)((byte*)_First + 32));
+            }
+        }
+        internal static unsafe global::System.Windows.Threading.DispatcherTimer bxa(msclr.nd* c)
+        {
+            var ptr = new IntPtr(*(int*)c);
+            global::System.Runtime.InteropServices.GCHandle handle = (global::System.Runtime.InteropServices.GCHandle)ptr;
+            global::System.Windows.Threading.DispatcherTimer timer = (global::System.Windows.Threading.DispatcherTimer)handle.Target;
+            return timer;
+        }
+        internal static unsafe msclr.nd* AttachDispatcherTimer(msclr.nd* c, global::System.Windows.Threading.DispatcherTimer t)
+        {
+            var pointer = (IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(t);
+            *(int*)c = (int)pointer.ToPointer();
+            return c;
+        }
+        internal static unsafe VSButton* vs_button_init(VSButton* c)
+        {
+            global::System.Windows.Threading.DispatcherTimer timer = new global::System.Windows.Threading.DispatcherTimer();
+            timer.Interval = TimeSpan.FromSeconds(1.0);
+            timer.Tick += (sender, e) => vs_button_on_event(c, sender, e);
+            AttachDispatcherTimer((msclr.nd*)c, timer);
+            Button button = new Button();
+            button.Content = "Paste to Visual Studio";
+            button.Visibility = System.Windows.Visibility.Collapsed;
+            button.Click += (sender, e) => vs_button_on_click(c, sender, e);
+            InitButtonRef((msclr.ir*)((byte*)c + 4), button);
+            construct_string((std.er*)((byte*)c + 8));
+            construct_string((std.er*)((byte*)c + 36));
+            *(System.Boolean*)((byte*)c + 64) = false;
+            *(int*)((byte*)c + 68) = 0;
+            return c;
+        }
+        internal static unsafe void vs_button_on_click(VSButton* c, object sender, RoutedEventArgs e)
+        {
+            visual_studio_insert((VisualStudio*)((byte*)c + 68), (std.er*)((byte*)c + 8));
+        }
+        internal static object visual_studio_property(object target, string name)
+        {
+            object result = null;
+            try
+            {
+                result = target.GetType().InvokeMember(name, global::System.Reflection.BindingFlags.GetProperty, null, target, null);
+            }
+            catch (global::System.Exception exc)
+            {
+            }
+            return result;
+        }
+        internal static unsafe object visual_studio_dte(VisualStudio* c)
+        {
+            object result = null;
+            try
+            {
+                result = global::System.Runtime.InteropServices.Marshal.GetActiveObject("VisualStudio.DTE");
+            }
+            catch (global::System.Exception exc)
+            {
+            }
+            return result;
+        }
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        unsafe internal static System.Boolean cup(VisualStudio* c)
+        {
+            bool d = visual_studio_dte(c) != null;
+            return d;
+        }
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        unsafe internal static System.Boolean cun(VisualStudio* c)
+        {
+            object dte = visual_studio_dte(c);
+            bool d = dte != null && visual_studio_property(dte, "ActiveDocument") != null;
+            return d;
+        }
+        unsafe internal static void visual_studio_insert(VisualStudio* c, std.er* text)
+        {
+            object dte = visual_studio_dte(c);
+            object document = dte == null ? null : visual_studio_property(dte, "ActiveDocument");
+            object selection = document == null ? null : visual_studio_property(document, "Selection");
+            try
+            {
+                selection.GetType().InvokeMember("Insert", global::System.Reflection.BindingFlags.InvokeMethod, null, selection, new object[] { bws(text) });
+            }
+            catch (global::System.Exception exc)
+            {
+            }
         }
     }
 }

@@ -10,6 +10,7 @@ using boost.optional_detail;
 using boost.mpl;
 using System;
 using System.Runtime.InteropServices;
+namespace RegentWPF;
 
 internal unsafe partial class Module1
 {
@@ -531,11 +532,11 @@ internal unsafe partial class Module1
     {
         if (ctk(*(int*)self) == 0)
         {
-            cgy((VSButton*)((nint)self + 36));
+            vs_button_show((VSButton*)((nint)self + 36));
         }
         else
         {
-            cgz((VSButton*)((nint)self + 36));
+            vs_button_hide((VSButton*)((nint)self + 36));
         }
     }
     internal static unsafe void ResetRegInfo(dq* self)
@@ -1044,5 +1045,268 @@ internal unsafe partial class Module1
         var pointer = (IntPtr)GCHandle.Alloc(t);
         *(int*)self = (int)pointer.ToPointer();
         return self;
+    }
+    internal static unsafe uint* bba(ey* self)
+    {
+        if (!IteratorBaseAuxHasContainer((_Iterator_base_aux*)self) ||
+            *(int*)((nint)self + 4) == 0 ||
+            bbn((fb*)self) >= (uint)(*(int*)((nint)bji((_Iterator_base_aux*)self) + 8)))
+        {
+            _invalid_parameter_noinfo();
+        }
+        uint* result = (uint*)(*(int*)((nint)self + 4));
+        return result;
+    }
+    internal static unsafe uint bbb(ey* self)
+    {
+        uint result = 1u << *(int*)((nint)self + 8);
+        return result;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool bat(ey* self)
+    {
+        bool result = (*bba(self) & bbb(self)) != 0u;
+        return result;
+    }
+    internal static unsafe locale* ayg(dz* self)
+    {
+        locale* result = (locale*)((nint)self + 4);
+        return result;
+    }
+    internal static unsafe uint bbn(fb* self)
+    {
+        uint result = (uint)((*(int*)((nint)self + 4) - (int)bbv(self)) >> 2) * 32u + (uint)(*(int*)((nint)self + 8));
+        return result;
+    }
+    internal static unsafe uint* bbv(fb* self)
+    {
+        uint* result = (uint*)(*(int*)((nint)bji((_Iterator_base_aux*)self) + 24));
+        return result;
+    }
+    internal static unsafe dm* bbp(dm* self, int _Off)
+    {
+        if (!IteratorBaseAuxHasContainer((_Iterator_base_aux*)self) ||
+            *(int*)((nint)self + 4) == 0)
+        {
+            _invalid_parameter_noinfo();
+        }
+        int position = (int)bbn((fb*)self) + _Off;
+        if (position < 0 || (uint)position > (uint)(*(int*)((nint)bji((_Iterator_base_aux*)self) + 8)))
+        {
+            _invalid_parameter_noinfo();
+        }
+        *(int*)((nint)self + 4) = (int)bbv((fb*)self) + (position >> 5) * 4;
+        *(int*)((nint)self + 8) = position & 31;
+        dm* result = self;
+        return result;
+    }
+    internal static unsafe @ei* bfp(@ei* self, @ei* _Right)
+    {
+        *(int*)self = *(int*)_Right;
+        crj((er*)((nint)self + 4), (er*)((nint)_Right + 4));
+        crj((er*)((nint)self + 32), (er*)((nint)_Right + 32));
+        Buffer.MemoryCopy((void*)((nint)_Right + 60), (void*)((nint)self + 60), 40, 40);
+        @ei* result = self;
+        return result;
+    }
+    internal static unsafe uint* bhx(uint* _First, uint* _Last, uint* _Dest, em* _Al)
+    {
+        uint* result = CopyUnsignedRange(_First, _Last, _Dest, _Al, new _Scalar_ptr_iterator_tag(), new _Range_checked_iterator_tag());
+        return result;
+    }
+    internal static unsafe void bir(sp_counted_base* self)
+    {
+    }
+    internal static unsafe void biu(int pi)
+    {
+        *(int*)(pi + 4) = *(int*)(pi + 4) - 1;
+        if (*(int*)(pi + 4) == 0)
+        {
+            DisposeCountedStream((fl*)pi);
+            *(int*)(pi + 8) = *(int*)(pi + 8) - 1;
+            if (*(int*)(pi + 8) == 0)
+            {
+                DestroyCountedStream((fl*)pi);
+                delete((void*)pi);
+            }
+        }
+    }
+    internal static unsafe void cpq(exception* self)
+    {
+        if (*(byte*)((nint)self + 8) != 0)
+        {
+            delete((void*)(*(int*)((nint)self + 4)));
+        }
+    }
+    internal static unsafe void avx(locale.facet* self)
+    {
+    }
+    internal static unsafe void bma(hv* self)
+    {
+        TidyVector((_Container_base_aux*)self);
+    }
+    internal static unsafe void bmb(hw* self)
+    {
+        TidyVector((_Container_base_aux*)self);
+    }
+    internal static unsafe void bon(jw* self)
+    {
+        TidyVector((_Container_base_aux*)self);
+    }
+    internal static unsafe void bop(jx* self)
+    {
+        TidyVector((_Container_base_aux*)self);
+    }
+    internal static unsafe void bpo(kd* self)
+    {
+        TidyVector((_Container_base_aux*)self);
+    }
+    internal static unsafe void bps(ke* self)
+    {
+        TidyVector((_Container_base_aux*)self);
+    }
+    internal static unsafe void bqa(kg* self)
+    {
+        TidyVector((_Container_base_aux*)self);
+    }
+    internal static unsafe void bqd(ki* self)
+    {
+        TidyVector((_Container_base_aux*)self);
+    }
+    internal static unsafe void bqi(kj* self)
+    {
+        TidyVector((_Container_base_aux*)self);
+    }
+    internal static unsafe _Container_base_aux* InitVector(_Container_base_aux* self, uint _Count, uint _Size)
+    {
+        _Aux_cont* aux = (_Aux_cont*)@new(4u);
+        InitAuxContainer(aux, self);
+        *(int*)self = (int)aux;
+        *(int*)((nint)self + 12) = (int)@new(_Count * _Size);
+        *(int*)((nint)self + 16) = *(int*)((nint)self + 12) + (int)(_Count * _Size);
+        *(int*)((nint)self + 20) = *(int*)((nint)self + 16);
+        return self;
+    }
+    internal static unsafe void TidyVector(_Container_base_aux* self)
+    {
+        delete((void*)(*(int*)((nint)self + 12)));
+        *(int*)((nint)self + 12) = 0;
+        *(int*)((nint)self + 16) = 0;
+        *(int*)((nint)self + 20) = 0;
+        delete((void*)(*(int*)self));
+        *(int*)self = 0;
+    }
+    internal static unsafe _Container_base_aux* bji(_Iterator_base_aux* self)
+    {
+        _Container_base_aux* result = GetAuxContainer((_Aux_cont*)(*(int*)self));
+        return result;
+    }
+    internal static unsafe iy* bpq(iy* iterator, int _Ptr, _Container_base_aux* _Pvector)
+    {
+        init_block_iterator((rn*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
+        return iterator;
+    }
+    internal static unsafe ja* bpt(ja* iterator, int _Ptr, _Container_base_aux* _Pvector)
+    {
+        init_block_iterator((rn*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
+        return iterator;
+    }
+    internal static unsafe jg* bqg(jg* iterator, int _Ptr, _Container_base_aux* _Pvector)
+    {
+        init_block_iterator((rn*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
+        return iterator;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool bpp(iz* self, iz* _Right)
+    {
+        bool result = block_iterators_equal((rn*)self, (rn*)_Right);
+        return result;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool bpv(ja* self, ja* _Right)
+    {
+        bool result = block_iterators_equal((rn*)self, (rn*)_Right);
+        return result;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool bqf(jh* self, jh* _Right)
+    {
+        bool result = block_iterators_equal((rn*)self, (rn*)_Right);
+        return result;
+    }
+    internal static unsafe LanguageElementDescription* bpu(ja* self)
+    {
+        LanguageElementDescription* result = (LanguageElementDescription*)checked_block_value((rn*)self);
+        return result;
+    }
+    internal static unsafe Suggestion* bqe(jh* self)
+    {
+        Suggestion* result = (Suggestion*)checked_block_value((rn*)self);
+        return result;
+    }
+    internal static unsafe void bpw(kf* self)
+    {
+        *(byte*)self = 0;
+    }
+    internal static unsafe a.jc bpx(kf* self)
+    {
+        a.jc result;
+        *(int*)&result = *(byte*)self;
+        return result;
+    }
+    internal static unsafe SelectionSuggestion* bpy(kf* self)
+    {
+        SelectionSuggestion* result = (SelectionSuggestion*)((nint)self + 4);
+        return result;
+    }
+    internal static unsafe void bqb(kh* self)
+    {
+        ReleaseSharedCount((shared_count*)((nint)self + 4));
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool axy(ee* self)
+    {
+        bool result = *(int*)self != 0;
+        return result;
+    }
+    internal static unsafe void brc(ee* self)
+    {
+        delete((void*)(*(int*)self));
+        *(int*)self = 0;
+    }
+    internal static unsafe RegInfo* brd(ee* self)
+    {
+        RegInfo* result = (RegInfo*)(*(int*)self);
+        return result;
+    }
+    internal const int ado = 0;
+    internal static unsafe System.Windows.Window awx(du* self)
+    {
+        System.Windows.Window window = GetWindow((ec*)self);
+        return window;
+    }
+    internal static unsafe void awz(du* self)
+    {
+        if (*(int*)self != 0)
+        {
+            var ptr = new IntPtr(*(int*)self);
+            GCHandle handle = (GCHandle)ptr;
+            handle.Free();
+            *(int*)self = 0;
+        }
+    }
+    internal static unsafe ec* AttachWindow(ec* self, System.Windows.Window t)
+    {
+        var pointer = (IntPtr)GCHandle.Alloc(t);
+        *(int*)self = (int)pointer.ToPointer();
+        return self;
+    }
+    internal static unsafe System.Windows.Controls.MenuItem bpm(kc* self)
+    {
+        System.Windows.Controls.MenuItem item;
+        var ptr = new IntPtr(*(int*)self);
+        GCHandle handle = (GCHandle)ptr;
+        item = (System.Windows.Controls.MenuItem)handle.Target;
+        return item;
     }
 }

@@ -1,0 +1,382 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows;
+using System.Windows.Controls;
+using std;
+using msclr;
+
+namespace RegentWPF
+{
+    internal unsafe partial class Module1
+    {
+        [STAThread]
+        internal static int Main()
+        {
+            Application application = new Application();
+            MainWindow* window = (MainWindow*)@new(372u);
+            InitMainWindow(window);
+            int result = application.Run(GetMainWindow(window));
+            return result;
+        }
+        internal static MainWindow* InitMainWindow(MainWindow* self)
+        {
+            er text;
+            Window window = new Window();
+            window.Title = "Regent";
+            window.Width = 640;
+            window.Height = 560;
+            AttachWindow((ec*)((nint)self + 368), window);
+            CreateLanguages((ix*)((nint)self + 8));
+            *(int*)self = *(int*)LanguageAt((ix*)((nint)self + 8), 0u);
+            CreateElements((iq*)((nint)self + 108));
+            vs_button_init((VSButton*)((nint)self + 36));
+
+            Grid grid = new Grid();
+            grid.Margin = new Thickness(4);
+            add_auto_column_definition(grid);
+            add_star_column_definition(1.0, grid);
+            add_auto_column_definition(grid);
+            add_auto_row_definition(grid);
+            add_auto_row_definition(grid);
+            add_auto_row_definition(grid);
+            add_star_row_definition(1.0, grid);
+            add_star_row_definition(1.0, grid);
+            add_star_row_definition(2.0, grid);
+            window.Content = grid;
+
+            Menu menu = new Menu();
+            MenuItem languageMenu = new MenuItem();
+            add_menu_item(menu, languageMenu, bws(&text, "_Language"));
+            csz(&text);
+            InitMenuItemRef((iw*)((nint)self + 32), languageMenu);
+            iy language;
+            iy languagesEnd;
+            LanguagesBegin((ix*)((nint)self + 8), &language);
+            LanguagesEnd((ix*)((nint)self + 8), &languagesEnd);
+            while (LanguageIteratorsDiffer((iz*)&language, (iz*)&languagesEnd))
+            {
+                MenuItem item = new MenuItem();
+                item.IsCheckable = true;
+                item.IsChecked = *(int*)DereferenceLanguageIterator((iz*)&language) == *(int*)self;
+                item.Click += (sender, e) => OnLanguageClick(self, sender, e);
+                add_menu_item(languageMenu, item, LanguageName(&text, *(int*)DereferenceLanguageIterator((iz*)&language)));
+                csz(&text);
+                IncrementLanguageIterator((iz*)&language);
+            }
+            MenuItem helpMenu = new MenuItem();
+            add_menu_item(menu, helpMenu, bws(&text, "_Help"));
+            csz(&text);
+            MenuItem orderNow = new MenuItem();
+            orderNow.Click += (sender, e) => OnOrderNowClick(self, sender, e);
+            add_menu_item(helpMenu, orderNow, bws(&text, "_Order now"));
+            csz(&text);
+            MenuItem emailSupport = new MenuItem();
+            emailSupport.Click += (sender, e) => OnEmailSupportClick(self, sender, e);
+            add_menu_item(helpMenu, emailSupport, bws(&text, "_Email support"));
+            csz(&text);
+            MenuItem about = new MenuItem();
+            about.Click += (sender, e) => OnAboutClick(self, sender, e);
+            add_menu_item(helpMenu, about, bws(&text, "_About"));
+            csz(&text);
+            add_child(grid, menu, 0u, 0u);
+            Grid.SetColumnSpan(menu, 3);
+
+            add_child(grid, create_label(bws(&text, "Sample text:")), 1u, 0u);
+            csz(&text);
+            TextBox input = new TextBox();
+            StyleTextBox(input);
+            input.TextChanged += (sender, e) => OnInputTextChanged(self, sender, e);
+            InitTextBoxRef((it*)((nint)self + 4), input);
+            add_child(grid, input, 1u, 1u);
+            Button paste = new Button();
+            paste.Content = "Paste";
+            StyleButton(paste);
+            paste.Click += (sender, e) => paste_from_clipboard(input);
+            add_child(grid, paste, 1u, 2u);
+
+            Button action = new Button();
+            action.Content = "Build regular expression";
+            action.IsEnabled = false;
+            action.HorizontalAlignment = HorizontalAlignment.Left;
+            StyleButton(action);
+            action.Click += (sender, e) => OnActionClick(self, sender, e);
+            InitButtonRef((ir*)((nint)self + 260), action);
+            add_child(grid, action, 2u, 1u);
+
+            add_child(grid, create_label(bws(&text, "Regular expression:")), 3u, 0u);
+            csz(&text);
+            RichTextBox pattern = new RichTextBox();
+            StyleTextBox(pattern);
+            InitRichTextBoxRef((iu*)((nint)self + 264), pattern);
+            add_child(grid, pattern, 3u, 1u);
+            Button copyPattern = new Button();
+            copyPattern.Content = "Copy";
+            StyleButton(copyPattern);
+            copyPattern.Click += (sender, e) => OnCopyPatternClick(self, sender, e);
+            add_child(grid, copyPattern, 3u, 2u);
+
+            add_child(grid, create_label(bws(&text, "Code:")), 4u, 0u);
+            csz(&text);
+            RichTextBox result = new RichTextBox();
+            StyleTextBox(result);
+            InitRichTextBoxRef((iu*)((nint)self + 272), result);
+            add_child(grid, result, 4u, 1u);
+            StackPanel resultButtons = new StackPanel();
+            Button copyResult = new Button();
+            copyResult.Content = "Copy";
+            StyleButton(copyResult);
+            copyResult.Click += (sender, e) => OnCopyResultClick(self, sender, e);
+            resultButtons.Children.Add(copyResult);
+            Button vsButton = vs_button_control((VSButton*)((nint)self + 36));
+            StyleButton(vsButton);
+            resultButtons.Children.Add(vsButton);
+            add_child(grid, resultButtons, 4u, 2u);
+
+            add_child(grid, create_label(bws(&text, "Elements:")), 5u, 0u);
+            csz(&text);
+            ListView elements = new ListView();
+            GridView view = new GridView();
+            er binding;
+            add_grid_view_column(view, bws(&text, "Element"), bws(&binding, "Key"));
+            csz(&binding);
+            csz(&text);
+            add_grid_view_column(view, bws(&text, "Description"), bws(&binding, "Value"));
+            csz(&binding);
+            csz(&text);
+            elements.View = view;
+            ja element;
+            ja elementsEnd;
+            ElementsBegin((iq*)((nint)self + 108), &element);
+            ElementsEnd((iq*)((nint)self + 108), &elementsEnd);
+            while (ElementIteratorsDiffer(&element, &elementsEnd))
+            {
+                LanguageElementDescription* description = DereferenceElementIterator(&element);
+                elements.Items.Add(new KeyValuePair<string, string>(bws((er*)description), bws((er*)((nint)description + 28))));
+                IncrementElementIterator(&element);
+            }
+            elements.SelectionChanged += (sender, e) => OnElementSelectionChanged(self, sender, e);
+            elements.MouseDoubleClick += (sender, e) => OnElementDoubleClick(self, sender, e);
+            elements.Margin = new Thickness(0, 3, 0, 3);
+            InitListViewRef((iv*)((nint)self + 280), elements);
+            add_child(grid, elements, 5u, 1u);
+            Button insert = new Button();
+            insert.Content = "Insert";
+            insert.IsEnabled = false;
+            insert.VerticalAlignment = VerticalAlignment.Top;
+            StyleButton(insert);
+            insert.Click += (sender, e) => OnInsertElementClick(self, sender, e);
+            InitButtonRef((ir*)((nint)self + 284), insert);
+            add_child(grid, insert, 5u, 2u);
+
+            UpdateStateButton(self);
+            return self;
+        }
+        internal static void OnLanguageClick(MainWindow* self, object sender, RoutedEventArgs e)
+        {
+            er pattern;
+            MenuItem languageMenu = GetMenuItem((iw*)((nint)self + 32));
+            *(int*)self = *(int*)LanguageAt((ix*)((nint)self + 8), (uint)languageMenu.Items.IndexOf(sender));
+            foreach (MenuItem item in languageMenu.Items)
+            {
+                item.IsChecked = item == sender;
+            }
+            rich_text_box_get_text(&pattern, GetRichTextBox((iu*)((nint)self + 264)));
+            if (!cta(&pattern))
+            {
+                ShowRegexCode(self, &pattern);
+            }
+            csz(&pattern);
+            UpdateStateButton(self);
+        }
+        internal static void OnAboutClick(MainWindow* self, object sender, RoutedEventArgs e)
+        {
+            AboutDialog* dialog = (AboutDialog*)@new(4u);
+            InitAboutDialog(dialog, GetMainWindow(self));
+            awx((du*)dialog).ShowDialog();
+            DestroyAboutDialog(dialog);
+            delete(dialog);
+        }
+        internal static AboutDialog* InitAboutDialog(AboutDialog* self, Window owner)
+        {
+            er text;
+            Window window = new Window();
+            window.Title = "About Regent";
+            window.SizeToContent = SizeToContent.WidthAndHeight;
+            window.ResizeMode = ResizeMode.NoResize;
+            window.Owner = owner;
+            window.WindowStartupLocation = WindowStartupLocation.CenterOwner;
+            Grid grid = new Grid();
+            grid.Margin = new Thickness(8);
+            add_auto_row_definition(grid);
+            add_auto_row_definition(grid);
+            add_auto_row_definition(grid);
+            add_child(grid, create_label(bws(&text, "Regent")), 0u, 0u);
+            csz(&text);
+            add_child(grid, create_label(bws(&text, "Version " + typeof(Module1).Assembly.GetName().Version)), 1u, 0u);
+            csz(&text);
+            Button ok = new Button();
+            ok.Content = "OK";
+            ok.IsDefault = true;
+            ok.IsCancel = true;
+            ok.HorizontalAlignment = HorizontalAlignment.Right;
+            StyleButton(ok);
+            add_child(grid, ok, 2u, 0u);
+            window.Content = grid;
+            AttachWindow((ec*)self, window);
+            return self;
+        }
+        internal static void bli(MainWindow* self)
+        {
+            er text;
+            er pattern;
+            bws(&text, GetTextBoxConst((it*)((nint)self + 4)).Text);
+            BuildRegex(&pattern, &text);
+            rich_text_box_set_text(GetRichTextBox((iu*)((nint)self + 264)), &pattern);
+            ShowRegexCode(self, &pattern);
+            csz(&pattern);
+            csz(&text);
+        }
+        internal static void ShowRegexCode(MainWindow* self, er* pattern)
+        {
+            er code;
+            WriteRegexCode(&code, *(int*)self, pattern);
+            rich_text_box_set_text(GetRichTextBox((iu*)((nint)self + 272)), &code);
+            vs_button_set_first_text((VSButton*)((nint)self + 36), &code);
+            csz(&code);
+        }
+        internal static void blq(MainWindow* self)
+        {
+            ja element;
+            ElementsBegin((iq*)((nint)self + 108), &element);
+            for (int index = GetListViewConst((iv*)((nint)self + 280)).SelectedIndex; index > 0; index--)
+            {
+                IncrementElementIterator(&element);
+            }
+            InsertRegex(self, (er*)DereferenceElementIterator(&element));
+        }
+        internal static er* BuildRegex(er* result, er* text)
+        {
+            string sample = bws(text);
+            StringBuilder pattern = new StringBuilder();
+            int position = 0;
+            while (position < sample.Length)
+            {
+                int kind = CharacterKind(sample[position]);
+                if (kind == 0)
+                {
+                    pattern.Append(Regex.Escape(sample[position].ToString()));
+                    position++;
+                }
+                else
+                {
+                    while (position < sample.Length && CharacterKind(sample[position]) == kind)
+                    {
+                        position++;
+                    }
+                    pattern.Append(kind == 1 ? "[A-Za-z]+" : kind == 2 ? "\\d+" : "\\s+");
+                }
+            }
+            return bws(result, pattern.ToString());
+        }
+        internal static int CharacterKind(char character)
+        {
+            int result = 0;
+            if ((character >= 'A' && character <= 'Z') || (character >= 'a' && character <= 'z'))
+            {
+                result = 1;
+            }
+            else if (character >= '0' && character <= '9')
+            {
+                result = 2;
+            }
+            else if (char.IsWhiteSpace(character))
+            {
+                result = 3;
+            }
+            return result;
+        }
+        internal static ix* CreateLanguages(ix* self)
+        {
+            InitVector((_Container_base_aux*)self, 3u, 4u);
+            for (int language = 0; language < 3; language++)
+            {
+                *(int*)LanguageAt(self, (uint)language) = language;
+            }
+            return self;
+        }
+        internal static er* LanguageName(er* result, int language)
+        {
+            return bws(result, language == 0 ? "C#" : language == 1 ? "Visual Basic" : "Java");
+        }
+        internal static er* WriteRegexCode(er* result, int language, er* pattern)
+        {
+            string text = bws(pattern);
+            if (language == 0)
+            {
+                text = "@\"" + text.Replace("\"", "\"\"") + "\"";
+            }
+            else if (language == 1)
+            {
+                text = "\"" + text.Replace("\"", "\"\"") + "\"";
+            }
+            else
+            {
+                text = "\"" + text.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+            }
+            return bws(result, text);
+        }
+        internal static int ctk(int language)
+        {
+            int result = language == 2 ? 1 : 0;
+            return result;
+        }
+        internal static iq* CreateElements(iq* self)
+        {
+            string[] elements =
+            {
+                ".", "Any character except a new line",
+                "\\d", "A digit",
+                "\\w", "A word character",
+                "\\s", "A white-space character",
+                "^", "The start of the line",
+                "$", "The end of the line",
+                "*", "Zero or more times",
+                "+", "One or more times",
+                "?", "Zero times or once",
+                "[]", "One of the characters in the brackets",
+                "()", "A group",
+                "|", "Either the left or the right side",
+            };
+            InitVector((_Container_base_aux*)self, (uint)elements.Length / 2u, 60u);
+            for (int index = 0; index < elements.Length / 2; index++)
+            {
+                byte* element = (byte*)(*(int*)((nint)self + 12) + index * 60);
+                bws((er*)element, elements[2 * index]);
+                bws((er*)(element + 28), elements[2 * index + 1]);
+                *(int*)(element + 56) = 0;
+            }
+            return self;
+        }
+        internal static void start_order_now()
+        {
+            start_document(ConfigurationManager.AppSettings["OrderUrl"]);
+        }
+        internal static void start_email_support()
+        {
+            start_document("mailto:" + ConfigurationManager.AppSettings["SupportEmail"]);
+        }
+        internal static void start_document(string address)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(address);
+            }
+            catch (Exception exc)
+            {
+            }
+        }
+    }
+}
