@@ -27,7 +27,22 @@ namespace RegentWPF
             {
                 _invalid_parameter_noinfo();
             }
-            Buffer.MemoryCopy(_Src, _Dst, _DstSize, _MaxCount);
+            byte* destination = (byte*)_Dst;
+            byte* source = (byte*)_Src;
+            if (destination <= source)
+            {
+                for (uint index = 0; index < _MaxCount; index++)
+                {
+                    destination[index] = source[index];
+                }
+            }
+            else
+            {
+                for (uint index = _MaxCount; index > 0; index--)
+                {
+                    destination[index - 1] = source[index - 1];
+                }
+            }
             return 0;
         }
 

@@ -961,7 +961,7 @@ namespace RegentWPF
             }
             else
             {
-                d = *(sbyte**)((byte*)c + 4);
+                d = (sbyte*)(*(int*)((byte*)c + 4));
             }
             return d;
         }
@@ -982,7 +982,7 @@ namespace RegentWPF
             }
             else
             {
-                *(sbyte**)((byte*)c + 4) = d;
+                *(int*)((byte*)c + 4) = (int)d;
                 *(uint*)((byte*)c + 24) = length;
             }
             *(uint*)((byte*)c + 20) = length;
@@ -1001,7 +1001,7 @@ namespace RegentWPF
         {
             if (*(uint*)((byte*)c + 24) >= 16u)
             {
-                delete(*(sbyte**)((byte*)c + 4));
+                delete((void*)(*(int*)((byte*)c + 4)));
             }
             *(uint*)((byte*)c + 24) = 15u;
             *(uint*)((byte*)c + 20) = 0u;
@@ -1028,7 +1028,7 @@ namespace RegentWPF
             }
             replace_chars((std.er*)Input, e, f - e, (sbyte*)0, 0u);
             *(int*)c = (int)Input;
-            *(sbyte**)((byte*)c + 4) = string_chars((std.er*)Input) + e;
+            *(int*)((byte*)c + 4) = (int)(string_chars((std.er*)Input) + e);
             return c;
         }
         internal static unsafe void ccy(std.aj* Input, std.cy _Where, std.oh _First, std.oh _Last)
@@ -1064,7 +1064,7 @@ namespace RegentWPF
             {
                 _invalid_parameter_noinfo();
             }
-            sbyte* d = *(sbyte**)((byte*)c + 4);
+            sbyte* d = (sbyte*)(*(int*)((byte*)c + 4));
             return d;
         }
         internal static unsafe std.cy* cfd(std.cy* c, int _Off)
@@ -1092,12 +1092,12 @@ namespace RegentWPF
             {
                 _invalid_parameter_noinfo();
             }
-            sbyte* d = *(sbyte**)((byte*)c + 4);
+            sbyte* d = (sbyte*)(*(int*)((byte*)c + 4));
             return d;
         }
         internal static unsafe sbyte* cau(boost.oj* c)
         {
-            sbyte* d = *(sbyte**)c;
+            sbyte* d = (sbyte*)(*(int*)c);
             return d;
         }
         internal static unsafe std.of* cbi(boost.oe* c, std.of* d)

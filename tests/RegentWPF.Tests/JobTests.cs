@@ -1,19 +1,92 @@
+using System.Text.RegularExpressions;
 using RegentWPF;
 using std;
 using Xunit;
 
 public unsafe class JobTests
 {
-    [Fact]
-    public void ActionBuildsPatternAndCode()
+    internal static er* NewString(string text)
     {
-        er* text = (er*)Module1.@new(28u);
+        return Module1.bws((er*)Module1.@new(28u), text);
+    }
+
+    internal static T* NewIterator<T>() where T : unmanaged
+    {
+        return (T*)Module1.@new(16u);
+    }
+
+    [Fact]
+    public void ActionBuildsPatternAndCurrentLanguageCode()
+    {
         er* pattern = (er*)Module1.@new(28u);
         er* code = (er*)Module1.@new(28u);
-        Module1.bws(text, "Order 66 at 10:30.");
-        Module1.BuildRegex(pattern, text);
+        Module1.BuildRegex(pattern, NewString("Order 66 at 10:30."));
         Assert.Equal(@"[A-Za-z]+\s+\d+\s+[A-Za-z]+\s+\d+:\d+\.", Module1.bws(pattern));
-        Module1.WriteRegexCode(code, 2, pattern);
-        Assert.Equal("\"[A-Za-z]+\\\\s+\\\\d+\\\\s+[A-Za-z]+\\\\s+\\\\d+:\\\\d+\\\\.\"", Module1.bws(code));
+        Module1.WriteRegexCode(code, 0, pattern);
+        Assert.Equal(@"@""[A-Za-z]+\s+\d+\s+[A-Za-z]+\s+\d+:\d+\.""", Module1.bws(code));
+    }
+
+    [Fact]
+    public void BuiltPatternMatchesItsSample()
+    {
+        string sample = "a+b=(c) [x]?\t*^$|\\ \"q\" é # 1.5";
+        er* pattern = (er*)Module1.@new(28u);
+        Module1.BuildRegex(pattern, NewString(sample));
+        Assert.Matches("^" + Module1.bws(pattern) + "$", sample);
+        Assert.DoesNotMatch("^" + Module1.bws(pattern) + "$", sample.Replace("1.5", "1x5"));
+    }
+
+    [Fact]
+    public void EachLanguageQuotesThePatternItsOwnWay()
+    {
+        er* pattern = NewString("\"\\d\"");
+        er* code = (er*)Module1.@new(28u);
+        Assert.Equal("@\"\"\"\\d\"\"\"", Module1.bws(Module1.WriteRegexCode(code, 0, pattern)));
+        Assert.Equal("\"\"\"\\d\"\"\"", Module1.bws(Module1.WriteRegexCode(code, 1, pattern)));
+        Assert.Equal("\"\\\"\\\\d\\\"\"", Module1.bws(Module1.WriteRegexCode(code, 2, pattern)));
+    }
+
+    [Fact]
+    public void LanguageFactoryMakesTheMenuLanguagesAndVisualStudioTakesCSharpAndBasic()
+    {
+        ix* languages = (ix*)Module1.@new(24u);
+        Module1.CreateLanguages(languages);
+        iz* language = NewIterator<iz>();
+        iz* end = NewIterator<iz>();
+        Module1.LanguagesBegin(languages, (iy*)language);
+        Module1.LanguagesEnd(languages, (iy*)end);
+        er* name = (er*)Module1.@new(28u);
+        string names = "";
+        string visualStudio = "";
+        while (Module1.LanguageIteratorsDiffer(language, end))
+        {
+            int value = *(int*)Module1.DereferenceLanguageIterator(language);
+            names += Module1.bws(Module1.LanguageName(name, value)) + ";";
+            visualStudio += Module1.ctk(value) == 0 ? "VS;" : "no;";
+            Module1.IncrementLanguageIterator(language);
+        }
+        Assert.Equal("C#;Visual Basic;Java;", names);
+        Assert.Equal("VS;VS;no;", visualStudio);
+        Assert.Equal(3u, Module1.LanguageCount(languages));
+    }
+
+    [Fact]
+    public void ElementListHoldsTheCommonElements()
+    {
+        iq* elements = (iq*)Module1.@new(24u);
+        Module1.CreateElements(elements);
+        ja* element = NewIterator<ja>();
+        ja* end = NewIterator<ja>();
+        Module1.ElementsBegin(elements, element);
+        Module1.ElementsEnd(elements, end);
+        string texts = "";
+        while (Module1.ElementIteratorsDiffer(element, end))
+        {
+            LanguageElementDescription* description = Module1.DereferenceElementIterator(element);
+            Assert.NotEqual("", Module1.bws((er*)((byte*)description + 28)));
+            texts += Module1.bws((er*)description) + " ";
+            Module1.IncrementElementIterator(element);
+        }
+        Assert.Equal(". \\d \\w \\s ^ $ * + ? [] () | ", texts);
     }
 }
