@@ -1136,19 +1136,13 @@ namespace RegentWPF
         {
             fill_n_pointers(_First, _Count, _Val, new std._Range_checked_iterator_tag());
         }
-        internal static void cfq(int pi)
+        internal static unsafe void cfq(int pi)
         {
-            unsafe
-            {
-                *(int*)(pi + 4) = *(int*)(pi + 4) + 1;
-            }
+            *(int*)(pi + 4) = *(int*)(pi + 4) + 1;
         }
-        internal static void cfr(int pi)
+        internal static unsafe void cfr(int pi)
         {
-            unsafe
-            {
-                *(int*)(pi + 8) = *(int*)(pi + 8) + 1;
-            }
+            *(int*)(pi + 8) = *(int*)(pi + 8) + 1;
         }
         internal static unsafe std.tr1.sa* cgt(std.tr1.sa* c, std.tr1.sa* d)
         {
