@@ -49,8 +49,8 @@ namespace RegentWPF
 
             Menu menu = new Menu();
             MenuItem languageMenu = new MenuItem();
-            add_menu_item(menu, languageMenu, bws(&text, "_Language"));
-            csz(&text);
+            add_menu_item(menu, languageMenu, to_native_string(&text, "_Language"));
+            destroy_string(&text);
             InitMenuItemRef((iw*)((nint)self + 32), languageMenu);
             iy language;
             iy languagesEnd;
@@ -63,29 +63,29 @@ namespace RegentWPF
                 item.IsChecked = *(int*)DereferenceLanguageIterator((iz*)&language) == *(int*)self;
                 item.Click += (sender, e) => OnLanguageClick(self, sender, e);
                 add_menu_item(languageMenu, item, LanguageName(&text, *(int*)DereferenceLanguageIterator((iz*)&language)));
-                csz(&text);
+                destroy_string(&text);
                 IncrementLanguageIterator((iz*)&language);
             }
             MenuItem helpMenu = new MenuItem();
-            add_menu_item(menu, helpMenu, bws(&text, "_Help"));
-            csz(&text);
+            add_menu_item(menu, helpMenu, to_native_string(&text, "_Help"));
+            destroy_string(&text);
             MenuItem orderNow = new MenuItem();
             orderNow.Click += (sender, e) => OnOrderNowClick(self, sender, e);
-            add_menu_item(helpMenu, orderNow, bws(&text, "_Order now"));
-            csz(&text);
+            add_menu_item(helpMenu, orderNow, to_native_string(&text, "_Order now"));
+            destroy_string(&text);
             MenuItem emailSupport = new MenuItem();
             emailSupport.Click += (sender, e) => OnEmailSupportClick(self, sender, e);
-            add_menu_item(helpMenu, emailSupport, bws(&text, "_Email support"));
-            csz(&text);
+            add_menu_item(helpMenu, emailSupport, to_native_string(&text, "_Email support"));
+            destroy_string(&text);
             MenuItem about = new MenuItem();
             about.Click += (sender, e) => OnAboutClick(self, sender, e);
-            add_menu_item(helpMenu, about, bws(&text, "_About"));
-            csz(&text);
+            add_menu_item(helpMenu, about, to_native_string(&text, "_About"));
+            destroy_string(&text);
             add_child(grid, menu, 0u, 0u);
             Grid.SetColumnSpan(menu, 3);
 
-            add_child(grid, create_label(bws(&text, "Sample text:")), 1u, 0u);
-            csz(&text);
+            add_child(grid, create_label(to_native_string(&text, "Sample text:")), 1u, 0u);
+            destroy_string(&text);
             TextBox input = new TextBox();
             StyleTextBox(input);
             input.TextChanged += (sender, e) => OnInputTextChanged(self, sender, e);
@@ -106,8 +106,8 @@ namespace RegentWPF
             InitButtonRef((ir*)((nint)self + 260), action);
             add_child(grid, action, 2u, 1u);
 
-            add_child(grid, create_label(bws(&text, "Regular expression:")), 3u, 0u);
-            csz(&text);
+            add_child(grid, create_label(to_native_string(&text, "Regular expression:")), 3u, 0u);
+            destroy_string(&text);
             RichTextBox pattern = new RichTextBox();
             StyleTextBox(pattern);
             InitRichTextBoxRef((iu*)((nint)self + 264), pattern);
@@ -118,8 +118,8 @@ namespace RegentWPF
             copyPattern.Click += (sender, e) => OnCopyPatternClick(self, sender, e);
             add_child(grid, copyPattern, 3u, 2u);
 
-            add_child(grid, create_label(bws(&text, "Code:")), 4u, 0u);
-            csz(&text);
+            add_child(grid, create_label(to_native_string(&text, "Code:")), 4u, 0u);
+            destroy_string(&text);
             RichTextBox result = new RichTextBox();
             StyleTextBox(result);
             InitRichTextBoxRef((iu*)((nint)self + 272), result);
@@ -135,17 +135,17 @@ namespace RegentWPF
             resultButtons.Children.Add(vsButton);
             add_child(grid, resultButtons, 4u, 2u);
 
-            add_child(grid, create_label(bws(&text, "Elements:")), 5u, 0u);
-            csz(&text);
+            add_child(grid, create_label(to_native_string(&text, "Elements:")), 5u, 0u);
+            destroy_string(&text);
             ListView elements = new ListView();
             GridView view = new GridView();
             er binding;
-            add_grid_view_column(view, bws(&text, "Element"), bws(&binding, "Key"));
-            csz(&binding);
-            csz(&text);
-            add_grid_view_column(view, bws(&text, "Description"), bws(&binding, "Value"));
-            csz(&binding);
-            csz(&text);
+            add_grid_view_column(view, to_native_string(&text, "Element"), to_native_string(&binding, "Key"));
+            destroy_string(&binding);
+            destroy_string(&text);
+            add_grid_view_column(view, to_native_string(&text, "Description"), to_native_string(&binding, "Value"));
+            destroy_string(&binding);
+            destroy_string(&text);
             elements.View = view;
             ja element;
             ja elementsEnd;
@@ -154,7 +154,7 @@ namespace RegentWPF
             while (ElementIteratorsDiffer(&element, &elementsEnd))
             {
                 LanguageElementDescription* description = DereferenceElementIterator(&element);
-                elements.Items.Add(new KeyValuePair<string, string>(bws((er*)description), bws((er*)((nint)description + 28))));
+                elements.Items.Add(new KeyValuePair<string, string>(to_managed_string((er*)description), to_managed_string((er*)((nint)description + 28))));
                 IncrementElementIterator(&element);
             }
             elements.SelectionChanged += (sender, e) => OnElementSelectionChanged(self, sender, e);
@@ -184,18 +184,18 @@ namespace RegentWPF
                 item.IsChecked = item == sender;
             }
             rich_text_box_get_text(&pattern, GetRichTextBox((iu*)((nint)self + 264)));
-            if (!cta(&pattern))
+            if (!string_empty(&pattern))
             {
                 ShowRegexCode(self, &pattern);
             }
-            csz(&pattern);
+            destroy_string(&pattern);
             UpdateStateButton(self);
         }
         internal static void OnAboutClick(MainWindow* self, object sender, RoutedEventArgs e)
         {
             AboutDialog* dialog = (AboutDialog*)@new(4u);
             InitAboutDialog(dialog, GetMainWindow(self));
-            awx((du*)dialog).ShowDialog();
+            GetAutoWindow((du*)dialog).ShowDialog();
             DestroyAboutDialog(dialog);
             delete(dialog);
         }
@@ -213,10 +213,10 @@ namespace RegentWPF
             add_auto_row_definition(grid);
             add_auto_row_definition(grid);
             add_auto_row_definition(grid);
-            add_child(grid, create_label(bws(&text, "Regent")), 0u, 0u);
-            csz(&text);
-            add_child(grid, create_label(bws(&text, "Version " + typeof(Module1).Assembly.GetName().Version)), 1u, 0u);
-            csz(&text);
+            add_child(grid, create_label(to_native_string(&text, "Regent")), 0u, 0u);
+            destroy_string(&text);
+            add_child(grid, create_label(to_native_string(&text, "Version " + typeof(Module1).Assembly.GetName().Version)), 1u, 0u);
+            destroy_string(&text);
             Button ok = new Button();
             ok.Content = "OK";
             ok.IsDefault = true;
@@ -228,16 +228,16 @@ namespace RegentWPF
             AttachWindow((ec*)self, window);
             return self;
         }
-        internal static void bli(MainWindow* self)
+        internal static void BuildRegexFromInput(MainWindow* self)
         {
             er text;
             er pattern;
-            bws(&text, GetTextBoxConst((it*)((nint)self + 4)).Text);
+            to_native_string(&text, GetTextBoxConst((it*)((nint)self + 4)).Text);
             BuildRegex(&pattern, &text);
             rich_text_box_set_text(GetRichTextBox((iu*)((nint)self + 264)), &pattern);
             ShowRegexCode(self, &pattern);
-            csz(&pattern);
-            csz(&text);
+            destroy_string(&pattern);
+            destroy_string(&text);
         }
         internal static void ShowRegexCode(MainWindow* self, er* pattern)
         {
@@ -245,9 +245,9 @@ namespace RegentWPF
             WriteRegexCode(&code, *(int*)self, pattern);
             rich_text_box_set_text(GetRichTextBox((iu*)((nint)self + 272)), &code);
             vs_button_set_first_text((VSButton*)((nint)self + 36), &code);
-            csz(&code);
+            destroy_string(&code);
         }
-        internal static void blq(MainWindow* self)
+        internal static void InsertSelectedElement(MainWindow* self)
         {
             ja element;
             ElementsBegin((iq*)((nint)self + 108), &element);
@@ -259,7 +259,7 @@ namespace RegentWPF
         }
         internal static er* BuildRegex(er* result, er* text)
         {
-            string sample = bws(text);
+            string sample = to_managed_string(text);
             StringBuilder pattern = new StringBuilder();
             int position = 0;
             while (position < sample.Length)
@@ -279,7 +279,7 @@ namespace RegentWPF
                     pattern.Append(kind == 1 ? "[A-Za-z]+" : kind == 2 ? "\\d+" : "\\s+");
                 }
             }
-            return bws(result, pattern.ToString());
+            return to_native_string(result, pattern.ToString());
         }
         internal static int CharacterKind(char character)
         {
@@ -309,11 +309,11 @@ namespace RegentWPF
         }
         internal static er* LanguageName(er* result, int language)
         {
-            return bws(result, language == 0 ? "C#" : language == 1 ? "Visual Basic" : "Java");
+            return to_native_string(result, language == 0 ? "C#" : language == 1 ? "Visual Basic" : "Java");
         }
         internal static er* WriteRegexCode(er* result, int language, er* pattern)
         {
-            string text = bws(pattern);
+            string text = to_managed_string(pattern);
             if (language == 0)
             {
                 text = "@\"" + text.Replace("\"", "\"\"") + "\"";
@@ -326,9 +326,9 @@ namespace RegentWPF
             {
                 text = "\"" + text.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
             }
-            return bws(result, text);
+            return to_native_string(result, text);
         }
-        internal static int ctk(int language)
+        internal static int LanguageOutsideVisualStudio(int language)
         {
             int result = language == 2 ? 1 : 0;
             return result;
@@ -354,8 +354,8 @@ namespace RegentWPF
             for (int index = 0; index < elements.Length / 2; index++)
             {
                 byte* element = (byte*)(*(int*)((nint)self + 12) + index * 60);
-                bws((er*)element, elements[2 * index]);
-                bws((er*)(element + 28), elements[2 * index + 1]);
+                to_native_string((er*)element, elements[2 * index]);
+                to_native_string((er*)(element + 28), elements[2 * index + 1]);
                 *(int*)(element + 56) = 0;
             }
             return self;

@@ -10,7 +10,7 @@ namespace RegentWPF
     {
         internal static unsafe sbyte* range_iterator_pointer(boost.oj* c)
         {
-            sbyte* d = cau(c);
+            sbyte* d = range_first(c);
             return d;
         }
         internal static unsafe std.of* erase_range(std.of* c, std.aj* Input, std.of From, std.of To)
@@ -19,14 +19,14 @@ namespace RegentWPF
             std.cy e;
             std.cy f = To;
             e = From;
-            ctw(Input, c, e, f);
+            string_erase(Input, c, e, f);
             d = c;
             return d;
         }
         internal static unsafe void insert_range(std.aj* Input, std.of At, std.oh Begin, std.oh End)
         {
             std.cy c = At;
-            ccy(Input, c, Begin, End);
+            string_insert(Input, c, Begin, End);
         }
         internal static unsafe sbyte* empty_range_begin(boost.algorithm.detail.og* c)
         {
@@ -61,17 +61,17 @@ namespace RegentWPF
         }
         internal static unsafe sbyte* const_iterator_value(std.oh* c)
         {
-            sbyte* d = cdh((std.oi*)c);
+            sbyte* d = checked_const_iterator_value((std.oi*)c);
             return d;
         }
         internal static unsafe uint max_size(std.oq* c)
         {
-            uint d = cuh((std.be*)((byte*)c + 12));
+            uint d = allocator_max_size((std.be*)((byte*)c + 12));
             return d;
         }
         internal static unsafe sbyte** allocate_pointers(std.oy* c, uint _Count)
         {
-            sbyte** d = cdt(_Count, (sbyte*)0);
+            sbyte** d = allocate_pointer_storage(_Count, (sbyte*)0);
             return d;
         }
         internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* c, sbyte** d)
@@ -86,7 +86,7 @@ namespace RegentWPF
         }
         internal static unsafe void replace_range(std.aj* c, std.cy _Where, std.oh _First, std.oh _Last, std.input_iterator_tag __unnamed003)
         {
-            ceh(c, _Where, _Where, _First, _Last);
+            string_replace(c, _Where, _Where, _First, _Last);
         }
         internal static unsafe int iterator_difference(std.oi* c, std.oi* _Right)
         {
@@ -118,7 +118,7 @@ namespace RegentWPF
             {
                 _invalid_parameter_noinfo();
             }
-            if ((uint)(*(int*)((byte*)c + 4) + _Off) > (uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)bji((std._Iterator_base_aux*)c) + 28)) || (uint)(*(int*)((byte*)c + 4) + _Off) < (uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 24)))
+            if ((uint)(*(int*)((byte*)c + 4) + _Off) > (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 28)) || (uint)(*(int*)((byte*)c + 4) + _Off) < (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 24)))
             {
                 _invalid_parameter_noinfo();
             }
@@ -185,7 +185,7 @@ namespace RegentWPF
         }
         internal static unsafe void fill_pointers(sbyte** _First, uint _Count, sbyte** _Val, std.oy* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
         {
-            ceq(_First, _Count, _Val);
+            unchecked_fill_n_pointers(_First, _Count, _Val);
         }
         internal static unsafe void destroy_pointers(sbyte** _First, sbyte** _Last, std.oy* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
         {
@@ -197,13 +197,13 @@ namespace RegentWPF
         }
         internal static unsafe std.of* range_begin_impl(std.of* d, boost.oe* c)
         {
-            cbi(c, d);
+            iterator_range_begin(c, d);
             std.of* e = d;
             return e;
         }
         internal static unsafe std.of* range_end_impl(std.of* d, boost.oe* c)
         {
-            cbj(c, d);
+            iterator_range_end(c, d);
             std.of* e = d;
             return e;
         }
@@ -258,7 +258,7 @@ namespace RegentWPF
             {
                 _invalid_parameter_noinfo();
             }
-            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)bji((std._Iterator_base_aux*)c) + 28)))
+            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 28)))
             {
                 _invalid_parameter_noinfo();
             }
@@ -292,13 +292,13 @@ namespace RegentWPF
         }
         internal static unsafe std.of* advance_string_iterator(std.of* c, int _Off)
         {
-            cfd((std.cy*)c, _Off);
+            advance_const_string_iterator((std.cy*)c, _Off);
             std.of* d = c;
             return d;
         }
         internal static unsafe sbyte* string_iterator_value(std.of* c)
         {
-            sbyte* d = cfh((std.cy*)c);
+            sbyte* d = const_string_iterator_value((std.cy*)c);
             return d;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -344,7 +344,7 @@ namespace RegentWPF
             *(int*)c = *(int*)r;
             if (*(int*)c != 0)
             {
-                cfq(*(int*)c);
+                add_shared_reference(*(int*)c);
             }
             return c;
         }
@@ -354,13 +354,13 @@ namespace RegentWPF
             *(int*)c = *(int*)r;
             if (*(int*)c != 0)
             {
-                cfr(*(int*)c);
+                add_weak_reference(*(int*)c);
             }
             return c;
         }
         internal static unsafe void destroy_bad_weak_ptr(boost.bad_weak_ptr* c)
         {
-            cpq((std.exception*)c);
+            DestroyException((std.exception*)c);
         }
         internal static unsafe std.pn* auto_ptr_init(std.pn* c, sbyte* _Ptr)
         {
@@ -417,7 +417,7 @@ namespace RegentWPF
         unsafe internal static global::System.Windows.Controls.Label create_label(std.er* text)
         {
             Label label = new Label();
-            label.Content = bws(text);
+            label.Content = to_managed_string(text);
             label.VerticalAlignment = VerticalAlignment.Center;
             Label result = label;
             return result;
@@ -446,7 +446,7 @@ namespace RegentWPF
         {
             try
             {
-                Clipboard.SetText(bws(text));
+                Clipboard.SetText(to_managed_string(text));
             }
             catch (global::System.Exception exc)
             {
@@ -456,23 +456,23 @@ namespace RegentWPF
         {
             std.er text;
             copy_text_to_clipboard(rich_text_box_get_text(&text, box));
-            csz(&text);
+            destroy_string(&text);
         }
         unsafe internal static std.er* rich_text_box_get_text(std.er* result, global::System.Windows.Controls.RichTextBox box)
         {
             TextRange range = new TextRange(box.Document.ContentStart, box.Document.ContentEnd);
-            return bws(result, range.Text.TrimEnd('\r', '\n'));
+            return to_native_string(result, range.Text.TrimEnd('\r', '\n'));
         }
         unsafe internal static void add_menu_item(System.Windows.Controls.ItemsControl menu, MenuItem item, std.er* header)
         {
-            item.Header = bws(header);
+            item.Header = to_managed_string(header);
             menu.Items.Add(item);
         }
         unsafe internal static void add_grid_view_column(global::System.Windows.Controls.GridView grid_view, std.er* header, std.er* binding)
         {
             GridViewColumn column = new GridViewColumn();
-            column.Header = bws(header);
-            column.DisplayMemberBinding = new Binding(bws(binding));
+            column.Header = to_managed_string(header);
+            column.DisplayMemberBinding = new Binding(to_managed_string(binding));
             grid_view.Columns.Add(column);
         }
         unsafe internal static void rich_text_box_set_text(global::System.Windows.Controls.RichTextBox box, std.er* text)
@@ -480,7 +480,7 @@ namespace RegentWPF
             box.Document.Blocks.Clear();
             Paragraph par = new Paragraph();
             box.Document.Blocks.Add(par);
-            Run run = new Run(bws(text));
+            Run run = new Run(to_managed_string(text));
             par.Inlines.Add(run);
         }
         internal static uint rich_box_offset(global::System.Windows.Controls.RichTextBox box, global::System.Windows.Documents.TextPointer p)
@@ -550,7 +550,7 @@ namespace RegentWPF
             {
                 _invalid_parameter_noinfo();
             }
-            if ((uint)(*(int*)((byte*)c + 4)) >= ((uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 16))))
+            if ((uint)(*(int*)((byte*)c + 4)) >= ((uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 16))))
             {
                 _invalid_parameter_noinfo();
             }
@@ -590,7 +590,7 @@ namespace RegentWPF
             {
                 _invalid_parameter_noinfo();
             }
-            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 16)))
+            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 16)))
             {
                 _invalid_parameter_noinfo();
             }
@@ -637,12 +637,12 @@ namespace RegentWPF
         }
         internal static unsafe void destroy_bound_string(std.tr1.sa* c)
         {
-            csz((std.er*)((byte*)c + 4));
+            destroy_string((std.er*)((byte*)c + 4));
         }
         [global::System.Runtime.CompilerServices.SpecialName]
         internal static unsafe std.tr1.rz* copy_function(std.tr1.rz* c, std.tr1.rz* d)
         {
-            cgt((std.tr1.sa*)c, (std.tr1.sa*)d);
+            assign_bound_string((std.tr1.sa*)c, (std.tr1.sa*)d);
             return c;
         }
         internal static unsafe void vs_button_on_event(VSButton* c, object sender, EventArgs e)
@@ -653,7 +653,7 @@ namespace RegentWPF
         internal static unsafe void vs_button_update_enabled(VSButton* c)
         {
             bool is_allowed_by_Regent;
-            if (*(byte*)((byte*)c + 64) != 0 && !cta((std.er*)((byte*)c + 8)))
+            if (*(byte*)((byte*)c + 64) != 0 && !string_empty((std.er*)((byte*)c + 8)))
             {
                 is_allowed_by_Regent = true;
             }
@@ -665,37 +665,37 @@ namespace RegentWPF
         }
         unsafe internal static void vs_button_set_first_text(VSButton* c, std.er* s)
         {
-            crj((std.er*)((byte*)c + 8), s);
+            assign_string((std.er*)((byte*)c + 8), s);
             vs_button_update_enabled(c);
         }
         unsafe internal static void vs_button_set_second_text(VSButton* c, std.er* s)
         {
-            crj((std.er*)((byte*)c + 36), s);
+            assign_string((std.er*)((byte*)c + 36), s);
             vs_button_update_enabled(c);
         }
         internal static unsafe void vs_button_show(VSButton* c)
         {
-            if (cup((VisualStudio*)((byte*)c + 68)))
+            if (visual_studio_is_running((VisualStudio*)((byte*)c + 68)))
             {
                 vs_button_refresh_availability(c);
                 GetButtonConst((msclr.ir*)((byte*)c + 4)).Visibility = System.Windows.Visibility.Visible;
-                bxa((msclr.nd*)c).Start();
+                dispatcher_timer_target((msclr.nd*)c).Start();
             }
         }
         internal static unsafe void vs_button_hide(VSButton* c)
         {
             GetButtonConst((msclr.ir*)((byte*)c + 4)).Visibility = System.Windows.Visibility.Collapsed;
-            bxa((msclr.nd*)c).Stop();
+            dispatcher_timer_target((msclr.nd*)c).Stop();
         }
         internal static unsafe void vs_button_refresh_availability(VSButton* c)
         {
-            if (!cup((VisualStudio*)((byte*)c + 68)))
+            if (!visual_studio_is_running((VisualStudio*)((byte*)c + 68)))
             {
                 *(System.Boolean*)((byte*)c + 64) = false;
             }
             else
             {
-                *(System.Boolean*)((byte*)c + 64) = cun((VisualStudio*)((byte*)c + 68));
+                *(System.Boolean*)((byte*)c + 64) = visual_studio_can_insert((VisualStudio*)((byte*)c + 68));
             }
         }
         internal static unsafe void destroy_optional_guid(boost.sc* c)
@@ -708,7 +708,7 @@ namespace RegentWPF
         }
         internal static unsafe void destroy_shared_function(std.tr1.se* c)
         {
-            chg((std.tr1.sh*)c);
+            delete_function_impl((std.tr1.sh*)c);
         }
         internal static unsafe void destroy_optional_guid_base(boost.optional_detail.sf* c)
         {
@@ -741,7 +741,7 @@ namespace RegentWPF
         }
         internal static unsafe void destroy_string_value(boost.optional_detail.sg* c, boost.mpl.df __unnamed001)
         {
-            csz(string_value(c));
+            destroy_string(string_value(c));
             *(System.Boolean*)c = false;
         }
         internal static unsafe _GUID* guid_value(boost.optional_detail.sf* c)
@@ -825,7 +825,7 @@ namespace RegentWPF
         }
         internal static unsafe std.tr1.ss* allocate_nodes(std.sr* c, uint _Count)
         {
-            std.tr1.ss* result = ciz(_Count, (void*)null);
+            std.tr1.ss* result = allocate_node_storage(_Count, (void*)null);
             return result;
         }
         internal static unsafe void destroy_slot(std.tr1.st* c)
@@ -864,7 +864,7 @@ namespace RegentWPF
         }
         internal static unsafe void destroy_node(std.sr* c, std.tr1.ss* _Ptr)
         {
-            cja(_Ptr);
+            destroy_node_object(_Ptr);
         }
         internal static unsafe std.tr1.su* assign_slot_function(std.tr1.su* c, std.tr1.rz* _Val)
         {
@@ -877,11 +877,11 @@ namespace RegentWPF
         }
         internal static unsafe void destroy_slot_value(std.tr1.st* c)
         {
-            cjb(slot_function_pointer((std.tr1.su*)c));
+            destroy_function_object(slot_function_pointer((std.tr1.su*)c));
         }
         internal static unsafe void release_slot_value(std.tr1.st* c)
         {
-            cyl(slot_function_address((std.tr1.su*)c));
+            release_function_object(slot_function_address((std.tr1.su*)c));
         }
         unsafe internal static std.tr1.rz* slot_function_address(std.tr1.su* c)
         {
@@ -890,11 +890,11 @@ namespace RegentWPF
         }
         internal static unsafe void construct_bound_string(std.tr1.sa* c, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
         {
-            cje((std.tr1.sp*)c, forward_bound_string((std.er*)((byte*)c + 4), _Bx0, _Bx1, _Bx2, _Bx3, _Bx4, _Bx5, _Bx6, _Bx7, _Bx8, _Bx9));
+            construct_bound_value((std.tr1.sp*)c, forward_bound_string((std.er*)((byte*)c + 4), _Bx0, _Bx1, _Bx2, _Bx3, _Bx4, _Bx5, _Bx6, _Bx7, _Bx8, _Bx9));
         }
         internal static unsafe void construct_bound_string_copy(std.tr1.sa* c, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
         {
-            cyn((std.tr1.sp*)c, forward_bound_string_copy((std.er*)((byte*)c + 4), _Bx0, _Bx1, _Bx2, _Bx3, _Bx4, _Bx5, _Bx6, _Bx7, _Bx8, _Bx9));
+            construct_bound_value_copy((std.tr1.sp*)c, forward_bound_string_copy((std.er*)((byte*)c + 4), _Bx0, _Bx1, _Bx2, _Bx3, _Bx4, _Bx5, _Bx6, _Bx7, _Bx8, _Bx9));
         }
         unsafe internal static std.er* forward_bound_string(std.er* _Val, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
         {
@@ -908,7 +908,7 @@ namespace RegentWPF
         }
         internal static unsafe void destroy_vector(std.tg* c)
         {
-            cjo((std.th*)c);
+            destroy_vector_base((std.th*)c);
         }
         internal static unsafe void tidy_format_items(std.te* c)
         {
@@ -923,18 +923,18 @@ namespace RegentWPF
         }
         internal static unsafe void destroy_format_items(std.te* c, boost.io.detail.tj* _First, boost.io.detail.tj* _Last)
         {
-            ckb(_First, _Last, (std.tk*)((byte*)c + 8));
+            destroy_format_item_range(_First, _Last, (std.tk*)((byte*)c + 8));
         }
         internal static unsafe void deallocate_format_items(std.tk* c, boost.io.detail.tj* _Ptr, uint __unnamed001)
         {
             delete(_Ptr);
         }
-        unsafe internal static string bws(std.er* c)
+        unsafe internal static string to_managed_string(std.er* c)
         {
             string result = new string(string_chars(c), 0, *(int*)((byte*)c + 20));
             return result;
         }
-        unsafe internal static std.er* bws(std.er* c, string text)
+        unsafe internal static std.er* to_native_string(std.er* c, string text)
         {
             byte[] bytes = System.Text.Encoding.Default.GetBytes(text);
             construct_string(c);
@@ -974,7 +974,7 @@ namespace RegentWPF
             memmove_s(d + _Off, length + 1u - _Off, _Ptr, _Count);
             memmove_s(d + _Off + _Count, length + 1u - _Off - _Count, string_chars(c) + _Off + _N0, size - _Off - _N0);
             d[length] = 0;
-            csz(c);
+            destroy_string(c);
             if (length < 16u)
             {
                 memmove_s((byte*)c + 4, 16u, d, length + 1u);
@@ -997,7 +997,7 @@ namespace RegentWPF
             uint d = (uint)(*(int*)((byte*)_It + 4)) - (uint)string_chars(c);
             return d;
         }
-        internal static unsafe void csz(std.er* c)
+        internal static unsafe void destroy_string(std.er* c)
         {
             if (*(uint*)((byte*)c + 24) >= 16u)
             {
@@ -1007,18 +1007,18 @@ namespace RegentWPF
             *(uint*)((byte*)c + 20) = 0u;
             *(sbyte*)((byte*)c + 4) = 0;
         }
-        internal static unsafe std.er* crj(std.er* c, std.er* s)
+        internal static unsafe std.er* assign_string(std.er* c, std.er* s)
         {
             replace_chars(c, 0u, *(uint*)((byte*)c + 20), string_chars(s), *(uint*)((byte*)s + 20));
             return c;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean cta(std.er* c)
+        unsafe internal static System.Boolean string_empty(std.er* c)
         {
             bool d = *(uint*)((byte*)c + 20) == 0u;
             return d;
         }
-        internal static unsafe std.of* ctw(std.aj* Input, std.of* c, std.cy _First, std.cy _Last)
+        internal static unsafe std.of* string_erase(std.aj* Input, std.of* c, std.cy _First, std.cy _Last)
         {
             uint e = string_iterator_offset((std.er*)Input, &_First);
             uint f = string_iterator_offset((std.er*)Input, &_Last);
@@ -1031,11 +1031,11 @@ namespace RegentWPF
             *(int*)((byte*)c + 4) = (int)(string_chars((std.er*)Input) + e);
             return c;
         }
-        internal static unsafe void ccy(std.aj* Input, std.cy _Where, std.oh _First, std.oh _Last)
+        internal static unsafe void string_insert(std.aj* Input, std.cy _Where, std.oh _First, std.oh _Last)
         {
             replace_range(Input, _Where, _First, _Last, new std.input_iterator_tag());
         }
-        internal static unsafe std.aj* ceh(std.aj* c, std.cy _First, std.cy _Last, std.oh _First2, std.oh _Last2)
+        internal static unsafe std.aj* string_replace(std.aj* c, std.cy _First, std.cy _Last, std.oh _First2, std.oh _Last2)
         {
             std.er right;
             construct_string(&right);
@@ -1051,23 +1051,23 @@ namespace RegentWPF
                 _invalid_parameter_noinfo();
             }
             replace_chars((std.er*)c, e, f - e, string_chars(&right), *(uint*)((byte*)&right + 20));
-            csz(&right);
+            destroy_string(&right);
             return c;
         }
-        internal static unsafe sbyte* cdh(std.oi* c)
+        internal static unsafe sbyte* checked_const_iterator_value(std.oi* c)
         {
             if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c))
             {
                 _invalid_parameter_noinfo();
             }
-            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)bji((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)bji((std._Iterator_base_aux*)c) + 28)))
+            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 28)))
             {
                 _invalid_parameter_noinfo();
             }
             sbyte* d = (sbyte*)(*(int*)((byte*)c + 4));
             return d;
         }
-        internal static unsafe std.cy* cfd(std.cy* c, int _Off)
+        internal static unsafe std.cy* advance_const_string_iterator(std.cy* c, int _Off)
         {
             if (!IteratorBaseSecureHasContainer((std._Iterator_base_secure*)c))
             {
@@ -1081,7 +1081,7 @@ namespace RegentWPF
             *(int*)((byte*)c + 4) = *(int*)((byte*)c + 4) + _Off;
             return c;
         }
-        internal static unsafe sbyte* cfh(std.cy* c)
+        internal static unsafe sbyte* const_string_iterator_value(std.cy* c)
         {
             if (!IteratorBaseSecureHasContainer((std._Iterator_base_secure*)c))
             {
@@ -1095,26 +1095,26 @@ namespace RegentWPF
             sbyte* d = (sbyte*)(*(int*)((byte*)c + 4));
             return d;
         }
-        internal static unsafe sbyte* cau(boost.oj* c)
+        internal static unsafe sbyte* range_first(boost.oj* c)
         {
             sbyte* d = (sbyte*)(*(int*)c);
             return d;
         }
-        internal static unsafe std.of* cbi(boost.oe* c, std.of* d)
+        internal static unsafe std.of* iterator_range_begin(boost.oe* c, std.of* d)
         {
             *d = *(std.of*)c;
             return d;
         }
-        internal static unsafe std.of* cbj(boost.oe* c, std.of* d)
+        internal static unsafe std.of* iterator_range_end(boost.oe* c, std.of* d)
         {
             *d = *(std.of*)((byte*)c + 8);
             return d;
         }
-        internal static unsafe uint cuh(std.be* c)
+        internal static unsafe uint allocator_max_size(std.be* c)
         {
             return 0xFFFFFFFFu;
         }
-        internal static unsafe sbyte** cdt(uint _Count, sbyte* _Ptr)
+        internal static unsafe sbyte** allocate_pointer_storage(uint _Count, sbyte* _Ptr)
         {
             if (0xFFFFFFFFu / 4u < _Count)
             {
@@ -1123,7 +1123,7 @@ namespace RegentWPF
             sbyte** d = (sbyte**)@new(_Count * 4u);
             return d;
         }
-        internal static unsafe std.tr1.ss* ciz(uint _Count, void* _Ptr)
+        internal static unsafe std.tr1.ss* allocate_node_storage(uint _Count, void* _Ptr)
         {
             if (0xFFFFFFFFu / 36u < _Count)
             {
@@ -1132,63 +1132,63 @@ namespace RegentWPF
             std.tr1.ss* d = (std.tr1.ss*)@new(_Count * 36u);
             return d;
         }
-        internal static unsafe void ceq(sbyte** _First, uint _Count, sbyte** _Val)
+        internal static unsafe void unchecked_fill_n_pointers(sbyte** _First, uint _Count, sbyte** _Val)
         {
             fill_n_pointers(_First, _Count, _Val, new std._Range_checked_iterator_tag());
         }
-        internal static unsafe void cfq(int pi)
+        internal static unsafe void add_shared_reference(int pi)
         {
             *(int*)(pi + 4) = *(int*)(pi + 4) + 1;
         }
-        internal static unsafe void cfr(int pi)
+        internal static unsafe void add_weak_reference(int pi)
         {
             *(int*)(pi + 8) = *(int*)(pi + 8) + 1;
         }
-        internal static unsafe std.tr1.sa* cgt(std.tr1.sa* c, std.tr1.sa* d)
+        internal static unsafe std.tr1.sa* assign_bound_string(std.tr1.sa* c, std.tr1.sa* d)
         {
             *(int*)c = *(int*)d;
-            crj((std.er*)((byte*)c + 4), (std.er*)((byte*)d + 4));
+            assign_string((std.er*)((byte*)c + 4), (std.er*)((byte*)d + 4));
             return c;
         }
-        internal static unsafe void chg(std.tr1.sh* c)
+        internal static unsafe void delete_function_impl(std.tr1.sh* c)
         {
             delete((void*)(*(int*)((byte*)c + 16)));
             *(int*)((byte*)c + 16) = 0;
         }
-        internal static unsafe void cja(std.tr1.ss* _Ptr)
+        internal static unsafe void destroy_node_object(std.tr1.ss* _Ptr)
         {
             destroy_node_value(_Ptr);
         }
-        internal static unsafe void cjb(std.tr1.rz* _Ptr)
+        internal static unsafe void destroy_function_object(std.tr1.rz* _Ptr)
         {
             destroy_function(_Ptr);
         }
-        internal static unsafe void cyl(std.tr1.rz* _Ptr)
+        internal static unsafe void release_function_object(std.tr1.rz* _Ptr)
         {
             destroy_function(_Ptr);
         }
-        internal static unsafe void cje(std.tr1.sp* c, std.er* _Val)
+        internal static unsafe void construct_bound_value(std.tr1.sp* c, std.er* _Val)
         {
             construct_string((std.er*)((byte*)c + 4));
-            crj((std.er*)((byte*)c + 4), _Val);
+            assign_string((std.er*)((byte*)c + 4), _Val);
         }
-        internal static unsafe void cyn(std.tr1.sp* c, std.er* _Val)
+        internal static unsafe void construct_bound_value_copy(std.tr1.sp* c, std.er* _Val)
         {
-            cje(c, _Val);
+            construct_bound_value(c, _Val);
         }
-        internal static unsafe void cjo(std.th* c)
+        internal static unsafe void destroy_vector_base(std.th* c)
         {
             TidyVector((std._Container_base_aux*)c);
         }
-        internal static unsafe void ckb(boost.io.detail.tj* _First, boost.io.detail.tj* _Last, std.tk* _Al)
+        internal static unsafe void destroy_format_item_range(boost.io.detail.tj* _First, boost.io.detail.tj* _Last, std.tk* _Al)
         {
             for (; _First != _Last; _First = (boost.io.detail.tj*)((byte*)_First + 100))
             {
-                csz((std.er*)((byte*)_First + 4));
-                csz((std.er*)((byte*)_First + 32));
+                destroy_string((std.er*)((byte*)_First + 4));
+                destroy_string((std.er*)((byte*)_First + 32));
             }
         }
-        internal static unsafe global::System.Windows.Threading.DispatcherTimer bxa(msclr.nd* c)
+        internal static unsafe global::System.Windows.Threading.DispatcherTimer dispatcher_timer_target(msclr.nd* c)
         {
             var ptr = new IntPtr(*(int*)c);
             global::System.Runtime.InteropServices.GCHandle handle = (global::System.Runtime.InteropServices.GCHandle)ptr;
@@ -1247,13 +1247,13 @@ namespace RegentWPF
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean cup(VisualStudio* c)
+        unsafe internal static System.Boolean visual_studio_is_running(VisualStudio* c)
         {
             bool d = visual_studio_dte(c) != null;
             return d;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean cun(VisualStudio* c)
+        unsafe internal static System.Boolean visual_studio_can_insert(VisualStudio* c)
         {
             object dte = visual_studio_dte(c);
             bool d = dte != null && visual_studio_property(dte, "ActiveDocument") != null;
@@ -1266,7 +1266,7 @@ namespace RegentWPF
             object selection = document == null ? null : visual_studio_property(document, "Selection");
             try
             {
-                selection.GetType().InvokeMember("Insert", global::System.Reflection.BindingFlags.InvokeMethod, null, selection, new object[] { bws(text) });
+                selection.GetType().InvokeMember("Insert", global::System.Reflection.BindingFlags.InvokeMethod, null, selection, new object[] { to_managed_string(text) });
             }
             catch (global::System.Exception exc)
             {

@@ -18,13 +18,13 @@ internal unsafe partial class Module1
     {
         if (_Val)
         {
-            uint* word = bba(self);
-            *(int*)word = *(int*)word | (int)bbb(self);
+            uint* word = BitReferenceWord(self);
+            *(int*)word = *(int*)word | (int)BitReferenceMask(self);
         }
         else
         {
-            uint* word = bba(self);
-            *(int*)word = *(int*)word & ~(int)bbb(self);
+            uint* word = BitReferenceWord(self);
+            *(int*)word = *(int*)word & ~(int)BitReferenceMask(self);
         }
         ey* result = self;
         return result;
@@ -54,12 +54,12 @@ internal unsafe partial class Module1
     {
         locale* result;
         df tag;
-        result = CastOptionalLocale(self, ayg(self), tag);
+        result = CastOptionalLocale(self, OptionalLocaleStorage(self), tag);
         return result;
     }
     internal static unsafe dm* SubtractFromBitIterator(dm* self, int _Off)
     {
-        dm* result = bbp(self, -_Off);
+        dm* result = AddToBitIterator(self, -_Off);
         return result;
     }
     internal static unsafe dl* IncrementConstBitIterator(dl* self)
@@ -96,7 +96,7 @@ internal unsafe partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        if (bbn((fb*)self) + 1u > (uint)(*(int*)((nint)bji((_Iterator_base_aux*)self) + 8)))
+        if (BitIteratorPosition((fb*)self) + 1u > (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 8)))
         {
             _invalid_parameter_noinfo();
         }
@@ -116,7 +116,7 @@ internal unsafe partial class Module1
         {
             _Last = (@ei*)((nint)_Last - 100);
             _Dest = (@ei*)((nint)_Dest - 100);
-            bfp(_Dest, _Last);
+            AssignFormatItem(_Dest, _Last);
         }
         @ei* result = _Dest;
         return result;
@@ -128,7 +128,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe uint* MoveUnsignedRange(uint* _First, uint* _Last, uint* _Dest, em* _Al, _Undefined_move_tag moveTag, _Range_checked_iterator_tag checkedTag)
     {
-        uint* result = bhx(_First, _Last, _Dest, _Al);
+        uint* result = UninitializedMoveUnsigned(_First, _Last, _Dest, _Al);
         return result;
     }
     internal static unsafe uint* CopyUnsignedBackward(uint* _First, uint* _Last, uint* _Dest, random_access_iterator_tag category, _Scalar_ptr_iterator_tag pointerKind, _Range_checked_iterator_tag checkedTag)
@@ -144,7 +144,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe ey* AssignBitReference(ey* self, ey* _Right)
     {
-        ey* result = AssignBitReference(self, bat(_Right));
+        ey* result = AssignBitReference(self, BitReferenceValue(_Right));
         return result;
     }
     internal static unsafe dm* DecrementBitIterator(dm* self)
@@ -172,7 +172,7 @@ internal unsafe partial class Module1
             {
                 _invalid_parameter_noinfo();
             }
-            if (!((uint)(*(int*)((nint)self + 4)) > (nuint)(nint)bbv((fb*)self)))
+            if (!((uint)(*(int*)((nint)self + 4)) > (nuint)(nint)BitVectorFirstWord((fb*)self)))
             {
                 _invalid_parameter_noinfo();
             }
@@ -195,7 +195,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe void DestroyCountedStream(fl* self)
     {
-        bir((sp_counted_base*)self);
+        DestroyCountedBase((sp_counted_base*)self);
     }
     internal static unsafe uint* CopyUnsignedRange(uint* _First, uint* _Last, uint* _Dest, em* allocator, _Scalar_ptr_iterator_tag pointerKind, _Range_checked_iterator_tag checkedTag)
     {
@@ -236,7 +236,7 @@ internal unsafe partial class Module1
     {
         if (*(int*)self != 0)
         {
-            biu(*(int*)self);
+            ReleaseCountedBase(*(int*)self);
         }
     }
     internal static unsafe void DestroyTooManyArgs(too_many_args* self)
@@ -365,7 +365,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe void DestroyFormatError(format_error* self)
     {
-        cpq((exception*)self);
+        DestroyException((exception*)self);
     }
     internal static unsafe _Iterator_base_secure* InitIteratorBaseSecure(_Iterator_base_secure* self)
     {
@@ -385,7 +385,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe void DestroyFacet(locale.facet* self)
     {
-        avx(self);
+        DestroyLocaleFacet(self);
     }
     internal static unsafe _Aux_cont* InitAuxContainer(_Aux_cont* self, _Container_base_aux* _Pcont)
     {
@@ -408,7 +408,7 @@ internal unsafe partial class Module1
     {
         *(int*)self = _Off;
         *(long*)((nint)self + 8) = 0L;
-        *(int*)((nint)self + 16) = ado;
+        *(int*)((nint)self + 16) = InitialStreamState;
         return self;
     }
     internal static unsafe void DestroyContainerBaseAux(_Container_base_aux* self)
@@ -451,11 +451,11 @@ internal unsafe partial class Module1
     }
     internal static unsafe void DestroyImContainer(@im* self)
     {
-        bma((hv*)self);
+        DestroyHvContainer((hv*)self);
     }
     internal static unsafe void DestroyIpContainer(@ip* self)
     {
-        bmb((hw*)self);
+        DestroyHwContainer((hw*)self);
     }
     internal static unsafe void OnCopyPatternClick(MainWindow* self, object sender, System.Windows.RoutedEventArgs e)
     {
@@ -480,17 +480,17 @@ internal unsafe partial class Module1
     }
     internal static unsafe System.Windows.Window GetMainWindow(MainWindow* self)
     {
-        System.Windows.Window window = awx((du*)((nint)self + 368));
+        System.Windows.Window window = GetAutoWindow((du*)((nint)self + 368));
         return window;
     }
     internal static unsafe void InsertRegex(MainWindow* self, er* regex)
     {
-        (GetRichTextBoxConst((msclr.iu*)((nint)self + 264))).Selection.Text = bws(regex);
+        (GetRichTextBoxConst((msclr.iu*)((nint)self + 264))).Selection.Text = to_managed_string(regex);
         (GetRichTextBoxConst((msclr.iu*)((nint)self + 264))).Focus();
     }
     internal static unsafe void OnActionClick(MainWindow* self, object sender, System.Windows.RoutedEventArgs e)
     {
-        bli(self);
+        BuildRegexFromInput(self);
     }
     internal static unsafe void OnElementSelectionChanged(MainWindow* self, object sender, System.Windows.Controls.SelectionChangedEventArgs e)
     {
@@ -507,18 +507,18 @@ internal unsafe partial class Module1
     }
     internal static unsafe void OnInsertElementClick(MainWindow* self, object sender, System.Windows.RoutedEventArgs e)
     {
-        blq(self);
+        InsertSelectedElement(self);
     }
     internal static unsafe void OnElementDoubleClick(MainWindow* self, object sender, System.Windows.Input.MouseButtonEventArgs e)
     {
         if (GetListViewConst((msclr.iv*)((nint)self + 280)).SelectedItem != null)
         {
-            blq(self);
+            InsertSelectedElement(self);
         }
     }
     internal static unsafe void DestroyAboutDialog(AboutDialog* self)
     {
-        awz((du*)self);
+        DestroyAutoWindow((du*)self);
     }
     internal static unsafe void OnOrderNowClick(MainWindow* self, object sender, System.Windows.RoutedEventArgs e)
     {
@@ -530,7 +530,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe void UpdateStateButton(MainWindow* self)
     {
-        if (ctk(*(int*)self) == 0)
+        if (LanguageOutsideVisualStudio(*(int*)self) == 0)
         {
             vs_button_show((VSButton*)((nint)self + 36));
         }
@@ -552,7 +552,7 @@ internal unsafe partial class Module1
     internal static unsafe bool RegInfoIsEmpty(dq* self)
     {
         int flag;
-        if (!axy((ee*)self))
+        if (!RegInfoHolderIsSet((ee*)self))
         {
             flag = 1;
         }
@@ -630,23 +630,23 @@ internal unsafe partial class Module1
     }
     internal static unsafe System.Windows.Controls.MenuItem GetMenuItem(iw* self)
     {
-        System.Windows.Controls.MenuItem result = bpm((kc*)self);
+        System.Windows.Controls.MenuItem result = GetMenuItemTarget((kc*)self);
         return result;
     }
     internal static unsafe System.Windows.Controls.MenuItem GetMenuItemConst(iw* self)
     {
-        System.Windows.Controls.MenuItem result = bpm((kc*)self);
+        System.Windows.Controls.MenuItem result = GetMenuItemTarget((kc*)self);
         return result;
     }
     internal static unsafe iy* LanguagesBegin(ix* self, iy* iterator)
     {
-        bpq(iterator, *(int*)((nint)self + 12), (_Container_base_aux*)self);
+        InitLanguageIterator(iterator, *(int*)((nint)self + 12), (_Container_base_aux*)self);
         iy* result = iterator;
         return result;
     }
     internal static unsafe iy* LanguagesEnd(ix* self, iy* iterator)
     {
-        bpq(iterator, *(int*)((nint)self + 16), (_Container_base_aux*)self);
+        InitLanguageIterator(iterator, *(int*)((nint)self + 16), (_Container_base_aux*)self);
         iy* result = iterator;
         return result;
     }
@@ -670,7 +670,7 @@ internal unsafe partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        if ((uint)(*(int*)((nint)self + 4)) >= (uint)(*(int*)((nint)bji((_Iterator_base_aux*)self) + 16)))
+        if ((uint)(*(int*)((nint)self + 4)) >= (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 16)))
         {
             _invalid_parameter_noinfo();
         }
@@ -683,7 +683,7 @@ internal unsafe partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        if ((uint)(*(int*)((nint)self + 4)) >= (uint)(*(int*)((nint)bji((_Iterator_base_aux*)self) + 16)))
+        if ((uint)(*(int*)((nint)self + 4)) >= (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 16)))
         {
             _invalid_parameter_noinfo();
         }
@@ -695,7 +695,7 @@ internal unsafe partial class Module1
     internal static unsafe bool LanguageIteratorsDiffer(iz* self, iz* _Right)
     {
         int flag;
-        if (!bpp(self, _Right))
+        if (!LanguageIteratorsEqual(self, _Right))
         {
             flag = 1;
         }
@@ -708,19 +708,19 @@ internal unsafe partial class Module1
     }
     internal static unsafe ja* ElementsBegin(iq* self, ja* iterator)
     {
-        bpt(iterator, *(int*)((nint)self + 12), (_Container_base_aux*)self);
+        InitElementIterator(iterator, *(int*)((nint)self + 12), (_Container_base_aux*)self);
         ja* result = iterator;
         return result;
     }
     internal static unsafe ja* ElementsEnd(iq* self, ja* iterator)
     {
-        bpt(iterator, *(int*)((nint)self + 16), (_Container_base_aux*)self);
+        InitElementIterator(iterator, *(int*)((nint)self + 16), (_Container_base_aux*)self);
         ja* result = iterator;
         return result;
     }
     internal static unsafe LanguageElementDescription* DereferenceElementIterator(ja* self)
     {
-        LanguageElementDescription* result = bpu(self);
+        LanguageElementDescription* result = CheckedElementValue(self);
         return result;
     }
     internal static unsafe ja* IncrementElementIterator(ja* self)
@@ -729,7 +729,7 @@ internal unsafe partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        if ((uint)(*(int*)((nint)self + 4)) >= (uint)(*(int*)((nint)bji((_Iterator_base_aux*)self) + 16)))
+        if ((uint)(*(int*)((nint)self + 4)) >= (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 16)))
         {
             _invalid_parameter_noinfo();
         }
@@ -741,7 +741,7 @@ internal unsafe partial class Module1
     internal static unsafe bool ElementIteratorsDiffer(ja* self, ja* _Right)
     {
         int flag;
-        if (!bpv(self, _Right))
+        if (!ElementIteratorsEqual(self, _Right))
         {
             flag = 1;
         }
@@ -754,37 +754,37 @@ internal unsafe partial class Module1
     }
     internal static unsafe void ResetSelectionSuggestion(jb* self)
     {
-        bpw((kf*)self);
+        ResetSelectionSuggestionBase((kf*)self);
     }
     internal static unsafe SelectionSuggestion* GetSelectionSuggestion(jb* self)
     {
-        SelectionSuggestion* result = bpy((kf*)self);
+        SelectionSuggestion* result = GetSelectionSuggestionBase((kf*)self);
         return result;
     }
     internal static unsafe a.jc SelectionSuggestionToBool(jb* self)
     {
-        a.jc result = bpx((kf*)self);
+        a.jc result = SelectionSuggestionBaseToBool((kf*)self);
         return result;
     }
     internal static unsafe void ReleaseSharedPointer(je* self)
     {
-        bqb((kh*)self);
+        DestroySharedPointer((kh*)self);
     }
     internal static unsafe jg* SuggestionsBegin(jf* self, jg* iterator)
     {
-        bqg(iterator, *(int*)((nint)self + 12), (_Container_base_aux*)self);
+        InitSuggestionIterator(iterator, *(int*)((nint)self + 12), (_Container_base_aux*)self);
         jg* result = iterator;
         return result;
     }
     internal static unsafe jg* SuggestionsEnd(jf* self, jg* iterator)
     {
-        bqg(iterator, *(int*)((nint)self + 16), (_Container_base_aux*)self);
+        InitSuggestionIterator(iterator, *(int*)((nint)self + 16), (_Container_base_aux*)self);
         jg* result = iterator;
         return result;
     }
     internal static unsafe Suggestion* DereferenceSuggestionIterator(jh* self)
     {
-        Suggestion* result = bqe(self);
+        Suggestion* result = CheckedSuggestionValue(self);
         return result;
     }
     internal static unsafe jh* IncrementSuggestionIterator(jh* self)
@@ -793,7 +793,7 @@ internal unsafe partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        if ((uint)(*(int*)((nint)self + 4)) >= (uint)(*(int*)((nint)bji((_Iterator_base_aux*)self) + 16)))
+        if ((uint)(*(int*)((nint)self + 4)) >= (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 16)))
         {
             _invalid_parameter_noinfo();
         }
@@ -805,7 +805,7 @@ internal unsafe partial class Module1
     internal static unsafe bool SuggestionIteratorsDiffer(jh* self, jh* _Right)
     {
         int flag;
-        if (!bqf(self, _Right))
+        if (!SuggestionIteratorsEqual(self, _Right))
         {
             flag = 1;
         }
@@ -826,23 +826,23 @@ internal unsafe partial class Module1
     }
     internal static unsafe void DestroyJlVector(jl* self)
     {
-        bpo((kd*)self);
+        DestroyKdContainer((kd*)self);
     }
     internal static unsafe void DestroyJmVector(jm* self)
     {
-        bps((ke*)self);
+        DestroyKeContainer((ke*)self);
     }
     internal static unsafe void DestroyJnVector(jn* self)
     {
-        bqa((kg*)self);
+        DestroyKgContainer((kg*)self);
     }
     internal static unsafe void DestroyJoVector(jo* self)
     {
-        bqd((ki*)self);
+        DestroyKiContainer((ki*)self);
     }
     internal static unsafe void DestroyJpVector(jp* self)
     {
-        bqi((kj*)self);
+        DestroyKjContainer((kj*)self);
     }
     internal static unsafe void DestroyJqVectorBase(jq* self)
     {
@@ -862,20 +862,20 @@ internal unsafe partial class Module1
     }
     internal static unsafe void DestroyJuContainerBase(ju* self)
     {
-        bon((jw*)self);
+        DestroyJwContainer((jw*)self);
     }
     internal static unsafe void DestroyJvContainerBase(jv* self)
     {
-        bop((jx*)self);
+        DestroyJxContainer((jx*)self);
     }
     internal static unsafe RegInfo* GetRegInfoImpl(dq* self)
     {
-        RegInfo* result = brd((ee*)self);
+        RegInfo* result = GetRegInfoHolder((ee*)self);
         return result;
     }
     internal static unsafe void ResetRegInfoImpl(ee* self)
     {
-        brc(self);
+        ResetRegInfoHolder(self);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ButtonRefIsSet(ir* self)
@@ -1029,7 +1029,7 @@ internal unsafe partial class Module1
     internal static unsafe bool MenuItemRefIsSet(iw* self)
     {
         int flag;
-        if ((object)bpm((kc*)self) != null)
+        if ((object)GetMenuItemTarget((kc*)self) != null)
         {
             flag = 1;
         }
@@ -1046,78 +1046,78 @@ internal unsafe partial class Module1
         *(int*)self = (int)pointer.ToPointer();
         return self;
     }
-    internal static unsafe uint* bba(ey* self)
+    internal static unsafe uint* BitReferenceWord(ey* self)
     {
         if (!IteratorBaseAuxHasContainer((_Iterator_base_aux*)self) ||
             *(int*)((nint)self + 4) == 0 ||
-            bbn((fb*)self) >= (uint)(*(int*)((nint)bji((_Iterator_base_aux*)self) + 8)))
+            BitIteratorPosition((fb*)self) >= (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 8)))
         {
             _invalid_parameter_noinfo();
         }
         uint* result = (uint*)(*(int*)((nint)self + 4));
         return result;
     }
-    internal static unsafe uint bbb(ey* self)
+    internal static unsafe uint BitReferenceMask(ey* self)
     {
         uint result = 1u << *(int*)((nint)self + 8);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bat(ey* self)
+    internal static unsafe bool BitReferenceValue(ey* self)
     {
-        bool result = (*bba(self) & bbb(self)) != 0u;
+        bool result = (*BitReferenceWord(self) & BitReferenceMask(self)) != 0u;
         return result;
     }
-    internal static unsafe locale* ayg(dz* self)
+    internal static unsafe locale* OptionalLocaleStorage(dz* self)
     {
         locale* result = (locale*)((nint)self + 4);
         return result;
     }
-    internal static unsafe uint bbn(fb* self)
+    internal static unsafe uint BitIteratorPosition(fb* self)
     {
-        uint result = (uint)((*(int*)((nint)self + 4) - (int)bbv(self)) >> 2) * 32u + (uint)(*(int*)((nint)self + 8));
+        uint result = (uint)((*(int*)((nint)self + 4) - (int)BitVectorFirstWord(self)) >> 2) * 32u + (uint)(*(int*)((nint)self + 8));
         return result;
     }
-    internal static unsafe uint* bbv(fb* self)
+    internal static unsafe uint* BitVectorFirstWord(fb* self)
     {
-        uint* result = (uint*)(*(int*)((nint)bji((_Iterator_base_aux*)self) + 24));
+        uint* result = (uint*)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 24));
         return result;
     }
-    internal static unsafe dm* bbp(dm* self, int _Off)
+    internal static unsafe dm* AddToBitIterator(dm* self, int _Off)
     {
         if (!IteratorBaseAuxHasContainer((_Iterator_base_aux*)self) ||
             *(int*)((nint)self + 4) == 0)
         {
             _invalid_parameter_noinfo();
         }
-        int position = (int)bbn((fb*)self) + _Off;
-        if (position < 0 || (uint)position > (uint)(*(int*)((nint)bji((_Iterator_base_aux*)self) + 8)))
+        int position = (int)BitIteratorPosition((fb*)self) + _Off;
+        if (position < 0 || (uint)position > (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 8)))
         {
             _invalid_parameter_noinfo();
         }
-        *(int*)((nint)self + 4) = (int)bbv((fb*)self) + (position >> 5) * 4;
+        *(int*)((nint)self + 4) = (int)BitVectorFirstWord((fb*)self) + (position >> 5) * 4;
         *(int*)((nint)self + 8) = position & 31;
         dm* result = self;
         return result;
     }
-    internal static unsafe @ei* bfp(@ei* self, @ei* _Right)
+    internal static unsafe @ei* AssignFormatItem(@ei* self, @ei* _Right)
     {
         *(int*)self = *(int*)_Right;
-        crj((er*)((nint)self + 4), (er*)((nint)_Right + 4));
-        crj((er*)((nint)self + 32), (er*)((nint)_Right + 32));
+        assign_string((er*)((nint)self + 4), (er*)((nint)_Right + 4));
+        assign_string((er*)((nint)self + 32), (er*)((nint)_Right + 32));
         Buffer.MemoryCopy((void*)((nint)_Right + 60), (void*)((nint)self + 60), 40, 40);
         @ei* result = self;
         return result;
     }
-    internal static unsafe uint* bhx(uint* _First, uint* _Last, uint* _Dest, em* _Al)
+    internal static unsafe uint* UninitializedMoveUnsigned(uint* _First, uint* _Last, uint* _Dest, em* _Al)
     {
         uint* result = CopyUnsignedRange(_First, _Last, _Dest, _Al, new _Scalar_ptr_iterator_tag(), new _Range_checked_iterator_tag());
         return result;
     }
-    internal static unsafe void bir(sp_counted_base* self)
+    internal static unsafe void DestroyCountedBase(sp_counted_base* self)
     {
     }
-    internal static unsafe void biu(int pi)
+    internal static unsafe void ReleaseCountedBase(int pi)
     {
         *(int*)(pi + 4) = *(int*)(pi + 4) - 1;
         if (*(int*)(pi + 4) == 0)
@@ -1131,49 +1131,49 @@ internal unsafe partial class Module1
             }
         }
     }
-    internal static unsafe void cpq(exception* self)
+    internal static unsafe void DestroyException(exception* self)
     {
         if (*(byte*)((nint)self + 8) != 0)
         {
             delete((void*)(*(int*)((nint)self + 4)));
         }
     }
-    internal static unsafe void avx(locale.facet* self)
+    internal static unsafe void DestroyLocaleFacet(locale.facet* self)
     {
     }
-    internal static unsafe void bma(hv* self)
-    {
-        TidyVector((_Container_base_aux*)self);
-    }
-    internal static unsafe void bmb(hw* self)
+    internal static unsafe void DestroyHvContainer(hv* self)
     {
         TidyVector((_Container_base_aux*)self);
     }
-    internal static unsafe void bon(jw* self)
+    internal static unsafe void DestroyHwContainer(hw* self)
     {
         TidyVector((_Container_base_aux*)self);
     }
-    internal static unsafe void bop(jx* self)
+    internal static unsafe void DestroyJwContainer(jw* self)
     {
         TidyVector((_Container_base_aux*)self);
     }
-    internal static unsafe void bpo(kd* self)
+    internal static unsafe void DestroyJxContainer(jx* self)
     {
         TidyVector((_Container_base_aux*)self);
     }
-    internal static unsafe void bps(ke* self)
+    internal static unsafe void DestroyKdContainer(kd* self)
     {
         TidyVector((_Container_base_aux*)self);
     }
-    internal static unsafe void bqa(kg* self)
+    internal static unsafe void DestroyKeContainer(ke* self)
     {
         TidyVector((_Container_base_aux*)self);
     }
-    internal static unsafe void bqd(ki* self)
+    internal static unsafe void DestroyKgContainer(kg* self)
     {
         TidyVector((_Container_base_aux*)self);
     }
-    internal static unsafe void bqi(kj* self)
+    internal static unsafe void DestroyKiContainer(ki* self)
+    {
+        TidyVector((_Container_base_aux*)self);
+    }
+    internal static unsafe void DestroyKjContainer(kj* self)
     {
         TidyVector((_Container_base_aux*)self);
     }
@@ -1196,96 +1196,96 @@ internal unsafe partial class Module1
         delete((void*)(*(int*)self));
         *(int*)self = 0;
     }
-    internal static unsafe _Container_base_aux* bji(_Iterator_base_aux* self)
+    internal static unsafe _Container_base_aux* GetIteratorContainer(_Iterator_base_aux* self)
     {
         _Container_base_aux* result = GetAuxContainer((_Aux_cont*)(*(int*)self));
         return result;
     }
-    internal static unsafe iy* bpq(iy* iterator, int _Ptr, _Container_base_aux* _Pvector)
+    internal static unsafe iy* InitLanguageIterator(iy* iterator, int _Ptr, _Container_base_aux* _Pvector)
     {
         init_block_iterator((rn*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
         return iterator;
     }
-    internal static unsafe ja* bpt(ja* iterator, int _Ptr, _Container_base_aux* _Pvector)
+    internal static unsafe ja* InitElementIterator(ja* iterator, int _Ptr, _Container_base_aux* _Pvector)
     {
         init_block_iterator((rn*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
         return iterator;
     }
-    internal static unsafe jg* bqg(jg* iterator, int _Ptr, _Container_base_aux* _Pvector)
+    internal static unsafe jg* InitSuggestionIterator(jg* iterator, int _Ptr, _Container_base_aux* _Pvector)
     {
         init_block_iterator((rn*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bpp(iz* self, iz* _Right)
+    internal static unsafe bool LanguageIteratorsEqual(iz* self, iz* _Right)
     {
         bool result = block_iterators_equal((rn*)self, (rn*)_Right);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bpv(ja* self, ja* _Right)
+    internal static unsafe bool ElementIteratorsEqual(ja* self, ja* _Right)
     {
         bool result = block_iterators_equal((rn*)self, (rn*)_Right);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bqf(jh* self, jh* _Right)
+    internal static unsafe bool SuggestionIteratorsEqual(jh* self, jh* _Right)
     {
         bool result = block_iterators_equal((rn*)self, (rn*)_Right);
         return result;
     }
-    internal static unsafe LanguageElementDescription* bpu(ja* self)
+    internal static unsafe LanguageElementDescription* CheckedElementValue(ja* self)
     {
         LanguageElementDescription* result = (LanguageElementDescription*)checked_block_value((rn*)self);
         return result;
     }
-    internal static unsafe Suggestion* bqe(jh* self)
+    internal static unsafe Suggestion* CheckedSuggestionValue(jh* self)
     {
         Suggestion* result = (Suggestion*)checked_block_value((rn*)self);
         return result;
     }
-    internal static unsafe void bpw(kf* self)
+    internal static unsafe void ResetSelectionSuggestionBase(kf* self)
     {
         *(byte*)self = 0;
     }
-    internal static unsafe a.jc bpx(kf* self)
+    internal static unsafe a.jc SelectionSuggestionBaseToBool(kf* self)
     {
         a.jc result;
         *(int*)&result = *(byte*)self;
         return result;
     }
-    internal static unsafe SelectionSuggestion* bpy(kf* self)
+    internal static unsafe SelectionSuggestion* GetSelectionSuggestionBase(kf* self)
     {
         SelectionSuggestion* result = (SelectionSuggestion*)((nint)self + 4);
         return result;
     }
-    internal static unsafe void bqb(kh* self)
+    internal static unsafe void DestroySharedPointer(kh* self)
     {
         ReleaseSharedCount((shared_count*)((nint)self + 4));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool axy(ee* self)
+    internal static unsafe bool RegInfoHolderIsSet(ee* self)
     {
         bool result = *(int*)self != 0;
         return result;
     }
-    internal static unsafe void brc(ee* self)
+    internal static unsafe void ResetRegInfoHolder(ee* self)
     {
         delete((void*)(*(int*)self));
         *(int*)self = 0;
     }
-    internal static unsafe RegInfo* brd(ee* self)
+    internal static unsafe RegInfo* GetRegInfoHolder(ee* self)
     {
         RegInfo* result = (RegInfo*)(*(int*)self);
         return result;
     }
-    internal const int ado = 0;
-    internal static unsafe System.Windows.Window awx(du* self)
+    internal const int InitialStreamState = 0;
+    internal static unsafe System.Windows.Window GetAutoWindow(du* self)
     {
         System.Windows.Window window = GetWindow((ec*)self);
         return window;
     }
-    internal static unsafe void awz(du* self)
+    internal static unsafe void DestroyAutoWindow(du* self)
     {
         if (*(int*)self != 0)
         {
@@ -1301,7 +1301,7 @@ internal unsafe partial class Module1
         *(int*)self = (int)pointer.ToPointer();
         return self;
     }
-    internal static unsafe System.Windows.Controls.MenuItem bpm(kc* self)
+    internal static unsafe System.Windows.Controls.MenuItem GetMenuItemTarget(kc* self)
     {
         System.Windows.Controls.MenuItem item;
         var ptr = new IntPtr(*(int*)self);

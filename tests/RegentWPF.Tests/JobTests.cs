@@ -7,7 +7,7 @@ public unsafe class JobTests
 {
     internal static er* NewString(string text)
     {
-        return Module1.bws((er*)Module1.@new(28u), text);
+        return Module1.to_native_string((er*)Module1.@new(28u), text);
     }
 
     internal static T* NewIterator<T>() where T : unmanaged
@@ -21,9 +21,9 @@ public unsafe class JobTests
         er* pattern = (er*)Module1.@new(28u);
         er* code = (er*)Module1.@new(28u);
         Module1.BuildRegex(pattern, NewString("Order 66 at 10:30."));
-        Assert.Equal(@"[A-Za-z]+\s+\d+\s+[A-Za-z]+\s+\d+:\d+\.", Module1.bws(pattern));
+        Assert.Equal(@"[A-Za-z]+\s+\d+\s+[A-Za-z]+\s+\d+:\d+\.", Module1.to_managed_string(pattern));
         Module1.WriteRegexCode(code, 0, pattern);
-        Assert.Equal(@"@""[A-Za-z]+\s+\d+\s+[A-Za-z]+\s+\d+:\d+\.""", Module1.bws(code));
+        Assert.Equal(@"@""[A-Za-z]+\s+\d+\s+[A-Za-z]+\s+\d+:\d+\.""", Module1.to_managed_string(code));
     }
 
     [Fact]
@@ -32,8 +32,8 @@ public unsafe class JobTests
         string sample = "a+b=(c) [x]?\t*^$|\\ \"q\" é # 1.5";
         er* pattern = (er*)Module1.@new(28u);
         Module1.BuildRegex(pattern, NewString(sample));
-        Assert.Matches("^" + Module1.bws(pattern) + "$", sample);
-        Assert.DoesNotMatch("^" + Module1.bws(pattern) + "$", sample.Replace("1.5", "1x5"));
+        Assert.Matches("^" + Module1.to_managed_string(pattern) + "$", sample);
+        Assert.DoesNotMatch("^" + Module1.to_managed_string(pattern) + "$", sample.Replace("1.5", "1x5"));
     }
 
     [Fact]
@@ -41,9 +41,9 @@ public unsafe class JobTests
     {
         er* pattern = NewString("\"\\d\"");
         er* code = (er*)Module1.@new(28u);
-        Assert.Equal("@\"\"\"\\d\"\"\"", Module1.bws(Module1.WriteRegexCode(code, 0, pattern)));
-        Assert.Equal("\"\"\"\\d\"\"\"", Module1.bws(Module1.WriteRegexCode(code, 1, pattern)));
-        Assert.Equal("\"\\\"\\\\d\\\"\"", Module1.bws(Module1.WriteRegexCode(code, 2, pattern)));
+        Assert.Equal("@\"\"\"\\d\"\"\"", Module1.to_managed_string(Module1.WriteRegexCode(code, 0, pattern)));
+        Assert.Equal("\"\"\"\\d\"\"\"", Module1.to_managed_string(Module1.WriteRegexCode(code, 1, pattern)));
+        Assert.Equal("\"\\\"\\\\d\\\"\"", Module1.to_managed_string(Module1.WriteRegexCode(code, 2, pattern)));
     }
 
     [Fact]
@@ -61,8 +61,8 @@ public unsafe class JobTests
         while (Module1.LanguageIteratorsDiffer(language, end))
         {
             int value = *(int*)Module1.DereferenceLanguageIterator(language);
-            names += Module1.bws(Module1.LanguageName(name, value)) + ";";
-            visualStudio += Module1.ctk(value) == 0 ? "VS;" : "no;";
+            names += Module1.to_managed_string(Module1.LanguageName(name, value)) + ";";
+            visualStudio += Module1.LanguageOutsideVisualStudio(value) == 0 ? "VS;" : "no;";
             Module1.IncrementLanguageIterator(language);
         }
         Assert.Equal("C#;Visual Basic;Java;", names);
@@ -83,8 +83,8 @@ public unsafe class JobTests
         while (Module1.ElementIteratorsDiffer(element, end))
         {
             LanguageElementDescription* description = Module1.DereferenceElementIterator(element);
-            Assert.NotEqual("", Module1.bws((er*)((byte*)description + 28)));
-            texts += Module1.bws((er*)description) + " ";
+            Assert.NotEqual("", Module1.to_managed_string((er*)((byte*)description + 28)));
+            texts += Module1.to_managed_string((er*)description) + " ";
             Module1.IncrementElementIterator(element);
         }
         Assert.Equal(". \\d \\w \\s ^ $ * + ? [] () | ", texts);

@@ -62,7 +62,7 @@ public unsafe class RuleTests
         Assert.Equal(0x80000000u, words[0]);
         Module1.AssignBitReference((ey*)Module1.SubtractFromBitIterator(bit, -1), false);
         Assert.Equal(0u, words[1]);
-        Assert.True(Module1.bat((ey*)Module1.SubtractFromBitIterator(bit, 1)));
+        Assert.True(Module1.BitReferenceValue((ey*)Module1.SubtractFromBitIterator(bit, 1)));
 
         Module1.SubtractFromBitIterator(bit, -9);
         Assert.Equal((int)(words + 1), *(int*)((byte*)bit + 4));
@@ -78,7 +78,7 @@ public unsafe class RuleTests
         er* text = JobTests.NewString("Hello, big world");
         of* erased = JobTests.NewIterator<of>();
         Module1.erase_range(erased, (aj*)text, StringIterator(text, 5u), StringIterator(text, 10u));
-        Assert.Equal("Hello world", Module1.bws(text));
+        Assert.Equal("Hello world", Module1.to_managed_string(text));
         Assert.Equal((sbyte)' ', *Module1.string_iterator_value(erased));
 
         byte* source = NewContainer(32u);
@@ -96,7 +96,7 @@ public unsafe class RuleTests
         *end = *begin;
         Module1.advance_iterator(end, 4);
         Module1.insert_range((aj*)text, StringIterator(text, 6u), *begin, *end);
-        Assert.Equal("Hello big world!", Module1.bws(text) + "!");
+        Assert.Equal("Hello big world!", Module1.to_managed_string(text) + "!");
 
         er* other = JobTests.NewString("x");
         Assert.Throws<InvalidOperationException>(() => Module1.erase_range(erased, (aj*)text, StringIterator(other, 0u), StringIterator(text, 1u)));
@@ -134,11 +134,11 @@ public unsafe class RuleTests
     {
         er* shortText = JobTests.NewString("fifteen chars!!");
         er* longText = JobTests.NewString("sixteen chars é!");
-        Assert.Equal("fifteen chars!!", Module1.bws(shortText));
-        Assert.Equal("sixteen chars é!", Module1.bws(longText));
-        Module1.crj(shortText, longText);
-        Module1.csz(longText);
-        Assert.True(Module1.cta(longText));
-        Assert.Equal("sixteen chars é!", Module1.bws(shortText));
+        Assert.Equal("fifteen chars!!", Module1.to_managed_string(shortText));
+        Assert.Equal("sixteen chars é!", Module1.to_managed_string(longText));
+        Module1.assign_string(shortText, longText);
+        Module1.destroy_string(longText);
+        Assert.True(Module1.string_empty(longText));
+        Assert.Equal("sixteen chars é!", Module1.to_managed_string(shortText));
     }
 }
