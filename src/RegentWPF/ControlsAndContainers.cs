@@ -14,7 +14,7 @@ namespace RegentWPF;
 
 internal unsafe partial class Module1
 {
-    internal static unsafe ey* AssignBitReference(ey* self, [MarshalAs(UnmanagedType.U1)] bool _Val)
+    internal static unsafe _Vb_reference* AssignBitReference(_Vb_reference* self, [MarshalAs(UnmanagedType.U1)] bool _Val)
     {
         if (_Val)
         {
@@ -26,17 +26,17 @@ internal unsafe partial class Module1
             uint* word = BitReferenceWord(self);
             *(int*)word = *(int*)word & ~(int)BitReferenceMask(self);
         }
-        ey* result = self;
+        _Vb_reference* result = self;
         return result;
     }
-    internal static unsafe dm* IncrementBitIterator(dm* self)
+    internal static unsafe _Vb_iterator* IncrementBitIterator(_Vb_iterator* self)
     {
-        IncrementConstBitIterator((dl*)self);
-        dm* result = self;
+        IncrementConstBitIterator((_Vb_const_iterator*)self);
+        _Vb_iterator* result = self;
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool BitIteratorsDiffer(dl* self, dl* _Right)
+    internal static unsafe bool BitIteratorsDiffer(_Vb_const_iterator* self, _Vb_const_iterator* _Right)
     {
         int flag;
         if (!BitIteratorsEqual(self, _Right))
@@ -50,26 +50,26 @@ internal unsafe partial class Module1
         bool result = flag != 0;
         return result;
     }
-    internal static unsafe locale* GetOptionalLocale(dz* self)
+    internal static unsafe locale* GetOptionalLocale(optional_locale* self)
     {
         locale* result;
-        df tag;
+        false_ tag;
         result = CastOptionalLocale(self, OptionalLocaleStorage(self), tag);
         return result;
     }
-    internal static unsafe dm* SubtractFromBitIterator(dm* self, int _Off)
+    internal static unsafe _Vb_iterator* SubtractFromBitIterator(_Vb_iterator* self, int _Off)
     {
-        dm* result = AddToBitIterator(self, -_Off);
+        _Vb_iterator* result = AddToBitIterator(self, -_Off);
         return result;
     }
-    internal static unsafe dl* IncrementConstBitIterator(dl* self)
+    internal static unsafe _Vb_const_iterator* IncrementConstBitIterator(_Vb_const_iterator* self)
     {
         AdvanceBitIterator(self);
-        dl* result = self;
+        _Vb_const_iterator* result = self;
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool BitIteratorsEqual(dl* self, dl* _Right)
+    internal static unsafe bool BitIteratorsEqual(_Vb_const_iterator* self, _Vb_const_iterator* _Right)
     {
         int flag;
         if (*(int*)((nint)self + 4) == *(int*)((nint)_Right + 4) &&
@@ -84,19 +84,19 @@ internal unsafe partial class Module1
         bool result = flag != 0;
         return result;
     }
-    internal static unsafe locale* CastOptionalLocale(dz* self, locale* p, df tag)
+    internal static unsafe locale* CastOptionalLocale(optional_locale* self, locale* p, false_ tag)
     {
         locale* result = p;
         return result;
     }
-    internal static unsafe void AdvanceBitIterator(dl* self)
+    internal static unsafe void AdvanceBitIterator(_Vb_const_iterator* self)
     {
         if (!IteratorBaseAuxHasContainer((_Iterator_base_aux*)self) ||
             *(int*)((nint)self + 4) == 0)
         {
             _invalid_parameter_noinfo();
         }
-        if (BitIteratorPosition((fb*)self) + 1u > (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 8)))
+        if (BitIteratorPosition((_Vb_iter_base*)self) + 1u > (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 8)))
         {
             _invalid_parameter_noinfo();
         }
@@ -110,15 +110,15 @@ internal unsafe partial class Module1
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 4;
         }
     }
-    internal static unsafe @ei* CopyFormatItemsBackward(@ei* _First, @ei* _Last, @ei* _Dest, forward_iterator_tag category, _Nonscalar_ptr_iterator_tag pointerKind, _Range_checked_iterator_tag checkedTag)
+    internal static unsafe format_item* CopyFormatItemsBackward(format_item* _First, format_item* _Last, format_item* _Dest, forward_iterator_tag category, _Nonscalar_ptr_iterator_tag pointerKind, _Range_checked_iterator_tag checkedTag)
     {
         while ((nint)_First != (nint)_Last)
         {
-            _Last = (@ei*)((nint)_Last - 100);
-            _Dest = (@ei*)((nint)_Dest - 100);
+            _Last = (format_item*)((nint)_Last - 100);
+            _Dest = (format_item*)((nint)_Dest - 100);
             AssignFormatItem(_Dest, _Last);
         }
-        @ei* result = _Dest;
+        format_item* result = _Dest;
         return result;
     }
     internal static unsafe uint* UncheckedBase(uint** _It, _Unchanged_checked_iterator_base_type_tag tag)
@@ -126,7 +126,7 @@ internal unsafe partial class Module1
         uint* result = (uint*)(*(int*)_It);
         return result;
     }
-    internal static unsafe uint* MoveUnsignedRange(uint* _First, uint* _Last, uint* _Dest, em* _Al, _Undefined_move_tag moveTag, _Range_checked_iterator_tag checkedTag)
+    internal static unsafe uint* MoveUnsignedRange(uint* _First, uint* _Last, uint* _Dest, allocator_uint* _Al, _Undefined_move_tag moveTag, _Range_checked_iterator_tag checkedTag)
     {
         uint* result = UninitializedMoveUnsigned(_First, _Last, _Dest, _Al);
         return result;
@@ -142,24 +142,24 @@ internal unsafe partial class Module1
         uint* result = destination;
         return result;
     }
-    internal static unsafe ey* AssignBitReference(ey* self, ey* _Right)
+    internal static unsafe _Vb_reference* AssignBitReference(_Vb_reference* self, _Vb_reference* _Right)
     {
-        ey* result = AssignBitReference(self, BitReferenceValue(_Right));
+        _Vb_reference* result = AssignBitReference(self, BitReferenceValue(_Right));
         return result;
     }
-    internal static unsafe dm* DecrementBitIterator(dm* self)
+    internal static unsafe _Vb_iterator* DecrementBitIterator(_Vb_iterator* self)
     {
-        DecrementConstBitIterator((dl*)self);
-        dm* result = self;
+        DecrementConstBitIterator((_Vb_const_iterator*)self);
+        _Vb_iterator* result = self;
         return result;
     }
-    internal static unsafe dl* DecrementConstBitIterator(dl* self)
+    internal static unsafe _Vb_const_iterator* DecrementConstBitIterator(_Vb_const_iterator* self)
     {
         RetreatBitIterator(self);
-        dl* result = self;
+        _Vb_const_iterator* result = self;
         return result;
     }
-    internal static unsafe void RetreatBitIterator(dl* self)
+    internal static unsafe void RetreatBitIterator(_Vb_const_iterator* self)
     {
         if (*(int*)((nint)self + 8) != 0)
         {
@@ -172,7 +172,7 @@ internal unsafe partial class Module1
             {
                 _invalid_parameter_noinfo();
             }
-            if (!((uint)(*(int*)((nint)self + 4)) > (nuint)(nint)BitVectorFirstWord((fb*)self)))
+            if (!((uint)(*(int*)((nint)self + 4)) > (nuint)(nint)BitVectorFirstWord((_Vb_iter_base*)self)))
             {
                 _invalid_parameter_noinfo();
             }
@@ -189,15 +189,15 @@ internal unsafe partial class Module1
     {
         return self;
     }
-    internal static unsafe void DisposeCountedStream(fl* self)
+    internal static unsafe void DisposeCountedStream(sp_counted_stream* self)
     {
         InvokeNoOp((No_Op*)((nint)self + 16), (dw**)((nint)self + 12));
     }
-    internal static unsafe void DestroyCountedStream(fl* self)
+    internal static unsafe void DestroyCountedStream(sp_counted_stream* self)
     {
         DestroyCountedBase((sp_counted_base*)self);
     }
-    internal static unsafe uint* CopyUnsignedRange(uint* _First, uint* _Last, uint* _Dest, em* allocator, _Scalar_ptr_iterator_tag pointerKind, _Range_checked_iterator_tag checkedTag)
+    internal static unsafe uint* CopyUnsignedRange(uint* _First, uint* _Last, uint* _Dest, allocator_uint* allocator, _Scalar_ptr_iterator_tag pointerKind, _Range_checked_iterator_tag checkedTag)
     {
         uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
         uint* result;
@@ -227,7 +227,7 @@ internal unsafe partial class Module1
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool SentryIsGood(ax.sentry* self)
+    internal static unsafe bool SentryIsGood(stream.sentry* self)
     {
         bool result = *(byte*)((nint)self + 4) != 0;
         return result;
@@ -244,7 +244,7 @@ internal unsafe partial class Module1
         DestroyFormatError((format_error*)self);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool StringIteratorsEqual(cz* self, cz* _Right)
+    internal static unsafe bool StringIteratorsEqual(_String_const_iterator* self, _String_const_iterator* _Right)
     {
         if (*(int*)self != -4)
         {
@@ -267,7 +267,7 @@ internal unsafe partial class Module1
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool StringIteratorsDiffer(cz* self, cz* _Right)
+    internal static unsafe bool StringIteratorsDiffer(_String_const_iterator* self, _String_const_iterator* _Right)
     {
         int flag;
         if (!StringIteratorsEqual(self, _Right))
@@ -372,14 +372,14 @@ internal unsafe partial class Module1
         *(int*)self = 0;
         return self;
     }
-    internal static unsafe gf* InitRandomIteratorBase(gf* self)
+    internal static unsafe _Ranit_base* InitRandomIteratorBase(_Ranit_base* self)
     {
         InitIteratorBaseSecure((_Iterator_base_secure*)self);
         return self;
     }
-    internal static unsafe cz* InitStringIterator(cz* self)
+    internal static unsafe _String_const_iterator* InitStringIterator(_String_const_iterator* self)
     {
-        InitRandomIteratorBase((gf*)self);
+        InitRandomIteratorBase((_Ranit_base*)self);
         *(int*)((nint)self + 4) = 0;
         return self;
     }
@@ -404,7 +404,7 @@ internal unsafe partial class Module1
     {
         return self;
     }
-    internal static unsafe bd* InitStreamPosition(bd* self, int _Off)
+    internal static unsafe fpos* InitStreamPosition(fpos* self, int _Off)
     {
         *(int*)self = _Off;
         *(long*)((nint)self + 8) = 0L;
@@ -414,7 +414,7 @@ internal unsafe partial class Module1
     internal static unsafe void DestroyContainerBaseAux(_Container_base_aux* self)
     {
     }
-    internal static unsafe System.Windows.Window GetWindow(ec* self)
+    internal static unsafe System.Windows.Window GetWindow(gcroot_Window* self)
     {
         System.Windows.Window window;
         var ptr = new IntPtr(*(int*)self);
@@ -459,16 +459,16 @@ internal unsafe partial class Module1
     }
     internal static unsafe void OnCopyPatternClick(MainWindow* self, object sender, System.Windows.RoutedEventArgs e)
     {
-        copy_to_clipboard(GetRichTextBox((msclr.iu*)((nint)self + 264)));
+        copy_to_clipboard(GetRichTextBox((msclr.auto_gcroot_RichTextBox*)((nint)self + 264)));
     }
     internal static unsafe void OnCopyResultClick(MainWindow* self, object sender, System.Windows.RoutedEventArgs e)
     {
-        copy_to_clipboard(GetRichTextBox((msclr.iu*)((nint)self + 272)));
+        copy_to_clipboard(GetRichTextBox((msclr.auto_gcroot_RichTextBox*)((nint)self + 272)));
     }
     internal static unsafe void OnInputTextChanged(MainWindow* self, object sender, System.Windows.Controls.TextChangedEventArgs e)
     {
         byte hasText;
-        if (GetTextBoxConst((it*)((nint)self + 4)).Text.Length > 0)
+        if (GetTextBoxConst((auto_gcroot_TextBox*)((nint)self + 4)).Text.Length > 0)
         {
             hasText = 1;
         }
@@ -476,17 +476,17 @@ internal unsafe partial class Module1
         {
             hasText = 0;
         }
-        (GetButtonConst((msclr.ir*)((nint)self + 260))).IsEnabled = hasText != 0;
+        (GetButtonConst((msclr.auto_gcroot_Button*)((nint)self + 260))).IsEnabled = hasText != 0;
     }
     internal static unsafe System.Windows.Window GetMainWindow(MainWindow* self)
     {
-        System.Windows.Window window = GetAutoWindow((du*)((nint)self + 368));
+        System.Windows.Window window = GetAutoWindow((auto_gcroot_Window*)((nint)self + 368));
         return window;
     }
-    internal static unsafe void InsertRegex(MainWindow* self, er* regex)
+    internal static unsafe void InsertRegex(MainWindow* self, basic_string* regex)
     {
-        (GetRichTextBoxConst((msclr.iu*)((nint)self + 264))).Selection.Text = to_managed_string(regex);
-        (GetRichTextBoxConst((msclr.iu*)((nint)self + 264))).Focus();
+        (GetRichTextBoxConst((msclr.auto_gcroot_RichTextBox*)((nint)self + 264))).Selection.Text = to_managed_string(regex);
+        (GetRichTextBoxConst((msclr.auto_gcroot_RichTextBox*)((nint)self + 264))).Focus();
     }
     internal static unsafe void OnActionClick(MainWindow* self, object sender, System.Windows.RoutedEventArgs e)
     {
@@ -495,7 +495,7 @@ internal unsafe partial class Module1
     internal static unsafe void OnElementSelectionChanged(MainWindow* self, object sender, System.Windows.Controls.SelectionChangedEventArgs e)
     {
         byte hasSelection;
-        if (GetListViewConst((msclr.iv*)((nint)self + 280)).SelectedItem != null)
+        if (GetListViewConst((msclr.auto_gcroot_ListView*)((nint)self + 280)).SelectedItem != null)
         {
             hasSelection = 1;
         }
@@ -503,7 +503,7 @@ internal unsafe partial class Module1
         {
             hasSelection = 0;
         }
-        (GetButtonConst((msclr.ir*)((nint)self + 284))).IsEnabled = hasSelection != 0;
+        (GetButtonConst((msclr.auto_gcroot_Button*)((nint)self + 284))).IsEnabled = hasSelection != 0;
     }
     internal static unsafe void OnInsertElementClick(MainWindow* self, object sender, System.Windows.RoutedEventArgs e)
     {
@@ -511,14 +511,14 @@ internal unsafe partial class Module1
     }
     internal static unsafe void OnElementDoubleClick(MainWindow* self, object sender, System.Windows.Input.MouseButtonEventArgs e)
     {
-        if (GetListViewConst((msclr.iv*)((nint)self + 280)).SelectedItem != null)
+        if (GetListViewConst((msclr.auto_gcroot_ListView*)((nint)self + 280)).SelectedItem != null)
         {
             InsertSelectedElement(self);
         }
     }
     internal static unsafe void DestroyAboutDialog(AboutDialog* self)
     {
-        DestroyAutoWindow((du*)self);
+        DestroyAutoWindow((auto_gcroot_Window*)self);
     }
     internal static unsafe void OnOrderNowClick(MainWindow* self, object sender, System.Windows.RoutedEventArgs e)
     {
@@ -539,20 +539,20 @@ internal unsafe partial class Module1
             vs_button_hide((VSButton*)((nint)self + 36));
         }
     }
-    internal static unsafe void ResetRegInfo(dq* self)
+    internal static unsafe void ResetRegInfo(RegInfoHolder* self)
     {
-        ResetRegInfoImpl((ee*)self);
+        ResetRegInfoImpl((RegInfoHolderBase*)self);
     }
-    internal static unsafe RegInfo* GetRegInfo(dq* self)
+    internal static unsafe RegInfo* GetRegInfo(RegInfoHolder* self)
     {
         RegInfo* result = GetRegInfoImpl(self);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool RegInfoIsEmpty(dq* self)
+    internal static unsafe bool RegInfoIsEmpty(RegInfoHolder* self)
     {
         int flag;
-        if (!RegInfoHolderIsSet((ee*)self))
+        if (!RegInfoHolderIsSet((RegInfoHolderBase*)self))
         {
             flag = 1;
         }
@@ -563,99 +563,99 @@ internal unsafe partial class Module1
         bool result = flag != 0;
         return result;
     }
-    internal static unsafe ir* InitButtonRef(ir* self, System.Windows.Controls.Button _ptr)
+    internal static unsafe auto_gcroot_Button* InitButtonRef(auto_gcroot_Button* self, System.Windows.Controls.Button _ptr)
     {
-        AttachButton((jy*)self, _ptr);
+        AttachButton((gcroot_Button*)self, _ptr);
         return self;
     }
-    internal static unsafe System.Windows.Controls.Button GetButton(ir* self)
+    internal static unsafe System.Windows.Controls.Button GetButton(auto_gcroot_Button* self)
     {
-        System.Windows.Controls.Button result = GetButtonTarget((jy*)self);
+        System.Windows.Controls.Button result = GetButtonTarget((gcroot_Button*)self);
         return result;
     }
-    internal static unsafe System.Windows.Controls.Button GetButtonConst(ir* self)
+    internal static unsafe System.Windows.Controls.Button GetButtonConst(auto_gcroot_Button* self)
     {
-        System.Windows.Controls.Button result = GetButtonTarget((jy*)self);
+        System.Windows.Controls.Button result = GetButtonTarget((gcroot_Button*)self);
         return result;
     }
-    internal static unsafe it* InitTextBoxRef(it* self, System.Windows.Controls.TextBox _ptr)
+    internal static unsafe auto_gcroot_TextBox* InitTextBoxRef(auto_gcroot_TextBox* self, System.Windows.Controls.TextBox _ptr)
     {
-        AttachTextBox((jz*)self, _ptr);
+        AttachTextBox((gcroot_TextBox*)self, _ptr);
         return self;
     }
-    internal static unsafe System.Windows.Controls.TextBox GetTextBox(it* self)
+    internal static unsafe System.Windows.Controls.TextBox GetTextBox(auto_gcroot_TextBox* self)
     {
-        System.Windows.Controls.TextBox result = GetTextBoxTarget((jz*)self);
+        System.Windows.Controls.TextBox result = GetTextBoxTarget((gcroot_TextBox*)self);
         return result;
     }
-    internal static unsafe System.Windows.Controls.TextBox GetTextBoxConst(it* self)
+    internal static unsafe System.Windows.Controls.TextBox GetTextBoxConst(auto_gcroot_TextBox* self)
     {
-        System.Windows.Controls.TextBox result = GetTextBoxTarget((jz*)self);
+        System.Windows.Controls.TextBox result = GetTextBoxTarget((gcroot_TextBox*)self);
         return result;
     }
-    internal static unsafe iu* InitRichTextBoxRef(iu* self, System.Windows.Controls.RichTextBox _ptr)
+    internal static unsafe auto_gcroot_RichTextBox* InitRichTextBoxRef(auto_gcroot_RichTextBox* self, System.Windows.Controls.RichTextBox _ptr)
     {
-        AttachRichTextBox((ka*)self, _ptr);
+        AttachRichTextBox((gcroot_RichTextBox*)self, _ptr);
         return self;
     }
-    internal static unsafe System.Windows.Controls.RichTextBox GetRichTextBox(iu* self)
+    internal static unsafe System.Windows.Controls.RichTextBox GetRichTextBox(auto_gcroot_RichTextBox* self)
     {
-        System.Windows.Controls.RichTextBox result = GetRichTextBoxTarget((ka*)self);
+        System.Windows.Controls.RichTextBox result = GetRichTextBoxTarget((gcroot_RichTextBox*)self);
         return result;
     }
-    internal static unsafe System.Windows.Controls.RichTextBox GetRichTextBoxConst(iu* self)
+    internal static unsafe System.Windows.Controls.RichTextBox GetRichTextBoxConst(auto_gcroot_RichTextBox* self)
     {
-        System.Windows.Controls.RichTextBox result = GetRichTextBoxTarget((ka*)self);
+        System.Windows.Controls.RichTextBox result = GetRichTextBoxTarget((gcroot_RichTextBox*)self);
         return result;
     }
-    internal static unsafe iv* InitListViewRef(iv* self, System.Windows.Controls.ListView _ptr)
+    internal static unsafe auto_gcroot_ListView* InitListViewRef(auto_gcroot_ListView* self, System.Windows.Controls.ListView _ptr)
     {
-        AttachListView((kb*)self, _ptr);
+        AttachListView((gcroot_ListView*)self, _ptr);
         return self;
     }
-    internal static unsafe System.Windows.Controls.ListView GetListView(iv* self)
+    internal static unsafe System.Windows.Controls.ListView GetListView(auto_gcroot_ListView* self)
     {
-        System.Windows.Controls.ListView result = GetListViewTarget((kb*)self);
+        System.Windows.Controls.ListView result = GetListViewTarget((gcroot_ListView*)self);
         return result;
     }
-    internal static unsafe System.Windows.Controls.ListView GetListViewConst(iv* self)
+    internal static unsafe System.Windows.Controls.ListView GetListViewConst(auto_gcroot_ListView* self)
     {
-        System.Windows.Controls.ListView result = GetListViewTarget((kb*)self);
+        System.Windows.Controls.ListView result = GetListViewTarget((gcroot_ListView*)self);
         return result;
     }
-    internal static unsafe iw* InitMenuItemRef(iw* self, System.Windows.Controls.MenuItem _ptr)
+    internal static unsafe auto_gcroot_MenuItem* InitMenuItemRef(auto_gcroot_MenuItem* self, System.Windows.Controls.MenuItem _ptr)
     {
-        AttachMenuItem((kc*)self, _ptr);
+        AttachMenuItem((gcroot_MenuItem*)self, _ptr);
         return self;
     }
-    internal static unsafe System.Windows.Controls.MenuItem GetMenuItem(iw* self)
+    internal static unsafe System.Windows.Controls.MenuItem GetMenuItem(auto_gcroot_MenuItem* self)
     {
-        System.Windows.Controls.MenuItem result = GetMenuItemTarget((kc*)self);
+        System.Windows.Controls.MenuItem result = GetMenuItemTarget((gcroot_MenuItem*)self);
         return result;
     }
-    internal static unsafe System.Windows.Controls.MenuItem GetMenuItemConst(iw* self)
+    internal static unsafe System.Windows.Controls.MenuItem GetMenuItemConst(auto_gcroot_MenuItem* self)
     {
-        System.Windows.Controls.MenuItem result = GetMenuItemTarget((kc*)self);
+        System.Windows.Controls.MenuItem result = GetMenuItemTarget((gcroot_MenuItem*)self);
         return result;
     }
-    internal static unsafe iy* LanguagesBegin(ix* self, iy* iterator)
+    internal static unsafe LanguageIterator* LanguagesBegin(LanguageVector* self, LanguageIterator* iterator)
     {
         InitLanguageIterator(iterator, *(int*)((nint)self + 12), (_Container_base_aux*)self);
-        iy* result = iterator;
+        LanguageIterator* result = iterator;
         return result;
     }
-    internal static unsafe iy* LanguagesEnd(ix* self, iy* iterator)
+    internal static unsafe LanguageIterator* LanguagesEnd(LanguageVector* self, LanguageIterator* iterator)
     {
         InitLanguageIterator(iterator, *(int*)((nint)self + 16), (_Container_base_aux*)self);
-        iy* result = iterator;
+        LanguageIterator* result = iterator;
         return result;
     }
-    internal static unsafe uint LanguageCount(ix* self)
+    internal static unsafe uint LanguageCount(LanguageVector* self)
     {
         uint result = (uint)(*(int*)((nint)self + 16) - *(int*)((nint)self + 12) >> 2);
         return result;
     }
-    internal static unsafe LanguageFactory.Language* LanguageAt(ix* self, uint _Pos)
+    internal static unsafe LanguageFactory.Language* LanguageAt(LanguageVector* self, uint _Pos)
     {
         if (_Pos >= LanguageCount(self))
         {
@@ -664,7 +664,7 @@ internal unsafe partial class Module1
         LanguageFactory.Language* result = (LanguageFactory.Language*)(*(int*)((nint)self + 12) + (int)(_Pos * 4u));
         return result;
     }
-    internal static unsafe LanguageFactory.Language* DereferenceLanguageIterator(iz* self)
+    internal static unsafe LanguageFactory.Language* DereferenceLanguageIterator(LanguageConstIterator* self)
     {
         if (!IteratorBaseAuxHasContainer((_Iterator_base_aux*)self))
         {
@@ -677,7 +677,7 @@ internal unsafe partial class Module1
         LanguageFactory.Language* result = (LanguageFactory.Language*)(*(int*)((nint)self + 4));
         return result;
     }
-    internal static unsafe iz* IncrementLanguageIterator(iz* self)
+    internal static unsafe LanguageConstIterator* IncrementLanguageIterator(LanguageConstIterator* self)
     {
         if (!IteratorBaseAuxHasContainer((_Iterator_base_aux*)self))
         {
@@ -688,11 +688,11 @@ internal unsafe partial class Module1
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 4;
-        iz* result = self;
+        LanguageConstIterator* result = self;
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool LanguageIteratorsDiffer(iz* self, iz* _Right)
+    internal static unsafe bool LanguageIteratorsDiffer(LanguageConstIterator* self, LanguageConstIterator* _Right)
     {
         int flag;
         if (!LanguageIteratorsEqual(self, _Right))
@@ -706,24 +706,24 @@ internal unsafe partial class Module1
         bool result = flag != 0;
         return result;
     }
-    internal static unsafe ja* ElementsBegin(iq* self, ja* iterator)
+    internal static unsafe ElementConstIterator* ElementsBegin(ElementVector* self, ElementConstIterator* iterator)
     {
         InitElementIterator(iterator, *(int*)((nint)self + 12), (_Container_base_aux*)self);
-        ja* result = iterator;
+        ElementConstIterator* result = iterator;
         return result;
     }
-    internal static unsafe ja* ElementsEnd(iq* self, ja* iterator)
+    internal static unsafe ElementConstIterator* ElementsEnd(ElementVector* self, ElementConstIterator* iterator)
     {
         InitElementIterator(iterator, *(int*)((nint)self + 16), (_Container_base_aux*)self);
-        ja* result = iterator;
+        ElementConstIterator* result = iterator;
         return result;
     }
-    internal static unsafe LanguageElementDescription* DereferenceElementIterator(ja* self)
+    internal static unsafe LanguageElementDescription* DereferenceElementIterator(ElementConstIterator* self)
     {
         LanguageElementDescription* result = CheckedElementValue(self);
         return result;
     }
-    internal static unsafe ja* IncrementElementIterator(ja* self)
+    internal static unsafe ElementConstIterator* IncrementElementIterator(ElementConstIterator* self)
     {
         if (!IteratorBaseAuxHasContainer((_Iterator_base_aux*)self))
         {
@@ -734,11 +734,11 @@ internal unsafe partial class Module1
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 60;
-        ja* result = self;
+        ElementConstIterator* result = self;
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ElementIteratorsDiffer(ja* self, ja* _Right)
+    internal static unsafe bool ElementIteratorsDiffer(ElementConstIterator* self, ElementConstIterator* _Right)
     {
         int flag;
         if (!ElementIteratorsEqual(self, _Right))
@@ -752,42 +752,42 @@ internal unsafe partial class Module1
         bool result = flag != 0;
         return result;
     }
-    internal static unsafe void ResetSelectionSuggestion(jb* self)
+    internal static unsafe void ResetSelectionSuggestion(optional_SelectionSuggestion* self)
     {
-        ResetSelectionSuggestionBase((kf*)self);
+        ResetSelectionSuggestionBase((optional_base_SelectionSuggestion*)self);
     }
-    internal static unsafe SelectionSuggestion* GetSelectionSuggestion(jb* self)
+    internal static unsafe SelectionSuggestion* GetSelectionSuggestion(optional_SelectionSuggestion* self)
     {
-        SelectionSuggestion* result = GetSelectionSuggestionBase((kf*)self);
+        SelectionSuggestion* result = GetSelectionSuggestionBase((optional_base_SelectionSuggestion*)self);
         return result;
     }
-    internal static unsafe a.jc SelectionSuggestionToBool(jb* self)
+    internal static unsafe safe_bool.unspecified_bool_type SelectionSuggestionToBool(optional_SelectionSuggestion* self)
     {
-        a.jc result = SelectionSuggestionBaseToBool((kf*)self);
+        safe_bool.unspecified_bool_type result = SelectionSuggestionBaseToBool((optional_base_SelectionSuggestion*)self);
         return result;
     }
     internal static unsafe void ReleaseSharedPointer(je* self)
     {
         DestroySharedPointer((kh*)self);
     }
-    internal static unsafe jg* SuggestionsBegin(jf* self, jg* iterator)
+    internal static unsafe SuggestionIterator* SuggestionsBegin(SuggestionVector* self, SuggestionIterator* iterator)
     {
         InitSuggestionIterator(iterator, *(int*)((nint)self + 12), (_Container_base_aux*)self);
-        jg* result = iterator;
+        SuggestionIterator* result = iterator;
         return result;
     }
-    internal static unsafe jg* SuggestionsEnd(jf* self, jg* iterator)
+    internal static unsafe SuggestionIterator* SuggestionsEnd(SuggestionVector* self, SuggestionIterator* iterator)
     {
         InitSuggestionIterator(iterator, *(int*)((nint)self + 16), (_Container_base_aux*)self);
-        jg* result = iterator;
+        SuggestionIterator* result = iterator;
         return result;
     }
-    internal static unsafe Suggestion* DereferenceSuggestionIterator(jh* self)
+    internal static unsafe Suggestion* DereferenceSuggestionIterator(SuggestionConstIterator* self)
     {
         Suggestion* result = CheckedSuggestionValue(self);
         return result;
     }
-    internal static unsafe jh* IncrementSuggestionIterator(jh* self)
+    internal static unsafe SuggestionConstIterator* IncrementSuggestionIterator(SuggestionConstIterator* self)
     {
         if (!IteratorBaseAuxHasContainer((_Iterator_base_aux*)self))
         {
@@ -798,11 +798,11 @@ internal unsafe partial class Module1
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 24;
-        jh* result = self;
+        SuggestionConstIterator* result = self;
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool SuggestionIteratorsDiffer(jh* self, jh* _Right)
+    internal static unsafe bool SuggestionIteratorsDiffer(SuggestionConstIterator* self, SuggestionConstIterator* _Right)
     {
         int flag;
         if (!SuggestionIteratorsEqual(self, _Right))
@@ -868,20 +868,20 @@ internal unsafe partial class Module1
     {
         DestroyJxContainer((jx*)self);
     }
-    internal static unsafe RegInfo* GetRegInfoImpl(dq* self)
+    internal static unsafe RegInfo* GetRegInfoImpl(RegInfoHolder* self)
     {
-        RegInfo* result = GetRegInfoHolder((ee*)self);
+        RegInfo* result = GetRegInfoHolder((RegInfoHolderBase*)self);
         return result;
     }
-    internal static unsafe void ResetRegInfoImpl(ee* self)
+    internal static unsafe void ResetRegInfoImpl(RegInfoHolderBase* self)
     {
         ResetRegInfoHolder(self);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ButtonRefIsSet(ir* self)
+    internal static unsafe bool ButtonRefIsSet(auto_gcroot_Button* self)
     {
         int flag;
-        if ((object)GetButtonTarget((jy*)self) != null)
+        if ((object)GetButtonTarget((gcroot_Button*)self) != null)
         {
             flag = 1;
         }
@@ -892,21 +892,21 @@ internal unsafe partial class Module1
         bool result = flag != 0;
         return result;
     }
-    internal static unsafe jy* AttachButton(jy* self, System.Windows.Controls.Button t)
+    internal static unsafe gcroot_Button* AttachButton(gcroot_Button* self, System.Windows.Controls.Button t)
     {
         var pointer = (IntPtr)GCHandle.Alloc(t);
         *(int*)self = (int)pointer.ToPointer();
         return self;
     }
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void FreeButton(jy* self)
+    internal static unsafe void FreeButton(gcroot_Button* self)
     {
         var ptr = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)ptr;
         handle.Free();
         *(int*)self = 0;
     }
-    internal static unsafe System.Windows.Controls.Button GetButtonTarget(jy* self)
+    internal static unsafe System.Windows.Controls.Button GetButtonTarget(gcroot_Button* self)
     {
         System.Windows.Controls.Button button;
         var ptr = new IntPtr(*(int*)self);
@@ -914,21 +914,21 @@ internal unsafe partial class Module1
         button = (System.Windows.Controls.Button)handle.Target;
         return button;
     }
-    internal static unsafe jz* AttachTextBox(jz* self, System.Windows.Controls.TextBox t)
+    internal static unsafe gcroot_TextBox* AttachTextBox(gcroot_TextBox* self, System.Windows.Controls.TextBox t)
     {
         var pointer = (IntPtr)GCHandle.Alloc(t);
         *(int*)self = (int)pointer.ToPointer();
         return self;
     }
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void FreeTextBox(jz* self)
+    internal static unsafe void FreeTextBox(gcroot_TextBox* self)
     {
         var ptr = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)ptr;
         handle.Free();
         *(int*)self = 0;
     }
-    internal static unsafe System.Windows.Controls.TextBox GetTextBoxTarget(jz* self)
+    internal static unsafe System.Windows.Controls.TextBox GetTextBoxTarget(gcroot_TextBox* self)
     {
         System.Windows.Controls.TextBox box;
         var ptr = new IntPtr(*(int*)self);
@@ -937,10 +937,10 @@ internal unsafe partial class Module1
         return box;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool TextBoxRefIsSet(it* self)
+    internal static unsafe bool TextBoxRefIsSet(auto_gcroot_TextBox* self)
     {
         int flag;
-        if ((object)GetTextBoxTarget((jz*)self) != null)
+        if ((object)GetTextBoxTarget((gcroot_TextBox*)self) != null)
         {
             flag = 1;
         }
@@ -952,10 +952,10 @@ internal unsafe partial class Module1
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool RichTextBoxRefIsSet(iu* self)
+    internal static unsafe bool RichTextBoxRefIsSet(auto_gcroot_RichTextBox* self)
     {
         int flag;
-        if ((object)GetRichTextBoxTarget((ka*)self) != null)
+        if ((object)GetRichTextBoxTarget((gcroot_RichTextBox*)self) != null)
         {
             flag = 1;
         }
@@ -966,21 +966,21 @@ internal unsafe partial class Module1
         bool result = flag != 0;
         return result;
     }
-    internal static unsafe ka* AttachRichTextBox(ka* self, System.Windows.Controls.RichTextBox t)
+    internal static unsafe gcroot_RichTextBox* AttachRichTextBox(gcroot_RichTextBox* self, System.Windows.Controls.RichTextBox t)
     {
         var pointer = (IntPtr)GCHandle.Alloc(t);
         *(int*)self = (int)pointer.ToPointer();
         return self;
     }
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void FreeRichTextBox(ka* self)
+    internal static unsafe void FreeRichTextBox(gcroot_RichTextBox* self)
     {
         var ptr = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)ptr;
         handle.Free();
         *(int*)self = 0;
     }
-    internal static unsafe System.Windows.Controls.RichTextBox GetRichTextBoxTarget(ka* self)
+    internal static unsafe System.Windows.Controls.RichTextBox GetRichTextBoxTarget(gcroot_RichTextBox* self)
     {
         System.Windows.Controls.RichTextBox box;
         var ptr = new IntPtr(*(int*)self);
@@ -989,10 +989,10 @@ internal unsafe partial class Module1
         return box;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ListViewRefIsSet(iv* self)
+    internal static unsafe bool ListViewRefIsSet(auto_gcroot_ListView* self)
     {
         int flag;
-        if ((object)GetListViewTarget((kb*)self) != null)
+        if ((object)GetListViewTarget((gcroot_ListView*)self) != null)
         {
             flag = 1;
         }
@@ -1003,21 +1003,21 @@ internal unsafe partial class Module1
         bool result = flag != 0;
         return result;
     }
-    internal static unsafe kb* AttachListView(kb* self, System.Windows.Controls.ListView t)
+    internal static unsafe gcroot_ListView* AttachListView(gcroot_ListView* self, System.Windows.Controls.ListView t)
     {
         var pointer = (IntPtr)GCHandle.Alloc(t);
         *(int*)self = (int)pointer.ToPointer();
         return self;
     }
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void FreeListView(kb* self)
+    internal static unsafe void FreeListView(gcroot_ListView* self)
     {
         var ptr = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)ptr;
         handle.Free();
         *(int*)self = 0;
     }
-    internal static unsafe System.Windows.Controls.ListView GetListViewTarget(kb* self)
+    internal static unsafe System.Windows.Controls.ListView GetListViewTarget(gcroot_ListView* self)
     {
         System.Windows.Controls.ListView list;
         var ptr = new IntPtr(*(int*)self);
@@ -1026,10 +1026,10 @@ internal unsafe partial class Module1
         return list;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool MenuItemRefIsSet(iw* self)
+    internal static unsafe bool MenuItemRefIsSet(auto_gcroot_MenuItem* self)
     {
         int flag;
-        if ((object)GetMenuItemTarget((kc*)self) != null)
+        if ((object)GetMenuItemTarget((gcroot_MenuItem*)self) != null)
         {
             flag = 1;
         }
@@ -1040,76 +1040,76 @@ internal unsafe partial class Module1
         bool result = flag != 0;
         return result;
     }
-    internal static unsafe kc* AttachMenuItem(kc* self, System.Windows.Controls.MenuItem t)
+    internal static unsafe gcroot_MenuItem* AttachMenuItem(gcroot_MenuItem* self, System.Windows.Controls.MenuItem t)
     {
         var pointer = (IntPtr)GCHandle.Alloc(t);
         *(int*)self = (int)pointer.ToPointer();
         return self;
     }
-    internal static unsafe uint* BitReferenceWord(ey* self)
+    internal static unsafe uint* BitReferenceWord(_Vb_reference* self)
     {
         if (!IteratorBaseAuxHasContainer((_Iterator_base_aux*)self) ||
             *(int*)((nint)self + 4) == 0 ||
-            BitIteratorPosition((fb*)self) >= (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 8)))
+            BitIteratorPosition((_Vb_iter_base*)self) >= (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 8)))
         {
             _invalid_parameter_noinfo();
         }
         uint* result = (uint*)(*(int*)((nint)self + 4));
         return result;
     }
-    internal static unsafe uint BitReferenceMask(ey* self)
+    internal static unsafe uint BitReferenceMask(_Vb_reference* self)
     {
         uint result = 1u << *(int*)((nint)self + 8);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool BitReferenceValue(ey* self)
+    internal static unsafe bool BitReferenceValue(_Vb_reference* self)
     {
         bool result = (*BitReferenceWord(self) & BitReferenceMask(self)) != 0u;
         return result;
     }
-    internal static unsafe locale* OptionalLocaleStorage(dz* self)
+    internal static unsafe locale* OptionalLocaleStorage(optional_locale* self)
     {
         locale* result = (locale*)((nint)self + 4);
         return result;
     }
-    internal static unsafe uint BitIteratorPosition(fb* self)
+    internal static unsafe uint BitIteratorPosition(_Vb_iter_base* self)
     {
         uint result = (uint)((*(int*)((nint)self + 4) - (int)BitVectorFirstWord(self)) >> 2) * 32u + (uint)(*(int*)((nint)self + 8));
         return result;
     }
-    internal static unsafe uint* BitVectorFirstWord(fb* self)
+    internal static unsafe uint* BitVectorFirstWord(_Vb_iter_base* self)
     {
         uint* result = (uint*)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 24));
         return result;
     }
-    internal static unsafe dm* AddToBitIterator(dm* self, int _Off)
+    internal static unsafe _Vb_iterator* AddToBitIterator(_Vb_iterator* self, int _Off)
     {
         if (!IteratorBaseAuxHasContainer((_Iterator_base_aux*)self) ||
             *(int*)((nint)self + 4) == 0)
         {
             _invalid_parameter_noinfo();
         }
-        int position = (int)BitIteratorPosition((fb*)self) + _Off;
+        int position = (int)BitIteratorPosition((_Vb_iter_base*)self) + _Off;
         if (position < 0 || (uint)position > (uint)(*(int*)((nint)GetIteratorContainer((_Iterator_base_aux*)self) + 8)))
         {
             _invalid_parameter_noinfo();
         }
-        *(int*)((nint)self + 4) = (int)BitVectorFirstWord((fb*)self) + (position >> 5) * 4;
+        *(int*)((nint)self + 4) = (int)BitVectorFirstWord((_Vb_iter_base*)self) + (position >> 5) * 4;
         *(int*)((nint)self + 8) = position & 31;
-        dm* result = self;
+        _Vb_iterator* result = self;
         return result;
     }
-    internal static unsafe @ei* AssignFormatItem(@ei* self, @ei* _Right)
+    internal static unsafe format_item* AssignFormatItem(format_item* self, format_item* _Right)
     {
         *(int*)self = *(int*)_Right;
-        assign_string((er*)((nint)self + 4), (er*)((nint)_Right + 4));
-        assign_string((er*)((nint)self + 32), (er*)((nint)_Right + 32));
+        assign_string((basic_string*)((nint)self + 4), (basic_string*)((nint)_Right + 4));
+        assign_string((basic_string*)((nint)self + 32), (basic_string*)((nint)_Right + 32));
         Buffer.MemoryCopy((void*)((nint)_Right + 60), (void*)((nint)self + 60), 40, 40);
-        @ei* result = self;
+        format_item* result = self;
         return result;
     }
-    internal static unsafe uint* UninitializedMoveUnsigned(uint* _First, uint* _Last, uint* _Dest, em* _Al)
+    internal static unsafe uint* UninitializedMoveUnsigned(uint* _First, uint* _Last, uint* _Dest, allocator_uint* _Al)
     {
         uint* result = CopyUnsignedRange(_First, _Last, _Dest, _Al, new _Scalar_ptr_iterator_tag(), new _Range_checked_iterator_tag());
         return result;
@@ -1122,11 +1122,11 @@ internal unsafe partial class Module1
         *(int*)(pi + 4) = *(int*)(pi + 4) - 1;
         if (*(int*)(pi + 4) == 0)
         {
-            DisposeCountedStream((fl*)pi);
+            DisposeCountedStream((sp_counted_stream*)pi);
             *(int*)(pi + 8) = *(int*)(pi + 8) - 1;
             if (*(int*)(pi + 8) == 0)
             {
-                DestroyCountedStream((fl*)pi);
+                DestroyCountedStream((sp_counted_stream*)pi);
                 delete((void*)pi);
             }
         }
@@ -1201,60 +1201,60 @@ internal unsafe partial class Module1
         _Container_base_aux* result = GetAuxContainer((_Aux_cont*)(*(int*)self));
         return result;
     }
-    internal static unsafe iy* InitLanguageIterator(iy* iterator, int _Ptr, _Container_base_aux* _Pvector)
+    internal static unsafe LanguageIterator* InitLanguageIterator(LanguageIterator* iterator, int _Ptr, _Container_base_aux* _Pvector)
     {
-        init_block_iterator((rn*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
+        init_block_iterator((PrettyFormatBlockConstIterator*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
         return iterator;
     }
-    internal static unsafe ja* InitElementIterator(ja* iterator, int _Ptr, _Container_base_aux* _Pvector)
+    internal static unsafe ElementConstIterator* InitElementIterator(ElementConstIterator* iterator, int _Ptr, _Container_base_aux* _Pvector)
     {
-        init_block_iterator((rn*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
+        init_block_iterator((PrettyFormatBlockConstIterator*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
         return iterator;
     }
-    internal static unsafe jg* InitSuggestionIterator(jg* iterator, int _Ptr, _Container_base_aux* _Pvector)
+    internal static unsafe SuggestionIterator* InitSuggestionIterator(SuggestionIterator* iterator, int _Ptr, _Container_base_aux* _Pvector)
     {
-        init_block_iterator((rn*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
+        init_block_iterator((PrettyFormatBlockConstIterator*)iterator, (PrettyFormatBlock*)_Ptr, _Pvector);
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool LanguageIteratorsEqual(iz* self, iz* _Right)
+    internal static unsafe bool LanguageIteratorsEqual(LanguageConstIterator* self, LanguageConstIterator* _Right)
     {
-        bool result = block_iterators_equal((rn*)self, (rn*)_Right);
+        bool result = block_iterators_equal((PrettyFormatBlockConstIterator*)self, (PrettyFormatBlockConstIterator*)_Right);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ElementIteratorsEqual(ja* self, ja* _Right)
+    internal static unsafe bool ElementIteratorsEqual(ElementConstIterator* self, ElementConstIterator* _Right)
     {
-        bool result = block_iterators_equal((rn*)self, (rn*)_Right);
+        bool result = block_iterators_equal((PrettyFormatBlockConstIterator*)self, (PrettyFormatBlockConstIterator*)_Right);
         return result;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool SuggestionIteratorsEqual(jh* self, jh* _Right)
+    internal static unsafe bool SuggestionIteratorsEqual(SuggestionConstIterator* self, SuggestionConstIterator* _Right)
     {
-        bool result = block_iterators_equal((rn*)self, (rn*)_Right);
+        bool result = block_iterators_equal((PrettyFormatBlockConstIterator*)self, (PrettyFormatBlockConstIterator*)_Right);
         return result;
     }
-    internal static unsafe LanguageElementDescription* CheckedElementValue(ja* self)
+    internal static unsafe LanguageElementDescription* CheckedElementValue(ElementConstIterator* self)
     {
-        LanguageElementDescription* result = (LanguageElementDescription*)checked_block_value((rn*)self);
+        LanguageElementDescription* result = (LanguageElementDescription*)checked_block_value((PrettyFormatBlockConstIterator*)self);
         return result;
     }
-    internal static unsafe Suggestion* CheckedSuggestionValue(jh* self)
+    internal static unsafe Suggestion* CheckedSuggestionValue(SuggestionConstIterator* self)
     {
-        Suggestion* result = (Suggestion*)checked_block_value((rn*)self);
+        Suggestion* result = (Suggestion*)checked_block_value((PrettyFormatBlockConstIterator*)self);
         return result;
     }
-    internal static unsafe void ResetSelectionSuggestionBase(kf* self)
+    internal static unsafe void ResetSelectionSuggestionBase(optional_base_SelectionSuggestion* self)
     {
         *(byte*)self = 0;
     }
-    internal static unsafe a.jc SelectionSuggestionBaseToBool(kf* self)
+    internal static unsafe safe_bool.unspecified_bool_type SelectionSuggestionBaseToBool(optional_base_SelectionSuggestion* self)
     {
-        a.jc result;
+        safe_bool.unspecified_bool_type result;
         *(int*)&result = *(byte*)self;
         return result;
     }
-    internal static unsafe SelectionSuggestion* GetSelectionSuggestionBase(kf* self)
+    internal static unsafe SelectionSuggestion* GetSelectionSuggestionBase(optional_base_SelectionSuggestion* self)
     {
         SelectionSuggestion* result = (SelectionSuggestion*)((nint)self + 4);
         return result;
@@ -1264,28 +1264,28 @@ internal unsafe partial class Module1
         ReleaseSharedCount((shared_count*)((nint)self + 4));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool RegInfoHolderIsSet(ee* self)
+    internal static unsafe bool RegInfoHolderIsSet(RegInfoHolderBase* self)
     {
         bool result = *(int*)self != 0;
         return result;
     }
-    internal static unsafe void ResetRegInfoHolder(ee* self)
+    internal static unsafe void ResetRegInfoHolder(RegInfoHolderBase* self)
     {
         delete((void*)(*(int*)self));
         *(int*)self = 0;
     }
-    internal static unsafe RegInfo* GetRegInfoHolder(ee* self)
+    internal static unsafe RegInfo* GetRegInfoHolder(RegInfoHolderBase* self)
     {
         RegInfo* result = (RegInfo*)(*(int*)self);
         return result;
     }
     internal const int InitialStreamState = 0;
-    internal static unsafe System.Windows.Window GetAutoWindow(du* self)
+    internal static unsafe System.Windows.Window GetAutoWindow(auto_gcroot_Window* self)
     {
-        System.Windows.Window window = GetWindow((ec*)self);
+        System.Windows.Window window = GetWindow((gcroot_Window*)self);
         return window;
     }
-    internal static unsafe void DestroyAutoWindow(du* self)
+    internal static unsafe void DestroyAutoWindow(auto_gcroot_Window* self)
     {
         if (*(int*)self != 0)
         {
@@ -1295,13 +1295,13 @@ internal unsafe partial class Module1
             *(int*)self = 0;
         }
     }
-    internal static unsafe ec* AttachWindow(ec* self, System.Windows.Window t)
+    internal static unsafe gcroot_Window* AttachWindow(gcroot_Window* self, System.Windows.Window t)
     {
         var pointer = (IntPtr)GCHandle.Alloc(t);
         *(int*)self = (int)pointer.ToPointer();
         return self;
     }
-    internal static unsafe System.Windows.Controls.MenuItem GetMenuItemTarget(kc* self)
+    internal static unsafe System.Windows.Controls.MenuItem GetMenuItemTarget(gcroot_MenuItem* self)
     {
         System.Windows.Controls.MenuItem item;
         var ptr = new IntPtr(*(int*)self);

@@ -23,15 +23,15 @@ namespace RegentWPF
         }
         internal static MainWindow* InitMainWindow(MainWindow* self)
         {
-            er text;
+            basic_string text;
             Window window = new Window();
             window.Title = "Regent";
             window.Width = 640;
             window.Height = 560;
-            AttachWindow((ec*)((nint)self + 368), window);
-            CreateLanguages((ix*)((nint)self + 8));
-            *(int*)self = *(int*)LanguageAt((ix*)((nint)self + 8), 0u);
-            CreateElements((iq*)((nint)self + 108));
+            AttachWindow((gcroot_Window*)((nint)self + 368), window);
+            CreateLanguages((LanguageVector*)((nint)self + 8));
+            *(int*)self = *(int*)LanguageAt((LanguageVector*)((nint)self + 8), 0u);
+            CreateElements((ElementVector*)((nint)self + 108));
             vs_button_init((VSButton*)((nint)self + 36));
 
             Grid grid = new Grid();
@@ -51,20 +51,20 @@ namespace RegentWPF
             MenuItem languageMenu = new MenuItem();
             add_menu_item(menu, languageMenu, to_native_string(&text, "_Language"));
             destroy_string(&text);
-            InitMenuItemRef((iw*)((nint)self + 32), languageMenu);
-            iy language;
-            iy languagesEnd;
-            LanguagesBegin((ix*)((nint)self + 8), &language);
-            LanguagesEnd((ix*)((nint)self + 8), &languagesEnd);
-            while (LanguageIteratorsDiffer((iz*)&language, (iz*)&languagesEnd))
+            InitMenuItemRef((auto_gcroot_MenuItem*)((nint)self + 32), languageMenu);
+            LanguageIterator language;
+            LanguageIterator languagesEnd;
+            LanguagesBegin((LanguageVector*)((nint)self + 8), &language);
+            LanguagesEnd((LanguageVector*)((nint)self + 8), &languagesEnd);
+            while (LanguageIteratorsDiffer((LanguageConstIterator*)&language, (LanguageConstIterator*)&languagesEnd))
             {
                 MenuItem item = new MenuItem();
                 item.IsCheckable = true;
-                item.IsChecked = *(int*)DereferenceLanguageIterator((iz*)&language) == *(int*)self;
+                item.IsChecked = *(int*)DereferenceLanguageIterator((LanguageConstIterator*)&language) == *(int*)self;
                 item.Click += (sender, e) => OnLanguageClick(self, sender, e);
-                add_menu_item(languageMenu, item, LanguageName(&text, *(int*)DereferenceLanguageIterator((iz*)&language)));
+                add_menu_item(languageMenu, item, LanguageName(&text, *(int*)DereferenceLanguageIterator((LanguageConstIterator*)&language)));
                 destroy_string(&text);
-                IncrementLanguageIterator((iz*)&language);
+                IncrementLanguageIterator((LanguageConstIterator*)&language);
             }
             MenuItem helpMenu = new MenuItem();
             add_menu_item(menu, helpMenu, to_native_string(&text, "_Help"));
@@ -89,7 +89,7 @@ namespace RegentWPF
             TextBox input = new TextBox();
             StyleTextBox(input);
             input.TextChanged += (sender, e) => OnInputTextChanged(self, sender, e);
-            InitTextBoxRef((it*)((nint)self + 4), input);
+            InitTextBoxRef((auto_gcroot_TextBox*)((nint)self + 4), input);
             add_child(grid, input, 1u, 1u);
             Button paste = new Button();
             paste.Content = "Paste";
@@ -103,14 +103,14 @@ namespace RegentWPF
             action.HorizontalAlignment = HorizontalAlignment.Left;
             StyleButton(action);
             action.Click += (sender, e) => OnActionClick(self, sender, e);
-            InitButtonRef((ir*)((nint)self + 260), action);
+            InitButtonRef((auto_gcroot_Button*)((nint)self + 260), action);
             add_child(grid, action, 2u, 1u);
 
             add_child(grid, create_label(to_native_string(&text, "Regular expression:")), 3u, 0u);
             destroy_string(&text);
             RichTextBox pattern = new RichTextBox();
             StyleTextBox(pattern);
-            InitRichTextBoxRef((iu*)((nint)self + 264), pattern);
+            InitRichTextBoxRef((auto_gcroot_RichTextBox*)((nint)self + 264), pattern);
             add_child(grid, pattern, 3u, 1u);
             Button copyPattern = new Button();
             copyPattern.Content = "Copy";
@@ -122,7 +122,7 @@ namespace RegentWPF
             destroy_string(&text);
             RichTextBox result = new RichTextBox();
             StyleTextBox(result);
-            InitRichTextBoxRef((iu*)((nint)self + 272), result);
+            InitRichTextBoxRef((auto_gcroot_RichTextBox*)((nint)self + 272), result);
             add_child(grid, result, 4u, 1u);
             StackPanel resultButtons = new StackPanel();
             Button copyResult = new Button();
@@ -139,7 +139,7 @@ namespace RegentWPF
             destroy_string(&text);
             ListView elements = new ListView();
             GridView view = new GridView();
-            er binding;
+            basic_string binding;
             add_grid_view_column(view, to_native_string(&text, "Element"), to_native_string(&binding, "Key"));
             destroy_string(&binding);
             destroy_string(&text);
@@ -147,20 +147,20 @@ namespace RegentWPF
             destroy_string(&binding);
             destroy_string(&text);
             elements.View = view;
-            ja element;
-            ja elementsEnd;
-            ElementsBegin((iq*)((nint)self + 108), &element);
-            ElementsEnd((iq*)((nint)self + 108), &elementsEnd);
+            ElementConstIterator element;
+            ElementConstIterator elementsEnd;
+            ElementsBegin((ElementVector*)((nint)self + 108), &element);
+            ElementsEnd((ElementVector*)((nint)self + 108), &elementsEnd);
             while (ElementIteratorsDiffer(&element, &elementsEnd))
             {
                 LanguageElementDescription* description = DereferenceElementIterator(&element);
-                elements.Items.Add(new KeyValuePair<string, string>(to_managed_string((er*)description), to_managed_string((er*)((nint)description + 28))));
+                elements.Items.Add(new KeyValuePair<string, string>(to_managed_string((basic_string*)description), to_managed_string((basic_string*)((nint)description + 28))));
                 IncrementElementIterator(&element);
             }
             elements.SelectionChanged += (sender, e) => OnElementSelectionChanged(self, sender, e);
             elements.MouseDoubleClick += (sender, e) => OnElementDoubleClick(self, sender, e);
             elements.Margin = new Thickness(0, 3, 0, 3);
-            InitListViewRef((iv*)((nint)self + 280), elements);
+            InitListViewRef((auto_gcroot_ListView*)((nint)self + 280), elements);
             add_child(grid, elements, 5u, 1u);
             Button insert = new Button();
             insert.Content = "Insert";
@@ -168,7 +168,7 @@ namespace RegentWPF
             insert.VerticalAlignment = VerticalAlignment.Top;
             StyleButton(insert);
             insert.Click += (sender, e) => OnInsertElementClick(self, sender, e);
-            InitButtonRef((ir*)((nint)self + 284), insert);
+            InitButtonRef((auto_gcroot_Button*)((nint)self + 284), insert);
             add_child(grid, insert, 5u, 2u);
 
             UpdateStateButton(self);
@@ -176,14 +176,14 @@ namespace RegentWPF
         }
         internal static void OnLanguageClick(MainWindow* self, object sender, RoutedEventArgs e)
         {
-            er pattern;
-            MenuItem languageMenu = GetMenuItem((iw*)((nint)self + 32));
-            *(int*)self = *(int*)LanguageAt((ix*)((nint)self + 8), (uint)languageMenu.Items.IndexOf(sender));
+            basic_string pattern;
+            MenuItem languageMenu = GetMenuItem((auto_gcroot_MenuItem*)((nint)self + 32));
+            *(int*)self = *(int*)LanguageAt((LanguageVector*)((nint)self + 8), (uint)languageMenu.Items.IndexOf(sender));
             foreach (MenuItem item in languageMenu.Items)
             {
                 item.IsChecked = item == sender;
             }
-            rich_text_box_get_text(&pattern, GetRichTextBox((iu*)((nint)self + 264)));
+            rich_text_box_get_text(&pattern, GetRichTextBox((auto_gcroot_RichTextBox*)((nint)self + 264)));
             if (!string_empty(&pattern))
             {
                 ShowRegexCode(self, &pattern);
@@ -195,13 +195,13 @@ namespace RegentWPF
         {
             AboutDialog* dialog = (AboutDialog*)@new(4u);
             InitAboutDialog(dialog, GetMainWindow(self));
-            GetAutoWindow((du*)dialog).ShowDialog();
+            GetAutoWindow((auto_gcroot_Window*)dialog).ShowDialog();
             DestroyAboutDialog(dialog);
             delete(dialog);
         }
         internal static AboutDialog* InitAboutDialog(AboutDialog* self, Window owner)
         {
-            er text;
+            basic_string text;
             Window window = new Window();
             window.Title = "About Regent";
             window.SizeToContent = SizeToContent.WidthAndHeight;
@@ -225,39 +225,39 @@ namespace RegentWPF
             StyleButton(ok);
             add_child(grid, ok, 2u, 0u);
             window.Content = grid;
-            AttachWindow((ec*)self, window);
+            AttachWindow((gcroot_Window*)self, window);
             return self;
         }
         internal static void BuildRegexFromInput(MainWindow* self)
         {
-            er text;
-            er pattern;
-            to_native_string(&text, GetTextBoxConst((it*)((nint)self + 4)).Text);
+            basic_string text;
+            basic_string pattern;
+            to_native_string(&text, GetTextBoxConst((auto_gcroot_TextBox*)((nint)self + 4)).Text);
             BuildRegex(&pattern, &text);
-            rich_text_box_set_text(GetRichTextBox((iu*)((nint)self + 264)), &pattern);
+            rich_text_box_set_text(GetRichTextBox((auto_gcroot_RichTextBox*)((nint)self + 264)), &pattern);
             ShowRegexCode(self, &pattern);
             destroy_string(&pattern);
             destroy_string(&text);
         }
-        internal static void ShowRegexCode(MainWindow* self, er* pattern)
+        internal static void ShowRegexCode(MainWindow* self, basic_string* pattern)
         {
-            er code;
+            basic_string code;
             WriteRegexCode(&code, *(int*)self, pattern);
-            rich_text_box_set_text(GetRichTextBox((iu*)((nint)self + 272)), &code);
+            rich_text_box_set_text(GetRichTextBox((auto_gcroot_RichTextBox*)((nint)self + 272)), &code);
             vs_button_set_first_text((VSButton*)((nint)self + 36), &code);
             destroy_string(&code);
         }
         internal static void InsertSelectedElement(MainWindow* self)
         {
-            ja element;
-            ElementsBegin((iq*)((nint)self + 108), &element);
-            for (int index = GetListViewConst((iv*)((nint)self + 280)).SelectedIndex; index > 0; index--)
+            ElementConstIterator element;
+            ElementsBegin((ElementVector*)((nint)self + 108), &element);
+            for (int index = GetListViewConst((auto_gcroot_ListView*)((nint)self + 280)).SelectedIndex; index > 0; index--)
             {
                 IncrementElementIterator(&element);
             }
-            InsertRegex(self, (er*)DereferenceElementIterator(&element));
+            InsertRegex(self, (basic_string*)DereferenceElementIterator(&element));
         }
-        internal static er* BuildRegex(er* result, er* text)
+        internal static basic_string* BuildRegex(basic_string* result, basic_string* text)
         {
             string sample = to_managed_string(text);
             StringBuilder pattern = new StringBuilder();
@@ -298,7 +298,7 @@ namespace RegentWPF
             }
             return result;
         }
-        internal static ix* CreateLanguages(ix* self)
+        internal static LanguageVector* CreateLanguages(LanguageVector* self)
         {
             InitVector((_Container_base_aux*)self, 3u, 4u);
             for (int language = 0; language < 3; language++)
@@ -307,11 +307,11 @@ namespace RegentWPF
             }
             return self;
         }
-        internal static er* LanguageName(er* result, int language)
+        internal static basic_string* LanguageName(basic_string* result, int language)
         {
             return to_native_string(result, language == 0 ? "C#" : language == 1 ? "Visual Basic" : "Java");
         }
-        internal static er* WriteRegexCode(er* result, int language, er* pattern)
+        internal static basic_string* WriteRegexCode(basic_string* result, int language, basic_string* pattern)
         {
             string text = to_managed_string(pattern);
             if (language == 0)
@@ -333,7 +333,7 @@ namespace RegentWPF
             int result = language == 2 ? 1 : 0;
             return result;
         }
-        internal static iq* CreateElements(iq* self)
+        internal static ElementVector* CreateElements(ElementVector* self)
         {
             string[] elements =
             {
@@ -354,8 +354,8 @@ namespace RegentWPF
             for (int index = 0; index < elements.Length / 2; index++)
             {
                 byte* element = (byte*)(*(int*)((nint)self + 12) + index * 60);
-                to_native_string((er*)element, elements[2 * index]);
-                to_native_string((er*)(element + 28), elements[2 * index + 1]);
+                to_native_string((basic_string*)element, elements[2 * index]);
+                to_native_string((basic_string*)(element + 28), elements[2 * index + 1]);
                 *(int*)(element + 56) = 0;
             }
             return self;

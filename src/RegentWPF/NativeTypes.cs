@@ -16,44 +16,32 @@ namespace RegentWPF
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct SelectionSuggestion { }
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct PrettyFormatBlock { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _GUID { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ax
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct stream
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct sentry { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct a
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct safe_bool
     {
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct jc { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct unspecified_bool_type { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct bd { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct cz { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct dl { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct dm { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct dq { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct du { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct RegInfoHolder { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct dw { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct dz { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ec { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ee { }
-    [StructLayout(LayoutKind.Sequential, Size = 100)] internal struct ei { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct em { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ey { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct fb { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct fl { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gf { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_Window { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct RegInfoHolderBase { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct hv { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct hw { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct im { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ip { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct iq { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ix { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iy { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iz { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ja { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jb { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ElementVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct LanguageVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct LanguageIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct LanguageConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ElementConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct optional_SelectionSuggestion { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct je { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct jf { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jg { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct jh { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct SuggestionVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct SuggestionIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct SuggestionConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct jj { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct jk { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct jl { }
@@ -69,14 +57,14 @@ namespace RegentWPF
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct jv { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct jw { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct jx { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct jy { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct jz { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ka { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct kb { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct kc { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_Button { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_TextBox { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_RichTextBox { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_ListView { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot_MenuItem { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct kd { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ke { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct kf { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct optional_base_SelectionSuggestion { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct kg { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct kh { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ki { }
@@ -85,6 +73,13 @@ namespace RegentWPF
 
 namespace std
 {
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vb_const_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vb_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vb_reference { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vb_iter_base { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fpos { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_uint { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Ranit_base { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Aux_cont { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Container_base_aux { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Iterator_base_aux { }
@@ -103,67 +98,68 @@ namespace std
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct facet { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct aj { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct be { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct cy { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_char { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _String_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct eg { }
-    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct er { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ji { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct of
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct basic_string { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct PrettyFormatBlockVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _String_iterator
     {
-        public static unsafe implicit operator cy(of iterator)
+        public static unsafe implicit operator _String_const_iterator(_String_iterator iterator)
         {
-            cy result;
-            *(of*)&result = iterator;
+            _String_const_iterator result;
+            *(_String_iterator*)&result = iterator;
             return result;
         }
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct oh { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct oi { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct oq { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct oy { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct pn { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct rn { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_pointer { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct auto_ptr { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct PrettyFormatBlockConstIterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ro { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct rp { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct sm { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct sr { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct te { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_format_item { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tg { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct th { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct tk { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_format_item { }
 }
 
 namespace std.tr1
 {
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct _Nil { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct rz { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct sa { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct se { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct sh { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct sj { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct sp { }
-    [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct ss { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct st { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct su { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct function { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bound_string { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct shared_function { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct function_base { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct function_impl { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bound_value { }
+    [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct node { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct slot { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct slot_function { }
 }
 
 namespace boost
 {
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct optional_locale { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct bad_weak_ptr { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct oe { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct oj { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct sc { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct sd { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct iterator_range_string { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator_range_chars { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct optional_GUID { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct optional_string { }
 }
 
 namespace boost.algorithm.detail
 {
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct og { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct empty_container { }
 }
 
 namespace boost.detail
 {
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct sp_counted_stream { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct shared_count { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct weak_count { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct sp_any_pointer { }
@@ -181,30 +177,31 @@ namespace boost.io
 
 namespace boost.io.detail
 {
-    [StructLayout(LayoutKind.Sequential, Size = 100)] internal struct tj { }
+    [StructLayout(LayoutKind.Sequential, Size = 100)] internal struct format_item { }
 }
 
 namespace boost.io.dp { }
 
 namespace boost.mpl
 {
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct df { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct false_ { }
 }
 
 namespace boost.optional_detail
 {
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct sf { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct sg { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct sk { }
-    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct sl { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct optional_base_GUID { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct optional_base_string { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct aligned_storage_GUID { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct aligned_storage_string { }
 }
 
 namespace msclr
 {
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ir { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct it { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct iu { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct iv { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct iw { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct nd { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct auto_gcroot_Window { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct auto_gcroot_Button { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct auto_gcroot_TextBox { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct auto_gcroot_RichTextBox { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct auto_gcroot_ListView { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct auto_gcroot_MenuItem { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct auto_gcroot_DispatcherTimer { }
 }

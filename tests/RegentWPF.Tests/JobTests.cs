@@ -5,9 +5,9 @@ using Xunit;
 
 public unsafe class JobTests
 {
-    internal static er* NewString(string text)
+    internal static basic_string* NewString(string text)
     {
-        return Module1.to_native_string((er*)Module1.@new(28u), text);
+        return Module1.to_native_string((basic_string*)Module1.@new(28u), text);
     }
 
     internal static T* NewIterator<T>() where T : unmanaged
@@ -18,8 +18,8 @@ public unsafe class JobTests
     [Fact]
     public void ActionBuildsPatternAndCurrentLanguageCode()
     {
-        er* pattern = (er*)Module1.@new(28u);
-        er* code = (er*)Module1.@new(28u);
+        basic_string* pattern = (basic_string*)Module1.@new(28u);
+        basic_string* code = (basic_string*)Module1.@new(28u);
         Module1.BuildRegex(pattern, NewString("Order 66 at 10:30."));
         Assert.Equal(@"[A-Za-z]+\s+\d+\s+[A-Za-z]+\s+\d+:\d+\.", Module1.to_managed_string(pattern));
         Module1.WriteRegexCode(code, 0, pattern);
@@ -30,7 +30,7 @@ public unsafe class JobTests
     public void BuiltPatternMatchesItsSample()
     {
         string sample = "a+b=(c) [x]?\t*^$|\\ \"q\" é # 1.5";
-        er* pattern = (er*)Module1.@new(28u);
+        basic_string* pattern = (basic_string*)Module1.@new(28u);
         Module1.BuildRegex(pattern, NewString(sample));
         Assert.Matches("^" + Module1.to_managed_string(pattern) + "$", sample);
         Assert.DoesNotMatch("^" + Module1.to_managed_string(pattern) + "$", sample.Replace("1.5", "1x5"));
@@ -39,8 +39,8 @@ public unsafe class JobTests
     [Fact]
     public void EachLanguageQuotesThePatternItsOwnWay()
     {
-        er* pattern = NewString("\"\\d\"");
-        er* code = (er*)Module1.@new(28u);
+        basic_string* pattern = NewString("\"\\d\"");
+        basic_string* code = (basic_string*)Module1.@new(28u);
         Assert.Equal("@\"\"\"\\d\"\"\"", Module1.to_managed_string(Module1.WriteRegexCode(code, 0, pattern)));
         Assert.Equal("\"\"\"\\d\"\"\"", Module1.to_managed_string(Module1.WriteRegexCode(code, 1, pattern)));
         Assert.Equal("\"\\\"\\\\d\\\"\"", Module1.to_managed_string(Module1.WriteRegexCode(code, 2, pattern)));
@@ -49,13 +49,13 @@ public unsafe class JobTests
     [Fact]
     public void LanguageFactoryMakesTheMenuLanguagesAndVisualStudioTakesCSharpAndBasic()
     {
-        ix* languages = (ix*)Module1.@new(24u);
+        LanguageVector* languages = (LanguageVector*)Module1.@new(24u);
         Module1.CreateLanguages(languages);
-        iz* language = NewIterator<iz>();
-        iz* end = NewIterator<iz>();
-        Module1.LanguagesBegin(languages, (iy*)language);
-        Module1.LanguagesEnd(languages, (iy*)end);
-        er* name = (er*)Module1.@new(28u);
+        LanguageConstIterator* language = NewIterator<LanguageConstIterator>();
+        LanguageConstIterator* end = NewIterator<LanguageConstIterator>();
+        Module1.LanguagesBegin(languages, (LanguageIterator*)language);
+        Module1.LanguagesEnd(languages, (LanguageIterator*)end);
+        basic_string* name = (basic_string*)Module1.@new(28u);
         string names = "";
         string visualStudio = "";
         while (Module1.LanguageIteratorsDiffer(language, end))
@@ -73,18 +73,18 @@ public unsafe class JobTests
     [Fact]
     public void ElementListHoldsTheCommonElements()
     {
-        iq* elements = (iq*)Module1.@new(24u);
+        ElementVector* elements = (ElementVector*)Module1.@new(24u);
         Module1.CreateElements(elements);
-        ja* element = NewIterator<ja>();
-        ja* end = NewIterator<ja>();
+        ElementConstIterator* element = NewIterator<ElementConstIterator>();
+        ElementConstIterator* end = NewIterator<ElementConstIterator>();
         Module1.ElementsBegin(elements, element);
         Module1.ElementsEnd(elements, end);
         string texts = "";
         while (Module1.ElementIteratorsDiffer(element, end))
         {
             LanguageElementDescription* description = Module1.DereferenceElementIterator(element);
-            Assert.NotEqual("", Module1.to_managed_string((er*)((byte*)description + 28)));
-            texts += Module1.to_managed_string((er*)description) + " ";
+            Assert.NotEqual("", Module1.to_managed_string((basic_string*)((byte*)description + 28)));
+            texts += Module1.to_managed_string((basic_string*)description) + " ";
             Module1.IncrementElementIterator(element);
         }
         Assert.Equal(". \\d \\w \\s ^ $ * + ? [] () | ", texts);

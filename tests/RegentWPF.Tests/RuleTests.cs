@@ -14,9 +14,9 @@ public unsafe class RuleTests
         return container;
     }
 
-    private static of StringIterator(er* text, uint offset)
+    private static _String_iterator StringIterator(basic_string* text, uint offset)
     {
-        of result;
+        _String_iterator result;
         *(int*)&result = (int)text;
         *(int*)((byte*)&result + 4) = (int)(Module1.string_chars(text) + offset);
         return result;
@@ -25,20 +25,20 @@ public unsafe class RuleTests
     [Fact]
     public void CheckedIteratorsAllowTheRangeAndRefuseWhatLiesPastIt()
     {
-        ix* languages = Module1.CreateLanguages((ix*)NewContainer(24u));
-        iz* begin = JobTests.NewIterator<iz>();
-        iz* end = JobTests.NewIterator<iz>();
-        Module1.LanguagesBegin(languages, (iy*)begin);
-        Module1.LanguagesEnd(languages, (iy*)end);
+        LanguageVector* languages = Module1.CreateLanguages((LanguageVector*)NewContainer(24u));
+        LanguageConstIterator* begin = JobTests.NewIterator<LanguageConstIterator>();
+        LanguageConstIterator* end = JobTests.NewIterator<LanguageConstIterator>();
+        Module1.LanguagesBegin(languages, (LanguageIterator*)begin);
+        Module1.LanguagesEnd(languages, (LanguageIterator*)end);
         Assert.Equal(0, *(int*)Module1.DereferenceLanguageIterator(begin));
         Assert.Equal(2, *(int*)Module1.LanguageAt(languages, 2u));
         Assert.Throws<InvalidOperationException>(() => Module1.DereferenceLanguageIterator(end));
         Assert.Throws<InvalidOperationException>(() => Module1.IncrementLanguageIterator(end));
         Assert.Throws<InvalidOperationException>(() => Module1.LanguageAt(languages, 3u));
 
-        ix* others = Module1.CreateLanguages((ix*)NewContainer(24u));
-        iz* other = JobTests.NewIterator<iz>();
-        Module1.LanguagesBegin(others, (iy*)other);
+        LanguageVector* others = Module1.CreateLanguages((LanguageVector*)NewContainer(24u));
+        LanguageConstIterator* other = JobTests.NewIterator<LanguageConstIterator>();
+        Module1.LanguagesBegin(others, (LanguageIterator*)other);
         Assert.Throws<InvalidOperationException>(() => Module1.LanguageIteratorsDiffer(begin, other));
         Module1.InitIteratorBaseAux((_Iterator_base_aux*)other);
         Assert.Throws<InvalidOperationException>(() => Module1.DereferenceLanguageIterator(other));
@@ -51,33 +51,33 @@ public unsafe class RuleTests
         uint* words = (uint*)Module1.@new(8u);
         *(int*)(bits + 8) = 40;
         *(int*)(bits + 24) = (int)words;
-        dm* bit = (dm*)Module1.@new(16u);
+        _Vb_iterator* bit = (_Vb_iterator*)Module1.@new(16u);
         *(int*)bit = *(int*)bits;
         *(int*)((byte*)bit + 4) = (int)words;
         *(int*)((byte*)bit + 8) = 31;
 
-        Module1.AssignBitReference((ey*)Module1.IncrementBitIterator(bit), true);
+        Module1.AssignBitReference((_Vb_reference*)Module1.IncrementBitIterator(bit), true);
         Assert.Equal(1u, words[1]);
-        Module1.AssignBitReference((ey*)Module1.DecrementBitIterator(bit), true);
+        Module1.AssignBitReference((_Vb_reference*)Module1.DecrementBitIterator(bit), true);
         Assert.Equal(0x80000000u, words[0]);
-        Module1.AssignBitReference((ey*)Module1.SubtractFromBitIterator(bit, -1), false);
+        Module1.AssignBitReference((_Vb_reference*)Module1.SubtractFromBitIterator(bit, -1), false);
         Assert.Equal(0u, words[1]);
-        Assert.True(Module1.BitReferenceValue((ey*)Module1.SubtractFromBitIterator(bit, 1)));
+        Assert.True(Module1.BitReferenceValue((_Vb_reference*)Module1.SubtractFromBitIterator(bit, 1)));
 
         Module1.SubtractFromBitIterator(bit, -9);
         Assert.Equal((int)(words + 1), *(int*)((byte*)bit + 4));
         Assert.Equal(8, *(int*)((byte*)bit + 8));
         Assert.Throws<InvalidOperationException>(() => Module1.IncrementBitIterator(bit));
-        Assert.Throws<InvalidOperationException>(() => Module1.AssignBitReference((ey*)bit, true));
+        Assert.Throws<InvalidOperationException>(() => Module1.AssignBitReference((_Vb_reference*)bit, true));
         Assert.Throws<InvalidOperationException>(() => Module1.SubtractFromBitIterator(bit, 41));
     }
 
     [Fact]
     public void StringEraseAndInsertKeepTheRestInPlace()
     {
-        er* text = JobTests.NewString("Hello, big world");
-        of* erased = JobTests.NewIterator<of>();
-        Module1.erase_range(erased, (aj*)text, StringIterator(text, 5u), StringIterator(text, 10u));
+        basic_string* text = JobTests.NewString("Hello, big world");
+        _String_iterator* erased = JobTests.NewIterator<_String_iterator>();
+        Module1.erase_range(erased, text, StringIterator(text, 5u), StringIterator(text, 10u));
         Assert.Equal("Hello world", Module1.to_managed_string(text));
         Assert.Equal((sbyte)' ', *Module1.string_iterator_value(erased));
 
@@ -95,13 +95,13 @@ public unsafe class RuleTests
         *(int*)((byte*)begin + 4) = (int)chars;
         *end = *begin;
         Module1.advance_iterator(end, 4);
-        Module1.insert_range((aj*)text, StringIterator(text, 6u), *begin, *end);
+        Module1.insert_range(text, StringIterator(text, 6u), *begin, *end);
         Assert.Equal("Hello big world!", Module1.to_managed_string(text) + "!");
 
-        er* other = JobTests.NewString("x");
-        Assert.Throws<InvalidOperationException>(() => Module1.erase_range(erased, (aj*)text, StringIterator(other, 0u), StringIterator(text, 1u)));
-        Assert.Throws<InvalidOperationException>(() => Module1.erase_range(erased, (aj*)text, StringIterator(text, 3u), StringIterator(text, 2u)));
-        of* past = JobTests.NewIterator<of>();
+        basic_string* other = JobTests.NewString("x");
+        Assert.Throws<InvalidOperationException>(() => Module1.erase_range(erased, text, StringIterator(other, 0u), StringIterator(text, 1u)));
+        Assert.Throws<InvalidOperationException>(() => Module1.erase_range(erased, text, StringIterator(text, 3u), StringIterator(text, 2u)));
+        _String_iterator* past = JobTests.NewIterator<_String_iterator>();
         *past = StringIterator(text, 15u);
         Assert.Throws<InvalidOperationException>(() => Module1.string_iterator_value(past));
         Assert.Throws<InvalidOperationException>(() => Module1.advance_string_iterator(past, 1));
@@ -132,8 +132,8 @@ public unsafe class RuleTests
     [Fact]
     public void StdStringsBecomeStringsAcrossTheShortBuffer()
     {
-        er* shortText = JobTests.NewString("fifteen chars!!");
-        er* longText = JobTests.NewString("sixteen chars é!");
+        basic_string* shortText = JobTests.NewString("fifteen chars!!");
+        basic_string* longText = JobTests.NewString("sixteen chars é!");
         Assert.Equal("fifteen chars!!", Module1.to_managed_string(shortText));
         Assert.Equal("sixteen chars é!", Module1.to_managed_string(longText));
         Module1.assign_string(shortText, longText);
