@@ -8,221 +8,221 @@ namespace RegentWPF
 {
     internal partial class Module1
     {
-        internal static unsafe sbyte* range_iterator_pointer(boost.iterator_range_chars* c)
+        internal static unsafe sbyte* range_iterator_pointer(boost.iterator_range_chars* self)
         {
-            sbyte* d = range_first(c);
-            return d;
+            sbyte* result = range_first(self);
+            return result;
         }
-        internal static unsafe std._String_iterator* erase_range(std._String_iterator* c, std.basic_string* Input, std._String_iterator From, std._String_iterator To)
+        internal static unsafe std._String_iterator* erase_range(std._String_iterator* iterator, std.basic_string* Input, std._String_iterator From, std._String_iterator To)
         {
-            std._String_iterator* d;
-            std._String_const_iterator e;
-            std._String_const_iterator f = To;
-            e = From;
-            string_erase(Input, c, e, f);
-            d = c;
-            return d;
+            std._String_iterator* result;
+            std._String_const_iterator first;
+            std._String_const_iterator last = To;
+            first = From;
+            string_erase(Input, iterator, first, last);
+            result = iterator;
+            return result;
         }
         internal static unsafe void insert_range(std.basic_string* Input, std._String_iterator At, std.oh Begin, std.oh End)
         {
-            std._String_const_iterator c = At;
-            string_insert(Input, c, Begin, End);
+            std._String_const_iterator where = At;
+            string_insert(Input, where, Begin, End);
         }
-        internal static unsafe sbyte* empty_range_begin(boost.algorithm.detail.empty_container* c)
+        internal static unsafe sbyte* empty_range_begin(boost.algorithm.detail.empty_container* self)
         {
-            sbyte* d = empty_container_begin(c);
-            return d;
+            sbyte* result = empty_container_begin(self);
+            return result;
         }
-        internal static unsafe sbyte* empty_range_end(boost.algorithm.detail.empty_container* c)
+        internal static unsafe sbyte* empty_range_end(boost.algorithm.detail.empty_container* self)
         {
-            sbyte* d = empty_container_end(c);
-            return d;
+            sbyte* result = empty_container_end(self);
+            return result;
         }
-        internal static unsafe std.allocator_pointer* convert_allocator(std.allocator_pointer* c, std.allocator_char* d)
+        internal static unsafe std.allocator_pointer* convert_allocator(std.allocator_pointer* self, std.allocator_char* other)
         {
-            return c;
+            return self;
         }
         internal static unsafe void destroy_pointer(sbyte** _Ptr)
         {
         }
-        internal static unsafe std.eg* convert_allocator(std.eg* c, std.allocator_char* d)
+        internal static unsafe std.eg* convert_allocator(std.eg* self, std.allocator_char* other)
         {
-            return c;
+            return self;
         }
-        internal static unsafe sbyte* empty_container_begin(boost.algorithm.detail.empty_container* c)
+        internal static unsafe sbyte* empty_container_begin(boost.algorithm.detail.empty_container* self)
         {
-            sbyte* d = (sbyte*)0;
-            return d;
+            sbyte* result = (sbyte*)0;
+            return result;
         }
-        internal static unsafe sbyte* empty_container_end(boost.algorithm.detail.empty_container* c)
+        internal static unsafe sbyte* empty_container_end(boost.algorithm.detail.empty_container* self)
         {
-            sbyte* d = (sbyte*)0;
-            return d;
+            sbyte* result = (sbyte*)0;
+            return result;
         }
-        internal static unsafe sbyte* const_iterator_value(std.oh* c)
+        internal static unsafe sbyte* const_iterator_value(std.oh* self)
         {
-            sbyte* d = checked_const_iterator_value((std.oi*)c);
-            return d;
+            sbyte* result = checked_const_iterator_value((std.oi*)self);
+            return result;
         }
-        internal static unsafe uint max_size(std.oq* c)
+        internal static unsafe uint max_size(std.oq* self)
         {
-            uint d = allocator_max_size((std.allocator_char*)((byte*)c + 12));
-            return d;
+            uint result = allocator_max_size((std.allocator_char*)((byte*)self + 12));
+            return result;
         }
-        internal static unsafe sbyte** allocate_pointers(std.allocator_pointer* c, uint _Count)
+        internal static unsafe sbyte** allocate_pointers(std.allocator_pointer* self, uint _Count)
         {
-            sbyte** d = allocate_pointer_storage(_Count, (sbyte*)0);
-            return d;
+            sbyte** result = allocate_pointer_storage(_Count, (sbyte*)0);
+            return result;
         }
-        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* c, sbyte** d)
+        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* tag, sbyte** iterator)
         {
-            std.random_access_iterator_tag* e = c;
-            return e;
+            std.random_access_iterator_tag* result = tag;
+            return result;
         }
-        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* c, std.oh* d)
+        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* tag, std.oh* iterator)
         {
-            std.random_access_iterator_tag* e = c;
-            return e;
+            std.random_access_iterator_tag* result = tag;
+            return result;
         }
-        internal static unsafe void replace_range(std.basic_string* c, std._String_const_iterator _Where, std.oh _First, std.oh _Last, std.input_iterator_tag __unnamed003)
+        internal static unsafe void replace_range(std.basic_string* self, std._String_const_iterator _Where, std.oh _First, std.oh _Last, std.input_iterator_tag tag)
         {
-            string_replace(c, _Where, _Where, _First, _Last);
+            string_replace(self, _Where, _Where, _First, _Last);
         }
-        internal static unsafe int iterator_difference(std.oi* c, std.oi* _Right)
+        internal static unsafe int iterator_difference(std.oi* self, std.oi* _Right)
         {
-            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right))
             {
                 _invalid_parameter_noinfo();
             }
-            int e;
-            if ((uint)(*(int*)((byte*)_Right + 4)) <= (uint)(*(int*)((byte*)c + 4)))
+            int difference;
+            if ((uint)(*(int*)((byte*)_Right + 4)) <= (uint)(*(int*)((byte*)self + 4)))
             {
-                e = *(int*)((byte*)c + 4) - *(int*)((byte*)_Right + 4);
+                difference = *(int*)((byte*)self + 4) - *(int*)((byte*)_Right + 4);
             }
             else
             {
-                e = -(*(int*)((byte*)_Right + 4) - *(int*)((byte*)c + 4));
+                difference = -(*(int*)((byte*)_Right + 4) - *(int*)((byte*)self + 4));
             }
-            int d = e;
-            return d;
+            int result = difference;
+            return result;
         }
-        internal static unsafe std.oh* advance_iterator(std.oh* c, int _Off)
+        internal static unsafe std.oh* advance_iterator(std.oh* self, int _Off)
         {
-            advance_const_iterator((std.oi*)c, _Off);
-            std.oh* d = c;
-            return d;
+            advance_const_iterator((std.oi*)self, _Off);
+            std.oh* result = self;
+            return result;
         }
-        internal static unsafe std.oi* advance_const_iterator(std.oi* c, int _Off)
+        internal static unsafe std.oi* advance_const_iterator(std.oi* self, int _Off)
         {
-            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self))
             {
                 _invalid_parameter_noinfo();
             }
-            if ((uint)(*(int*)((byte*)c + 4) + _Off) > (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 28)) || (uint)(*(int*)((byte*)c + 4) + _Off) < (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 24)))
+            if ((uint)(*(int*)((byte*)self + 4) + _Off) > (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)self) + 24) + *(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)self) + 28)) || (uint)(*(int*)((byte*)self + 4) + _Off) < (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)self) + 24)))
             {
                 _invalid_parameter_noinfo();
             }
-            *(int*)((byte*)c + 4) = *(int*)((byte*)c + 4) + _Off;
-            std.oi* d = c;
-            return d;
+            *(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + _Off;
+            std.oi* result = self;
+            return result;
         }
         internal static unsafe sbyte* checked_base(std._String_iterator* _It)
         {
-            sbyte* c;
-            std._Different_checked_iterator_base_type_tag d = new std._Different_checked_iterator_base_type_tag();
-            c = checked_base(_It, d);
-            return c;
+            sbyte* result;
+            std._Different_checked_iterator_base_type_tag tag = new std._Different_checked_iterator_base_type_tag();
+            result = checked_base(_It, tag);
+            return result;
         }
-        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* c, std._String_iterator* d, std._String_iterator* e)
+        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* tag, std._String_iterator* first, std._String_iterator* last)
         {
-            std.random_access_iterator_tag* f = c;
-            return f;
+            std.random_access_iterator_tag* result = tag;
+            return result;
         }
-        internal static unsafe std._Scalar_ptr_iterator_tag pointer_category(std._String_iterator* c, std._String_iterator* d)
+        internal static unsafe std._Scalar_ptr_iterator_tag pointer_category(std._String_iterator* first, std._String_iterator* last)
         {
-            std._Scalar_ptr_iterator_tag e, f;
-            f = new std._Scalar_ptr_iterator_tag();
-            e = f;
-            return e;
+            std._Scalar_ptr_iterator_tag result, tag;
+            tag = new std._Scalar_ptr_iterator_tag();
+            result = tag;
+            return result;
         }
-        internal static unsafe std._String_iterator* range_begin(std._String_iterator* c, boost.iterator_range_string* r)
+        internal static unsafe std._String_iterator* range_begin(std._String_iterator* iterator, boost.iterator_range_string* r)
         {
-            range_begin_impl(c, r);
-            std._String_iterator* d = c;
-            return d;
+            range_begin_impl(iterator, r);
+            std._String_iterator* result = iterator;
+            return result;
         }
-        internal static unsafe std._String_iterator* range_end(std._String_iterator* c, boost.iterator_range_string* r)
+        internal static unsafe std._String_iterator* range_end(std._String_iterator* iterator, boost.iterator_range_string* r)
         {
-            range_end_impl(c, r);
-            std._String_iterator* d = c;
-            return d;
+            range_end_impl(iterator, r);
+            std._String_iterator* result = iterator;
+            return result;
         }
         internal static unsafe sbyte** unchecked_base(sbyte*** _It)
         {
-            sbyte** c;
-            std._Unchanged_checked_iterator_base_type_tag d = new std._Unchanged_checked_iterator_base_type_tag();
-            c = unchecked_base(_It, d);
-            return c;
+            sbyte** result;
+            std._Unchanged_checked_iterator_base_type_tag tag = new std._Unchanged_checked_iterator_base_type_tag();
+            result = unchecked_base(_It, tag);
+            return result;
         }
-        internal static unsafe std._Scalar_ptr_iterator_tag pointer_category(sbyte*** c, sbyte*** d)
+        internal static unsafe std._Scalar_ptr_iterator_tag pointer_category(sbyte*** first, sbyte*** last)
         {
-            std._Scalar_ptr_iterator_tag e, f;
-            f = new std._Scalar_ptr_iterator_tag();
-            e = f;
-            return e;
+            std._Scalar_ptr_iterator_tag result, tag;
+            tag = new std._Scalar_ptr_iterator_tag();
+            result = tag;
+            return result;
         }
-        internal static unsafe sbyte** copy_pointers(sbyte** _First, sbyte** _Last, sbyte** _Dest, std.allocator_pointer* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+        internal static unsafe sbyte** copy_pointers(sbyte** _First, sbyte** _Last, sbyte** _Dest, std.allocator_pointer* allocator, std._Scalar_ptr_iterator_tag pointerKind, std._Range_checked_iterator_tag checkedTag)
         {
-            uint c = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
-            sbyte** d;
-            sbyte** e = (sbyte**)((byte*)_Dest + (int)(c * 4u));
-            if (c > 0u)
+            uint count = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
+            sbyte** result;
+            sbyte** end = (sbyte**)((byte*)_Dest + (int)(count * 4u));
+            if (count > 0u)
             {
-                memmove_s((void*)_Dest, c * 4u, (void*)_First, c * 4u);
+                memmove_s((void*)_Dest, count * 4u, (void*)_First, count * 4u);
             }
-            d = e;
-            return d;
+            result = end;
+            return result;
         }
-        internal static unsafe void fill_pointers(sbyte** _First, uint _Count, sbyte** _Val, std.allocator_pointer* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+        internal static unsafe void fill_pointers(sbyte** _First, uint _Count, sbyte** _Val, std.allocator_pointer* allocator, std._Scalar_ptr_iterator_tag pointerKind, std._Range_checked_iterator_tag checkedTag)
         {
             unchecked_fill_n_pointers(_First, _Count, _Val);
         }
-        internal static unsafe void destroy_pointers(sbyte** _First, sbyte** _Last, std.allocator_pointer* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+        internal static unsafe void destroy_pointers(sbyte** _First, sbyte** _Last, std.allocator_pointer* _Al, std._Scalar_ptr_iterator_tag pointerKind)
         {
         }
-        internal static unsafe sbyte* checked_base(std._String_iterator* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
+        internal static unsafe sbyte* checked_base(std._String_iterator* _It, std._Different_checked_iterator_base_type_tag tag)
         {
-            sbyte* c = string_iterator_pointer(_It);
-            return c;
+            sbyte* result = string_iterator_pointer(_It);
+            return result;
         }
-        internal static unsafe std._String_iterator* range_begin_impl(std._String_iterator* d, boost.iterator_range_string* c)
+        internal static unsafe std._String_iterator* range_begin_impl(std._String_iterator* iterator, boost.iterator_range_string* range)
         {
-            iterator_range_begin(c, d);
-            std._String_iterator* e = d;
-            return e;
+            iterator_range_begin(range, iterator);
+            std._String_iterator* result = iterator;
+            return result;
         }
-        internal static unsafe std._String_iterator* range_end_impl(std._String_iterator* d, boost.iterator_range_string* c)
+        internal static unsafe std._String_iterator* range_end_impl(std._String_iterator* iterator, boost.iterator_range_string* range)
         {
-            iterator_range_end(c, d);
-            std._String_iterator* e = d;
-            return e;
+            iterator_range_end(range, iterator);
+            std._String_iterator* result = iterator;
+            return result;
         }
-        internal static unsafe sbyte** unchecked_base(sbyte*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
+        internal static unsafe sbyte** unchecked_base(sbyte*** _It, std._Unchanged_checked_iterator_base_type_tag tag)
         {
-            sbyte** c = *(sbyte***)_It;
-            return c;
+            sbyte** result = *(sbyte***)_It;
+            return result;
         }
-        internal static unsafe sbyte* string_iterator_pointer(std._String_iterator* c)
+        internal static unsafe sbyte* string_iterator_pointer(std._String_iterator* self)
         {
-            sbyte* d = *(sbyte**)((byte*)c + 4);
-            return d;
+            sbyte* result = *(sbyte**)((byte*)self + 4);
+            return result;
         }
-        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* c, sbyte*** d)
+        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* tag, sbyte*** iterator)
         {
-            std.random_access_iterator_tag* e = c;
-            return e;
+            std.random_access_iterator_tag* result = tag;
+            return result;
         }
-        internal static unsafe void fill_n_pointers(sbyte** _First, uint _Count, sbyte** _Val, std._Range_checked_iterator_tag __unnamed003)
+        internal static unsafe void fill_n_pointers(sbyte** _First, uint _Count, sbyte** _Val, std._Range_checked_iterator_tag checkedTag)
         {
             while (0u < _Count)
             {
@@ -231,158 +231,158 @@ namespace RegentWPF
                 _First = (sbyte**)((byte*)_First + 4);
             }
         }
-        internal static unsafe std.oh* increment_iterator(std.oh* c)
+        internal static unsafe std.oh* increment_iterator(std.oh* self)
         {
-            increment_const_iterator((std.oi*)c);
-            std.oh* d = c;
-            return d;
+            increment_const_iterator((std.oi*)self);
+            std.oh* result = self;
+            return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean iterators_differ(std.oi* c, std.oi* _Right)
+        unsafe internal static System.Boolean iterators_differ(std.oi* self, std.oi* _Right)
         {
-            int e;
-            if (!iterators_equal(c, _Right))
+            int flag;
+            if (!iterators_equal(self, _Right))
             {
-                e = 1;
+                flag = 1;
             }
             else
             {
-                e = 0;
+                flag = 0;
             }
-            bool d = e != 0;
-            return d;
+            bool result = flag != 0;
+            return result;
         }
-        internal static unsafe std.oi* increment_const_iterator(std.oi* c)
+        internal static unsafe std.oi* increment_const_iterator(std.oi* self)
         {
-            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self))
             {
                 _invalid_parameter_noinfo();
             }
-            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 28)))
+            if ((uint)(*(int*)((byte*)self + 4)) >= (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)self) + 24) + *(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)self) + 28)))
             {
                 _invalid_parameter_noinfo();
             }
-            *(int*)((byte*)c + 4) = *(int*)((byte*)c + 4) + 1;
-            std.oi* d = c;
-            return d;
+            *(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 1;
+            std.oi* result = self;
+            return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean iterators_equal(std.oi* c, std.oi* _Right)
+        unsafe internal static System.Boolean iterators_equal(std.oi* self, std.oi* _Right)
         {
-            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right))
             {
                 _invalid_parameter_noinfo();
             }
-            int e;
-            if (*(int*)((byte*)c + 4) == *(int*)((byte*)_Right + 4))
+            int flag;
+            if (*(int*)((byte*)self + 4) == *(int*)((byte*)_Right + 4))
             {
-                e = 1;
+                flag = 1;
             }
             else
             {
-                e = 0;
+                flag = 0;
             }
-            bool d = e != 0;
-            return d;
+            bool result = flag != 0;
+            return result;
         }
-        internal static unsafe int iterator_distance(std.oh* c, std.oi* _Right)
+        internal static unsafe int iterator_distance(std.oh* self, std.oi* _Right)
         {
-            int d = iterator_difference((std.oi*)c, _Right);
-            return d;
+            int result = iterator_difference((std.oi*)self, _Right);
+            return result;
         }
-        internal static unsafe std._String_iterator* advance_string_iterator(std._String_iterator* c, int _Off)
+        internal static unsafe std._String_iterator* advance_string_iterator(std._String_iterator* self, int _Off)
         {
-            advance_const_string_iterator((std._String_const_iterator*)c, _Off);
-            std._String_iterator* d = c;
-            return d;
+            advance_const_string_iterator((std._String_const_iterator*)self, _Off);
+            std._String_iterator* result = self;
+            return result;
         }
-        internal static unsafe sbyte* string_iterator_value(std._String_iterator* c)
+        internal static unsafe sbyte* string_iterator_value(std._String_iterator* self)
         {
-            sbyte* d = const_string_iterator_value((std._String_const_iterator*)c);
-            return d;
+            sbyte* result = const_string_iterator_value((std._String_const_iterator*)self);
+            return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean string_iterators_equal(std._String_const_iterator* c, std._String_const_iterator* _Right)
+        unsafe internal static System.Boolean string_iterators_equal(std._String_const_iterator* self, std._String_const_iterator* _Right)
         {
-            if (*(int*)c != -4)
+            if (*(int*)self != -4)
             {
-                if (!IteratorBaseSecureHasContainer((std._Iterator_base_secure*)c) || !IteratorBaseSecureSameContainer((std._Iterator_base_secure*)c, (std._Iterator_base_secure*)_Right))
+                if (!IteratorBaseSecureHasContainer((std._Iterator_base_secure*)self) || !IteratorBaseSecureSameContainer((std._Iterator_base_secure*)self, (std._Iterator_base_secure*)_Right))
                 {
                     _invalid_parameter_noinfo();
                 }
             }
-            int e;
-            if (*(int*)((byte*)c + 4) == *(int*)((byte*)_Right + 4))
+            int flag;
+            if (*(int*)((byte*)self + 4) == *(int*)((byte*)_Right + 4))
             {
-                e = 1;
+                flag = 1;
             }
             else
             {
-                e = 0;
+                flag = 0;
             }
-            bool d = e != 0;
-            return d;
+            bool result = flag != 0;
+            return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean string_iterators_differ(std._String_const_iterator* c, std._String_const_iterator* _Right)
+        unsafe internal static System.Boolean string_iterators_differ(std._String_const_iterator* self, std._String_const_iterator* _Right)
         {
-            int e;
-            if (!string_iterators_equal(c, _Right))
+            int flag;
+            if (!string_iterators_equal(self, _Right))
             {
-                e = 1;
+                flag = 1;
             }
             else
             {
-                e = 0;
+                flag = 0;
             }
-            bool d = e != 0;
-            return d;
+            bool result = flag != 0;
+            return result;
         }
         [global::System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe boost.detail.shared_count* copy_shared_count(boost.detail.shared_count* c, boost.detail.shared_count* r)
+        internal static unsafe boost.detail.shared_count* copy_shared_count(boost.detail.shared_count* self, boost.detail.shared_count* r)
         {
-            *(int*)c = *(int*)r;
-            if (*(int*)c != 0)
+            *(int*)self = *(int*)r;
+            if (*(int*)self != 0)
             {
-                add_shared_reference(*(int*)c);
+                add_shared_reference(*(int*)self);
             }
-            return c;
+            return self;
         }
         [global::System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe boost.detail.weak_count* copy_weak_count(boost.detail.weak_count* c, boost.detail.weak_count* r)
+        internal static unsafe boost.detail.weak_count* copy_weak_count(boost.detail.weak_count* self, boost.detail.weak_count* r)
         {
-            *(int*)c = *(int*)r;
-            if (*(int*)c != 0)
+            *(int*)self = *(int*)r;
+            if (*(int*)self != 0)
             {
-                add_weak_reference(*(int*)c);
+                add_weak_reference(*(int*)self);
             }
-            return c;
+            return self;
         }
-        internal static unsafe void destroy_bad_weak_ptr(boost.bad_weak_ptr* c)
+        internal static unsafe void destroy_bad_weak_ptr(boost.bad_weak_ptr* self)
         {
-            DestroyException((std.exception*)c);
+            DestroyException((std.exception*)self);
         }
-        internal static unsafe std.auto_ptr* auto_ptr_init(std.auto_ptr* c, sbyte* _Ptr)
+        internal static unsafe std.auto_ptr* auto_ptr_init(std.auto_ptr* self, sbyte* _Ptr)
         {
-            *(sbyte**)c = _Ptr;
-            return c;
+            *(sbyte**)self = _Ptr;
+            return self;
         }
-        internal static unsafe void auto_ptr_delete(std.auto_ptr* c)
+        internal static unsafe void auto_ptr_delete(std.auto_ptr* self)
         {
-            delete(*(sbyte**)c);
+            delete(*(sbyte**)self);
         }
-        internal static unsafe sbyte* auto_ptr_get(std.auto_ptr* c)
+        internal static unsafe sbyte* auto_ptr_get(std.auto_ptr* self)
         {
-            sbyte* d = *(sbyte**)c;
-            return d;
+            sbyte* result = *(sbyte**)self;
+            return result;
         }
-        internal static unsafe sbyte* auto_ptr_release(std.auto_ptr* c)
+        internal static unsafe sbyte* auto_ptr_release(std.auto_ptr* self)
         {
-            sbyte* d;
-            sbyte* e = *(sbyte**)c;
-            *(int*)c = 0;
-            d = e;
-            return d;
+            sbyte* result;
+            sbyte* pointer = *(sbyte**)self;
+            *(int*)self = 0;
+            result = pointer;
+            return result;
         }
         internal static void add_auto_row_definition(System.Windows.Controls.Grid grid)
         {
@@ -527,133 +527,133 @@ namespace RegentWPF
             TextPointer result = box.Document.ContentStart.GetPositionAtOffset(i);
             return result;
         }
-        internal static unsafe std.PrettyFormatBlockConstIterator* blocks_begin(std.PrettyFormatBlockVector* c, std.PrettyFormatBlockConstIterator* d)
+        internal static unsafe std.PrettyFormatBlockConstIterator* blocks_begin(std.PrettyFormatBlockVector* self, std.PrettyFormatBlockConstIterator* iterator)
         {
-            init_block_iterator(d, *(PrettyFormatBlock**)((byte*)c + 12), (std._Container_base_aux*)c);
-            std.PrettyFormatBlockConstIterator* e = d;
-            return e;
+            init_block_iterator(iterator, *(PrettyFormatBlock**)((byte*)self + 12), (std._Container_base_aux*)self);
+            std.PrettyFormatBlockConstIterator* result = iterator;
+            return result;
         }
-        internal static unsafe std.PrettyFormatBlockConstIterator* blocks_end(std.PrettyFormatBlockVector* c, std.PrettyFormatBlockConstIterator* d)
+        internal static unsafe std.PrettyFormatBlockConstIterator* blocks_end(std.PrettyFormatBlockVector* self, std.PrettyFormatBlockConstIterator* iterator)
         {
-            init_block_iterator(d, *(PrettyFormatBlock**)((byte*)c + 16), (std._Container_base_aux*)c);
-            std.PrettyFormatBlockConstIterator* e = d;
-            return e;
+            init_block_iterator(iterator, *(PrettyFormatBlock**)((byte*)self + 16), (std._Container_base_aux*)self);
+            std.PrettyFormatBlockConstIterator* result = iterator;
+            return result;
         }
-        internal static unsafe PrettyFormatBlock* block_value(std.PrettyFormatBlockConstIterator* c)
+        internal static unsafe PrettyFormatBlock* block_value(std.PrettyFormatBlockConstIterator* self)
         {
-            PrettyFormatBlock* d = checked_block_value(c);
-            return d;
+            PrettyFormatBlock* result = checked_block_value(self);
+            return result;
         }
-        internal static unsafe std.PrettyFormatBlockConstIterator* increment_block_iterator(std.PrettyFormatBlockConstIterator* c)
+        internal static unsafe std.PrettyFormatBlockConstIterator* increment_block_iterator(std.PrettyFormatBlockConstIterator* self)
         {
-            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self))
             {
                 _invalid_parameter_noinfo();
             }
-            if ((uint)(*(int*)((byte*)c + 4)) >= ((uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 16))))
+            if ((uint)(*(int*)((byte*)self + 4)) >= ((uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)self) + 16))))
             {
                 _invalid_parameter_noinfo();
             }
-            *(int*)((byte*)c + 4) = *(int*)((byte*)c + 4) + 32;
-            std.PrettyFormatBlockConstIterator* d = c;
-            return d;
+            *(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 32;
+            std.PrettyFormatBlockConstIterator* result = self;
+            return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean block_iterators_differ(std.PrettyFormatBlockConstIterator* c, std.PrettyFormatBlockConstIterator* _Right)
+        unsafe internal static System.Boolean block_iterators_differ(std.PrettyFormatBlockConstIterator* self, std.PrettyFormatBlockConstIterator* _Right)
         {
-            int e;
-            if (!block_iterators_equal(c, _Right))
+            int flag;
+            if (!block_iterators_equal(self, _Right))
             {
-                e = 1;
+                flag = 1;
             }
             else
             {
-                e = 0;
+                flag = 0;
             }
-            bool d = e != 0;
-            return d;
+            bool result = flag != 0;
+            return result;
         }
-        internal static unsafe std.PrettyFormatBlockConstIterator* init_block_iterator(std.PrettyFormatBlockConstIterator* c, PrettyFormatBlock* _Ptr, std._Container_base_aux* _Pvector)
+        internal static unsafe std.PrettyFormatBlockConstIterator* init_block_iterator(std.PrettyFormatBlockConstIterator* self, PrettyFormatBlock* _Ptr, std._Container_base_aux* _Pvector)
         {
-            construct_block_iterator((std.ro*)c);
+            construct_block_iterator((std.ro*)self);
             if (_Pvector == null || ((uint)(*(int*)((byte*)_Pvector + 12))) > (uint)_Ptr || (uint)_Ptr > (uint)(*(int*)((byte*)_Pvector + 16)))
             {
                 _invalid_parameter_noinfo();
             }
-            AdoptContainer((std._Iterator_base_aux*)c, _Pvector);
-            *(PrettyFormatBlock**)((byte*)c + 4) = _Ptr;
-            return c;
+            AdoptContainer((std._Iterator_base_aux*)self, _Pvector);
+            *(PrettyFormatBlock**)((byte*)self + 4) = _Ptr;
+            return self;
         }
-        internal static unsafe PrettyFormatBlock* checked_block_value(std.PrettyFormatBlockConstIterator* c)
+        internal static unsafe PrettyFormatBlock* checked_block_value(std.PrettyFormatBlockConstIterator* self)
         {
-            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self))
             {
                 _invalid_parameter_noinfo();
             }
-            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 16)))
+            if ((uint)(*(int*)((byte*)self + 4)) >= (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)self) + 16)))
             {
                 _invalid_parameter_noinfo();
             }
-            PrettyFormatBlock* d = *(PrettyFormatBlock**)((byte*)c + 4);
-            return d;
+            PrettyFormatBlock* result = *(PrettyFormatBlock**)((byte*)self + 4);
+            return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean block_iterators_equal(std.PrettyFormatBlockConstIterator* c, std.PrettyFormatBlockConstIterator* _Right)
+        unsafe internal static System.Boolean block_iterators_equal(std.PrettyFormatBlockConstIterator* self, std.PrettyFormatBlockConstIterator* _Right)
         {
-            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)c, (std._Iterator_base_aux*)_Right))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right))
             {
                 _invalid_parameter_noinfo();
             }
-            int e;
-            if (*(int*)((byte*)c + 4) == *(int*)((byte*)_Right + 4))
+            int flag;
+            if (*(int*)((byte*)self + 4) == *(int*)((byte*)_Right + 4))
             {
-                e = 1;
+                flag = 1;
             }
             else
             {
-                e = 0;
+                flag = 0;
             }
-            bool d = e != 0;
-            return d;
+            bool result = flag != 0;
+            return result;
         }
-        internal static unsafe std.ro* construct_block_iterator(std.ro* c)
+        internal static unsafe std.ro* construct_block_iterator(std.ro* self)
         {
-            construct_block_iterator_base((std.rp*)c);
-            return c;
+            construct_block_iterator_base((std.rp*)self);
+            return self;
         }
-        internal static unsafe std.rp* construct_block_iterator_base(std.rp* c)
+        internal static unsafe std.rp* construct_block_iterator_base(std.rp* self)
         {
-            InitIteratorBaseAux((std._Iterator_base_aux*)c);
-            return c;
+            InitIteratorBaseAux((std._Iterator_base_aux*)self);
+            return self;
         }
-        unsafe internal static global::System.Windows.Controls.Button vs_button_control(VSButton* c)
+        unsafe internal static global::System.Windows.Controls.Button vs_button_control(VSButton* self)
         {
-            Button button = GetButton((msclr.auto_gcroot_Button*)((byte*)c + 4));
+            Button button = GetButton((msclr.auto_gcroot_Button*)((byte*)self + 4));
             return button;
         }
-        internal static unsafe void destroy_function(std.tr1.function* c)
+        internal static unsafe void destroy_function(std.tr1.function* self)
         {
-            destroy_bound_string((std.tr1.bound_string*)c);
+            destroy_bound_string((std.tr1.bound_string*)self);
         }
-        internal static unsafe void destroy_bound_string(std.tr1.bound_string* c)
+        internal static unsafe void destroy_bound_string(std.tr1.bound_string* self)
         {
-            destroy_string((std.basic_string*)((byte*)c + 4));
+            destroy_string((std.basic_string*)((byte*)self + 4));
         }
         [global::System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe std.tr1.function* copy_function(std.tr1.function* c, std.tr1.function* d)
+        internal static unsafe std.tr1.function* copy_function(std.tr1.function* self, std.tr1.function* other)
         {
-            assign_bound_string((std.tr1.bound_string*)c, (std.tr1.bound_string*)d);
-            return c;
+            assign_bound_string((std.tr1.bound_string*)self, (std.tr1.bound_string*)other);
+            return self;
         }
-        internal static unsafe void vs_button_on_event(VSButton* c, object sender, EventArgs e)
+        internal static unsafe void vs_button_on_event(VSButton* self, object sender, EventArgs e)
         {
-            vs_button_refresh_availability(c);
-            vs_button_update_enabled(c);
+            vs_button_refresh_availability(self);
+            vs_button_update_enabled(self);
         }
-        internal static unsafe void vs_button_update_enabled(VSButton* c)
+        internal static unsafe void vs_button_update_enabled(VSButton* self)
         {
             bool is_allowed_by_Regent;
-            if (*(byte*)((byte*)c + 64) != 0 && !string_empty((std.basic_string*)((byte*)c + 8)))
+            if (*(byte*)((byte*)self + 64) != 0 && !string_empty((std.basic_string*)((byte*)self + 8)))
             {
                 is_allowed_by_Regent = true;
             }
@@ -661,240 +661,240 @@ namespace RegentWPF
             {
                 is_allowed_by_Regent = false;
             }
-            GetButtonConst((msclr.auto_gcroot_Button*)((byte*)c + 4)).IsEnabled = is_allowed_by_Regent;
+            GetButtonConst((msclr.auto_gcroot_Button*)((byte*)self + 4)).IsEnabled = is_allowed_by_Regent;
         }
-        unsafe internal static void vs_button_set_first_text(VSButton* c, std.basic_string* s)
+        unsafe internal static void vs_button_set_first_text(VSButton* self, std.basic_string* s)
         {
-            assign_string((std.basic_string*)((byte*)c + 8), s);
-            vs_button_update_enabled(c);
+            assign_string((std.basic_string*)((byte*)self + 8), s);
+            vs_button_update_enabled(self);
         }
-        unsafe internal static void vs_button_set_second_text(VSButton* c, std.basic_string* s)
+        unsafe internal static void vs_button_set_second_text(VSButton* self, std.basic_string* s)
         {
-            assign_string((std.basic_string*)((byte*)c + 36), s);
-            vs_button_update_enabled(c);
+            assign_string((std.basic_string*)((byte*)self + 36), s);
+            vs_button_update_enabled(self);
         }
-        internal static unsafe void vs_button_show(VSButton* c)
+        internal static unsafe void vs_button_show(VSButton* self)
         {
-            if (visual_studio_is_running((VisualStudio*)((byte*)c + 68)))
+            if (visual_studio_is_running((VisualStudio*)((byte*)self + 68)))
             {
-                vs_button_refresh_availability(c);
-                GetButtonConst((msclr.auto_gcroot_Button*)((byte*)c + 4)).Visibility = System.Windows.Visibility.Visible;
-                dispatcher_timer_target((msclr.auto_gcroot_DispatcherTimer*)c).Start();
+                vs_button_refresh_availability(self);
+                GetButtonConst((msclr.auto_gcroot_Button*)((byte*)self + 4)).Visibility = System.Windows.Visibility.Visible;
+                dispatcher_timer_target((msclr.auto_gcroot_DispatcherTimer*)self).Start();
             }
         }
-        internal static unsafe void vs_button_hide(VSButton* c)
+        internal static unsafe void vs_button_hide(VSButton* self)
         {
-            GetButtonConst((msclr.auto_gcroot_Button*)((byte*)c + 4)).Visibility = System.Windows.Visibility.Collapsed;
-            dispatcher_timer_target((msclr.auto_gcroot_DispatcherTimer*)c).Stop();
+            GetButtonConst((msclr.auto_gcroot_Button*)((byte*)self + 4)).Visibility = System.Windows.Visibility.Collapsed;
+            dispatcher_timer_target((msclr.auto_gcroot_DispatcherTimer*)self).Stop();
         }
-        internal static unsafe void vs_button_refresh_availability(VSButton* c)
+        internal static unsafe void vs_button_refresh_availability(VSButton* self)
         {
-            if (!visual_studio_is_running((VisualStudio*)((byte*)c + 68)))
+            if (!visual_studio_is_running((VisualStudio*)((byte*)self + 68)))
             {
-                *(System.Boolean*)((byte*)c + 64) = false;
+                *(System.Boolean*)((byte*)self + 64) = false;
             }
             else
             {
-                *(System.Boolean*)((byte*)c + 64) = visual_studio_can_insert((VisualStudio*)((byte*)c + 68));
+                *(System.Boolean*)((byte*)self + 64) = visual_studio_can_insert((VisualStudio*)((byte*)self + 68));
             }
         }
-        internal static unsafe void destroy_optional_guid(boost.optional_GUID* c)
+        internal static unsafe void destroy_optional_guid(boost.optional_GUID* self)
         {
-            destroy_optional_guid_base((boost.optional_detail.optional_base_GUID*)c);
+            destroy_optional_guid_base((boost.optional_detail.optional_base_GUID*)self);
         }
-        internal static unsafe void destroy_optional_string(boost.optional_string* c)
+        internal static unsafe void destroy_optional_string(boost.optional_string* self)
         {
-            destroy_optional_string_base((boost.optional_detail.optional_base_string*)c);
+            destroy_optional_string_base((boost.optional_detail.optional_base_string*)self);
         }
-        internal static unsafe void destroy_shared_function(std.tr1.shared_function* c)
+        internal static unsafe void destroy_shared_function(std.tr1.shared_function* self)
         {
-            delete_function_impl((std.tr1.function_base*)c);
+            delete_function_impl((std.tr1.function_base*)self);
         }
-        internal static unsafe void destroy_optional_guid_base(boost.optional_detail.optional_base_GUID* c)
+        internal static unsafe void destroy_optional_guid_base(boost.optional_detail.optional_base_GUID* self)
         {
-            destroy_guid_if_set(c);
+            destroy_guid_if_set(self);
         }
-        internal static unsafe void destroy_optional_string_base(boost.optional_detail.optional_base_string* c)
+        internal static unsafe void destroy_optional_string_base(boost.optional_detail.optional_base_string* self)
         {
-            destroy_string_if_set(c);
+            destroy_string_if_set(self);
         }
-        internal static unsafe void destroy_guid_if_set(boost.optional_detail.optional_base_GUID* c)
+        internal static unsafe void destroy_guid_if_set(boost.optional_detail.optional_base_GUID* self)
         {
-            if (*(byte*)c != 0)
+            if (*(byte*)self != 0)
             {
                 boost.mpl.false_ instance = new boost.mpl.false_();
-                destroy_guid_value(c, instance);
+                destroy_guid_value(self, instance);
             }
         }
-        internal static unsafe void destroy_string_if_set(boost.optional_detail.optional_base_string* c)
+        internal static unsafe void destroy_string_if_set(boost.optional_detail.optional_base_string* self)
         {
-            if (*(byte*)c != 0)
+            if (*(byte*)self != 0)
             {
                 boost.mpl.false_ instance = new boost.mpl.false_();
-                destroy_string_value(c, instance);
+                destroy_string_value(self, instance);
             }
         }
-        internal static unsafe void destroy_guid_value(boost.optional_detail.optional_base_GUID* c, boost.mpl.false_ __unnamed001)
+        internal static unsafe void destroy_guid_value(boost.optional_detail.optional_base_GUID* self, boost.mpl.false_ tag)
         {
-            guid_value(c);
-            *(System.Boolean*)c = false;
+            guid_value(self);
+            *(System.Boolean*)self = false;
         }
-        internal static unsafe void destroy_string_value(boost.optional_detail.optional_base_string* c, boost.mpl.false_ __unnamed001)
+        internal static unsafe void destroy_string_value(boost.optional_detail.optional_base_string* self, boost.mpl.false_ tag)
         {
-            destroy_string(string_value(c));
-            *(System.Boolean*)c = false;
+            destroy_string(string_value(self));
+            *(System.Boolean*)self = false;
         }
-        internal static unsafe _GUID* guid_value(boost.optional_detail.optional_base_GUID* c)
+        internal static unsafe _GUID* guid_value(boost.optional_detail.optional_base_GUID* self)
         {
             _GUID* result;
             boost.mpl.false_ instance = new boost.mpl.false_();
-            result = guid_pointer(c, guid_storage(c), instance);
+            result = guid_pointer(self, guid_storage(self), instance);
             return result;
         }
-        internal static unsafe std.basic_string* string_value(boost.optional_detail.optional_base_string* c)
+        internal static unsafe std.basic_string* string_value(boost.optional_detail.optional_base_string* self)
         {
             std.basic_string* result;
             boost.mpl.false_ instance = new boost.mpl.false_();
-            result = string_pointer(c, string_storage(c), instance);
+            result = string_pointer(self, string_storage(self), instance);
             return result;
         }
-        internal static unsafe _GUID* guid_storage(boost.optional_detail.optional_base_GUID* c)
+        internal static unsafe _GUID* guid_storage(boost.optional_detail.optional_base_GUID* self)
         {
-            _GUID* result = (_GUID*)(guid_address((boost.optional_detail.aligned_storage_GUID*)((byte*)c + 4)));
+            _GUID* result = (_GUID*)(guid_address((boost.optional_detail.aligned_storage_GUID*)((byte*)self + 4)));
             return result;
         }
-        unsafe internal static _GUID* guid_pointer(boost.optional_detail.optional_base_GUID* c, _GUID* p, boost.mpl.false_ __unnamed001)
+        unsafe internal static _GUID* guid_pointer(boost.optional_detail.optional_base_GUID* self, _GUID* p, boost.mpl.false_ tag)
         {
             _GUID* result = p;
             return result;
         }
-        internal static unsafe std.basic_string* string_storage(boost.optional_detail.optional_base_string* c)
+        internal static unsafe std.basic_string* string_storage(boost.optional_detail.optional_base_string* self)
         {
-            std.basic_string* result = (std.basic_string*)(string_address((boost.optional_detail.aligned_storage_string*)((byte*)c + 4)));
+            std.basic_string* result = (std.basic_string*)(string_address((boost.optional_detail.aligned_storage_string*)((byte*)self + 4)));
             return result;
         }
-        internal static unsafe std.basic_string* string_pointer(boost.optional_detail.optional_base_string* c, std.basic_string* p, boost.mpl.false_ __unnamed001)
+        internal static unsafe std.basic_string* string_pointer(boost.optional_detail.optional_base_string* self, std.basic_string* p, boost.mpl.false_ tag)
         {
             std.basic_string* result = p;
             return result;
         }
-        internal static unsafe void* guid_address(boost.optional_detail.aligned_storage_GUID* c)
+        internal static unsafe void* guid_address(boost.optional_detail.aligned_storage_GUID* self)
         {
-            void* result = (void*)c;
+            void* result = (void*)self;
             return result;
         }
-        internal static unsafe void* string_address(boost.optional_detail.aligned_storage_string* c)
+        internal static unsafe void* string_address(boost.optional_detail.aligned_storage_string* self)
         {
-            void* result = (void*)c;
+            void* result = (void*)self;
             return result;
         }
-        internal static unsafe std.sm* construct_allocator(std.sm* c)
+        internal static unsafe std.sm* construct_allocator(std.sm* self)
         {
-            return c;
+            return self;
         }
         [global::System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe std.sm* construct_allocator(std.sm* c, std.sm* d)
+        internal static unsafe std.sm* construct_allocator(std.sm* self, std.sm* other)
         {
-            return c;
+            return self;
         }
-        internal static unsafe void set_function_impl(std.tr1.function_base* c, std.tr1.function_impl* _Ptr)
+        internal static unsafe void set_function_impl(std.tr1.function_base* self, std.tr1.function_impl* _Ptr)
         {
-            *(int*)((byte*)c + 16) = (int)_Ptr;
+            *(int*)((byte*)self + 16) = (int)_Ptr;
         }
-        internal static unsafe void destroy_node_value(std.tr1.node* c)
+        internal static unsafe void destroy_node_value(std.tr1.node* self)
         {
-            destroy_slot_value((std.tr1.slot*)((byte*)c + 4));
+            destroy_slot_value((std.tr1.slot*)((byte*)self + 4));
         }
-        internal static unsafe void release_node_value(std.tr1.node* c)
+        internal static unsafe void release_node_value(std.tr1.node* self)
         {
-            release_slot_value((std.tr1.slot*)((byte*)c + 4));
+            release_slot_value((std.tr1.slot*)((byte*)self + 4));
         }
-        unsafe internal static void* node_value_address(std.tr1.node* c)
+        unsafe internal static void* node_value_address(std.tr1.node* self)
         {
-            void* result = (void*)slot_function_pointer((std.tr1.slot_function*)((byte*)c + 4));
+            void* result = (void*)slot_function_pointer((std.tr1.slot_function*)((byte*)self + 4));
             return result;
         }
-        internal static unsafe std.sr* construct_node_allocator(std.sr* c)
+        internal static unsafe std.sr* construct_node_allocator(std.sr* self)
         {
-            return c;
+            return self;
         }
         [global::System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe std.sr* construct_node_allocator(std.sr* c, std.sr* d)
+        internal static unsafe std.sr* construct_node_allocator(std.sr* self, std.sr* other)
         {
-            return c;
+            return self;
         }
-        internal static unsafe std.tr1.node* allocate_nodes(std.sr* c, uint _Count)
+        internal static unsafe std.tr1.node* allocate_nodes(std.sr* self, uint _Count)
         {
             std.tr1.node* result = allocate_node_storage(_Count, (void*)null);
             return result;
         }
-        internal static unsafe void destroy_slot(std.tr1.slot* c)
+        internal static unsafe void destroy_slot(std.tr1.slot* self)
         {
-            destroy_slot_function((std.tr1.slot_function*)c);
+            destroy_slot_function((std.tr1.slot_function*)self);
         }
-        internal static unsafe void destroy_slot_function(std.tr1.slot_function* c)
+        internal static unsafe void destroy_slot_function(std.tr1.slot_function* self)
         {
-            destroy_function((std.tr1.function*)c);
-        }
-        [global::System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe std.tr1.slot* assign_slot(std.tr1.slot* c, std.tr1.slot* d)
-        {
-            assign_slot_function((std.tr1.slot_function*)c, (std.tr1.slot_function*)d);
-            return c;
+            destroy_function((std.tr1.function*)self);
         }
         [global::System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe std.tr1.slot_function* assign_slot_function(std.tr1.slot_function* c, std.tr1.slot_function* d)
+        internal static unsafe std.tr1.slot* assign_slot(std.tr1.slot* self, std.tr1.slot* other)
         {
-            copy_function((std.tr1.function*)c, (std.tr1.function*)d);
-            return c;
+            assign_slot_function((std.tr1.slot_function*)self, (std.tr1.slot_function*)other);
+            return self;
         }
-        internal static unsafe std.tr1.slot* assign_slot(std.tr1.slot* c, std.tr1.function* _Val)
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal static unsafe std.tr1.slot_function* assign_slot_function(std.tr1.slot_function* self, std.tr1.slot_function* other)
         {
-            assign_slot_function((std.tr1.slot_function*)c, _Val);
-            return c;
+            copy_function((std.tr1.function*)self, (std.tr1.function*)other);
+            return self;
         }
-        unsafe internal static std.tr1.function* slot_function_pointer(std.tr1.slot_function* c)
+        internal static unsafe std.tr1.slot* assign_slot(std.tr1.slot* self, std.tr1.function* _Val)
         {
-            std.tr1.function* result = (std.tr1.function*)c;
+            assign_slot_function((std.tr1.slot_function*)self, _Val);
+            return self;
+        }
+        unsafe internal static std.tr1.function* slot_function_pointer(std.tr1.slot_function* self)
+        {
+            std.tr1.function* result = (std.tr1.function*)self;
             return result;
         }
-        internal static unsafe void deallocate_node(std.sr* c, std.tr1.node* _Ptr, uint __unnamed001)
+        internal static unsafe void deallocate_node(std.sr* self, std.tr1.node* _Ptr, uint count)
         {
             delete(_Ptr);
         }
-        internal static unsafe void destroy_node(std.sr* c, std.tr1.node* _Ptr)
+        internal static unsafe void destroy_node(std.sr* self, std.tr1.node* _Ptr)
         {
             destroy_node_object(_Ptr);
         }
-        internal static unsafe std.tr1.slot_function* assign_slot_function(std.tr1.slot_function* c, std.tr1.function* _Val)
+        internal static unsafe std.tr1.slot_function* assign_slot_function(std.tr1.slot_function* self, std.tr1.function* _Val)
         {
-            copy_function((std.tr1.function*)c, _Val);
-            return c;
+            copy_function((std.tr1.function*)self, _Val);
+            return self;
         }
-        internal static unsafe std.sr* construct_node_allocator(std.sr* c, std.sm* d)
+        internal static unsafe std.sr* construct_node_allocator(std.sr* self, std.sm* other)
         {
-            return c;
+            return self;
         }
-        internal static unsafe void destroy_slot_value(std.tr1.slot* c)
+        internal static unsafe void destroy_slot_value(std.tr1.slot* self)
         {
-            destroy_function_object(slot_function_pointer((std.tr1.slot_function*)c));
+            destroy_function_object(slot_function_pointer((std.tr1.slot_function*)self));
         }
-        internal static unsafe void release_slot_value(std.tr1.slot* c)
+        internal static unsafe void release_slot_value(std.tr1.slot* self)
         {
-            release_function_object(slot_function_address((std.tr1.slot_function*)c));
+            release_function_object(slot_function_address((std.tr1.slot_function*)self));
         }
-        unsafe internal static std.tr1.function* slot_function_address(std.tr1.slot_function* c)
+        unsafe internal static std.tr1.function* slot_function_address(std.tr1.slot_function* self)
         {
-            std.tr1.function* result = (std.tr1.function*)c;
+            std.tr1.function* result = (std.tr1.function*)self;
             return result;
         }
-        internal static unsafe void construct_bound_string(std.tr1.bound_string* c, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
+        internal static unsafe void construct_bound_string(std.tr1.bound_string* self, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
         {
-            construct_bound_value((std.tr1.bound_value*)c, forward_bound_string((std.basic_string*)((byte*)c + 4), _Bx0, _Bx1, _Bx2, _Bx3, _Bx4, _Bx5, _Bx6, _Bx7, _Bx8, _Bx9));
+            construct_bound_value((std.tr1.bound_value*)self, forward_bound_string((std.basic_string*)((byte*)self + 4), _Bx0, _Bx1, _Bx2, _Bx3, _Bx4, _Bx5, _Bx6, _Bx7, _Bx8, _Bx9));
         }
-        internal static unsafe void construct_bound_string_copy(std.tr1.bound_string* c, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
+        internal static unsafe void construct_bound_string_copy(std.tr1.bound_string* self, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
         {
-            construct_bound_value_copy((std.tr1.bound_value*)c, forward_bound_string_copy((std.basic_string*)((byte*)c + 4), _Bx0, _Bx1, _Bx2, _Bx3, _Bx4, _Bx5, _Bx6, _Bx7, _Bx8, _Bx9));
+            construct_bound_value_copy((std.tr1.bound_value*)self, forward_bound_string_copy((std.basic_string*)((byte*)self + 4), _Bx0, _Bx1, _Bx2, _Bx3, _Bx4, _Bx5, _Bx6, _Bx7, _Bx8, _Bx9));
         }
         unsafe internal static std.basic_string* forward_bound_string(std.basic_string* _Val, std.tr1._Nil* _Bx0, std.tr1._Nil* _Bx1, std.tr1._Nil* _Bx2, std.tr1._Nil* _Bx3, std.tr1._Nil* _Bx4, std.tr1._Nil* _Bx5, std.tr1._Nil* _Bx6, std.tr1._Nil* _Bx7, std.tr1._Nil* _Bx8, std.tr1._Nil* _Bx9)
         {
@@ -906,136 +906,136 @@ namespace RegentWPF
             std.basic_string* result = _Val;
             return result;
         }
-        internal static unsafe void destroy_vector(std.tg* c)
+        internal static unsafe void destroy_vector(std.tg* self)
         {
-            destroy_vector_base((std.th*)c);
+            destroy_vector_base((std.th*)self);
         }
-        internal static unsafe void tidy_format_items(std.vector_format_item* c)
+        internal static unsafe void tidy_format_items(std.vector_format_item* self)
         {
-            if (*(int*)((byte*)c + 12) != 0)
+            if (*(int*)((byte*)self + 12) != 0)
             {
-                destroy_format_items(c, *(boost.io.detail.format_item**)((byte*)c + 12), *(boost.io.detail.format_item**)((byte*)c + 16));
-                deallocate_format_items((std.allocator_format_item*)((byte*)c + 8), *(boost.io.detail.format_item**)((byte*)c + 12), (uint)((*(int*)((byte*)c + 20) - *(int*)((byte*)c + 12)) / 100));
+                destroy_format_items(self, *(boost.io.detail.format_item**)((byte*)self + 12), *(boost.io.detail.format_item**)((byte*)self + 16));
+                deallocate_format_items((std.allocator_format_item*)((byte*)self + 8), *(boost.io.detail.format_item**)((byte*)self + 12), (uint)((*(int*)((byte*)self + 20) - *(int*)((byte*)self + 12)) / 100));
             }
-            *(int*)((byte*)c + 12) = 0;
-            *(int*)((byte*)c + 16) = 0;
-            *(int*)((byte*)c + 20) = 0;
+            *(int*)((byte*)self + 12) = 0;
+            *(int*)((byte*)self + 16) = 0;
+            *(int*)((byte*)self + 20) = 0;
         }
-        internal static unsafe void destroy_format_items(std.vector_format_item* c, boost.io.detail.format_item* _First, boost.io.detail.format_item* _Last)
+        internal static unsafe void destroy_format_items(std.vector_format_item* self, boost.io.detail.format_item* _First, boost.io.detail.format_item* _Last)
         {
-            destroy_format_item_range(_First, _Last, (std.allocator_format_item*)((byte*)c + 8));
+            destroy_format_item_range(_First, _Last, (std.allocator_format_item*)((byte*)self + 8));
         }
-        internal static unsafe void deallocate_format_items(std.allocator_format_item* c, boost.io.detail.format_item* _Ptr, uint __unnamed001)
+        internal static unsafe void deallocate_format_items(std.allocator_format_item* self, boost.io.detail.format_item* _Ptr, uint count)
         {
             delete(_Ptr);
         }
-        unsafe internal static string to_managed_string(std.basic_string* c)
+        unsafe internal static string to_managed_string(std.basic_string* self)
         {
-            string result = new string(string_chars(c), 0, *(int*)((byte*)c + 20));
+            string result = new string(string_chars(self), 0, *(int*)((byte*)self + 20));
             return result;
         }
-        unsafe internal static std.basic_string* to_native_string(std.basic_string* c, string text)
+        unsafe internal static std.basic_string* to_native_string(std.basic_string* self, string text)
         {
             byte[] bytes = System.Text.Encoding.Default.GetBytes(text);
-            construct_string(c);
-            fixed (byte* d = bytes)
+            construct_string(self);
+            fixed (byte* chars = bytes)
             {
-                replace_chars(c, 0u, 0u, (sbyte*)d, (uint)bytes.Length);
+                replace_chars(self, 0u, 0u, (sbyte*)chars, (uint)bytes.Length);
             }
-            return c;
+            return self;
         }
-        internal static unsafe std.basic_string* construct_string(std.basic_string* c)
+        internal static unsafe std.basic_string* construct_string(std.basic_string* self)
         {
-            *(int*)c = 0;
-            *(sbyte*)((byte*)c + 4) = 0;
-            *(uint*)((byte*)c + 20) = 0u;
-            *(uint*)((byte*)c + 24) = 15u;
-            return c;
+            *(int*)self = 0;
+            *(sbyte*)((byte*)self + 4) = 0;
+            *(uint*)((byte*)self + 20) = 0u;
+            *(uint*)((byte*)self + 24) = 15u;
+            return self;
         }
-        internal static unsafe sbyte* string_chars(std.basic_string* c)
+        internal static unsafe sbyte* string_chars(std.basic_string* self)
         {
-            sbyte* d;
-            if (*(uint*)((byte*)c + 24) < 16u)
+            sbyte* result;
+            if (*(uint*)((byte*)self + 24) < 16u)
             {
-                d = (sbyte*)((byte*)c + 4);
+                result = (sbyte*)((byte*)self + 4);
             }
             else
             {
-                d = (sbyte*)(*(int*)((byte*)c + 4));
+                result = (sbyte*)(*(int*)((byte*)self + 4));
             }
-            return d;
+            return result;
         }
-        internal static unsafe std.basic_string* replace_chars(std.basic_string* c, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
+        internal static unsafe std.basic_string* replace_chars(std.basic_string* self, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
         {
-            uint size = *(uint*)((byte*)c + 20);
+            uint size = *(uint*)((byte*)self + 20);
             uint length = size - _N0 + _Count;
-            sbyte* d = (sbyte*)@new(length + 1u);
-            memmove_s(d, length + 1u, string_chars(c), _Off);
-            memmove_s(d + _Off, length + 1u - _Off, _Ptr, _Count);
-            memmove_s(d + _Off + _Count, length + 1u - _Off - _Count, string_chars(c) + _Off + _N0, size - _Off - _N0);
-            d[length] = 0;
-            destroy_string(c);
+            sbyte* buffer = (sbyte*)@new(length + 1u);
+            memmove_s(buffer, length + 1u, string_chars(self), _Off);
+            memmove_s(buffer + _Off, length + 1u - _Off, _Ptr, _Count);
+            memmove_s(buffer + _Off + _Count, length + 1u - _Off - _Count, string_chars(self) + _Off + _N0, size - _Off - _N0);
+            buffer[length] = 0;
+            destroy_string(self);
             if (length < 16u)
             {
-                memmove_s((byte*)c + 4, 16u, d, length + 1u);
-                delete(d);
+                memmove_s((byte*)self + 4, 16u, buffer, length + 1u);
+                delete(buffer);
             }
             else
             {
-                *(int*)((byte*)c + 4) = (int)d;
-                *(uint*)((byte*)c + 24) = length;
+                *(int*)((byte*)self + 4) = (int)buffer;
+                *(uint*)((byte*)self + 24) = length;
             }
-            *(uint*)((byte*)c + 20) = length;
-            return c;
+            *(uint*)((byte*)self + 20) = length;
+            return self;
         }
-        internal static unsafe uint string_iterator_offset(std.basic_string* c, std._String_const_iterator* _It)
+        internal static unsafe uint string_iterator_offset(std.basic_string* self, std._String_const_iterator* _It)
         {
-            if (*(int*)_It != (int)c || (uint)(*(int*)((byte*)_It + 4)) < (uint)string_chars(c) || (uint)(*(int*)((byte*)_It + 4)) > (uint)string_chars(c) + *(uint*)((byte*)c + 20))
+            if (*(int*)_It != (int)self || (uint)(*(int*)((byte*)_It + 4)) < (uint)string_chars(self) || (uint)(*(int*)((byte*)_It + 4)) > (uint)string_chars(self) + *(uint*)((byte*)self + 20))
             {
                 _invalid_parameter_noinfo();
             }
-            uint d = (uint)(*(int*)((byte*)_It + 4)) - (uint)string_chars(c);
-            return d;
+            uint result = (uint)(*(int*)((byte*)_It + 4)) - (uint)string_chars(self);
+            return result;
         }
-        internal static unsafe void destroy_string(std.basic_string* c)
+        internal static unsafe void destroy_string(std.basic_string* self)
         {
-            if (*(uint*)((byte*)c + 24) >= 16u)
+            if (*(uint*)((byte*)self + 24) >= 16u)
             {
-                delete((void*)(*(int*)((byte*)c + 4)));
+                delete((void*)(*(int*)((byte*)self + 4)));
             }
-            *(uint*)((byte*)c + 24) = 15u;
-            *(uint*)((byte*)c + 20) = 0u;
-            *(sbyte*)((byte*)c + 4) = 0;
+            *(uint*)((byte*)self + 24) = 15u;
+            *(uint*)((byte*)self + 20) = 0u;
+            *(sbyte*)((byte*)self + 4) = 0;
         }
-        internal static unsafe std.basic_string* assign_string(std.basic_string* c, std.basic_string* s)
+        internal static unsafe std.basic_string* assign_string(std.basic_string* self, std.basic_string* s)
         {
-            replace_chars(c, 0u, *(uint*)((byte*)c + 20), string_chars(s), *(uint*)((byte*)s + 20));
-            return c;
+            replace_chars(self, 0u, *(uint*)((byte*)self + 20), string_chars(s), *(uint*)((byte*)s + 20));
+            return self;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean string_empty(std.basic_string* c)
+        unsafe internal static System.Boolean string_empty(std.basic_string* self)
         {
-            bool d = *(uint*)((byte*)c + 20) == 0u;
-            return d;
+            bool result = *(uint*)((byte*)self + 20) == 0u;
+            return result;
         }
-        internal static unsafe std._String_iterator* string_erase(std.basic_string* Input, std._String_iterator* c, std._String_const_iterator _First, std._String_const_iterator _Last)
+        internal static unsafe std._String_iterator* string_erase(std.basic_string* Input, std._String_iterator* iterator, std._String_const_iterator _First, std._String_const_iterator _Last)
         {
-            uint e = string_iterator_offset(Input, &_First);
-            uint f = string_iterator_offset(Input, &_Last);
-            if (f < e)
+            uint offset = string_iterator_offset(Input, &_First);
+            uint end = string_iterator_offset(Input, &_Last);
+            if (end < offset)
             {
                 _invalid_parameter_noinfo();
             }
-            replace_chars(Input, e, f - e, (sbyte*)0, 0u);
-            *(int*)c = (int)Input;
-            *(int*)((byte*)c + 4) = (int)(string_chars(Input) + e);
-            return c;
+            replace_chars(Input, offset, end - offset, (sbyte*)0, 0u);
+            *(int*)iterator = (int)Input;
+            *(int*)((byte*)iterator + 4) = (int)(string_chars(Input) + offset);
+            return iterator;
         }
         internal static unsafe void string_insert(std.basic_string* Input, std._String_const_iterator _Where, std.oh _First, std.oh _Last)
         {
             replace_range(Input, _Where, _First, _Last, new std.input_iterator_tag());
         }
-        internal static unsafe std.basic_string* string_replace(std.basic_string* c, std._String_const_iterator _First, std._String_const_iterator _Last, std.oh _First2, std.oh _Last2)
+        internal static unsafe std.basic_string* string_replace(std.basic_string* self, std._String_const_iterator _First, std._String_const_iterator _Last, std.oh _First2, std.oh _Last2)
         {
             std.basic_string right;
             construct_string(&right);
@@ -1044,73 +1044,73 @@ namespace RegentWPF
                 replace_chars(&right, *(uint*)((byte*)&right + 20), 0u, const_iterator_value(&_First2), 1u);
                 increment_iterator(&_First2);
             }
-            uint e = string_iterator_offset(c, &_First);
-            uint f = string_iterator_offset(c, &_Last);
-            if (f < e)
+            uint offset = string_iterator_offset(self, &_First);
+            uint end = string_iterator_offset(self, &_Last);
+            if (end < offset)
             {
                 _invalid_parameter_noinfo();
             }
-            replace_chars(c, e, f - e, string_chars(&right), *(uint*)((byte*)&right + 20));
+            replace_chars(self, offset, end - offset, string_chars(&right), *(uint*)((byte*)&right + 20));
             destroy_string(&right);
-            return c;
+            return self;
         }
-        internal static unsafe sbyte* checked_const_iterator_value(std.oi* c)
+        internal static unsafe sbyte* checked_const_iterator_value(std.oi* self)
         {
-            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)c))
+            if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self))
             {
                 _invalid_parameter_noinfo();
             }
-            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 24) + *(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)c) + 28)))
+            if ((uint)(*(int*)((byte*)self + 4)) >= (uint)(*(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)self) + 24) + *(int*)((byte*)GetIteratorContainer((std._Iterator_base_aux*)self) + 28)))
             {
                 _invalid_parameter_noinfo();
             }
-            sbyte* d = (sbyte*)(*(int*)((byte*)c + 4));
-            return d;
+            sbyte* result = (sbyte*)(*(int*)((byte*)self + 4));
+            return result;
         }
-        internal static unsafe std._String_const_iterator* advance_const_string_iterator(std._String_const_iterator* c, int _Off)
+        internal static unsafe std._String_const_iterator* advance_const_string_iterator(std._String_const_iterator* self, int _Off)
         {
-            if (!IteratorBaseSecureHasContainer((std._Iterator_base_secure*)c))
+            if (!IteratorBaseSecureHasContainer((std._Iterator_base_secure*)self))
             {
                 _invalid_parameter_noinfo();
             }
-            std.basic_string* e = (std.basic_string*)(*(int*)c);
-            if ((uint)(*(int*)((byte*)c + 4) + _Off) > (uint)string_chars(e) + *(uint*)((byte*)e + 20) || (uint)(*(int*)((byte*)c + 4) + _Off) < (uint)string_chars(e))
+            std.basic_string* container = (std.basic_string*)(*(int*)self);
+            if ((uint)(*(int*)((byte*)self + 4) + _Off) > (uint)string_chars(container) + *(uint*)((byte*)container + 20) || (uint)(*(int*)((byte*)self + 4) + _Off) < (uint)string_chars(container))
             {
                 _invalid_parameter_noinfo();
             }
-            *(int*)((byte*)c + 4) = *(int*)((byte*)c + 4) + _Off;
-            return c;
+            *(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + _Off;
+            return self;
         }
-        internal static unsafe sbyte* const_string_iterator_value(std._String_const_iterator* c)
+        internal static unsafe sbyte* const_string_iterator_value(std._String_const_iterator* self)
         {
-            if (!IteratorBaseSecureHasContainer((std._Iterator_base_secure*)c))
+            if (!IteratorBaseSecureHasContainer((std._Iterator_base_secure*)self))
             {
                 _invalid_parameter_noinfo();
             }
-            std.basic_string* e = (std.basic_string*)(*(int*)c);
-            if ((uint)(*(int*)((byte*)c + 4)) >= (uint)string_chars(e) + *(uint*)((byte*)e + 20))
+            std.basic_string* container = (std.basic_string*)(*(int*)self);
+            if ((uint)(*(int*)((byte*)self + 4)) >= (uint)string_chars(container) + *(uint*)((byte*)container + 20))
             {
                 _invalid_parameter_noinfo();
             }
-            sbyte* d = (sbyte*)(*(int*)((byte*)c + 4));
-            return d;
+            sbyte* result = (sbyte*)(*(int*)((byte*)self + 4));
+            return result;
         }
-        internal static unsafe sbyte* range_first(boost.iterator_range_chars* c)
+        internal static unsafe sbyte* range_first(boost.iterator_range_chars* self)
         {
-            sbyte* d = (sbyte*)(*(int*)c);
-            return d;
+            sbyte* result = (sbyte*)(*(int*)self);
+            return result;
         }
-        internal static unsafe std._String_iterator* iterator_range_begin(boost.iterator_range_string* c, std._String_iterator* d)
+        internal static unsafe std._String_iterator* iterator_range_begin(boost.iterator_range_string* self, std._String_iterator* iterator)
         {
-            *d = *(std._String_iterator*)c;
-            return d;
+            *iterator = *(std._String_iterator*)self;
+            return iterator;
         }
-        internal static unsafe std._String_iterator* iterator_range_end(boost.iterator_range_string* c, std._String_iterator* d)
+        internal static unsafe std._String_iterator* iterator_range_end(boost.iterator_range_string* self, std._String_iterator* iterator)
         {
-            *d = *(std._String_iterator*)((byte*)c + 8);
-            return d;
+            *iterator = *(std._String_iterator*)((byte*)self + 8);
+            return iterator;
         }
-        internal static unsafe uint allocator_max_size(std.allocator_char* c)
+        internal static unsafe uint allocator_max_size(std.allocator_char* self)
         {
             return 0xFFFFFFFFu;
         }
@@ -1120,8 +1120,8 @@ namespace RegentWPF
             {
                 throw new OutOfMemoryException();
             }
-            sbyte** d = (sbyte**)@new(_Count * 4u);
-            return d;
+            sbyte** result = (sbyte**)@new(_Count * 4u);
+            return result;
         }
         internal static unsafe std.tr1.node* allocate_node_storage(uint _Count, void* _Ptr)
         {
@@ -1129,8 +1129,8 @@ namespace RegentWPF
             {
                 throw new OutOfMemoryException();
             }
-            std.tr1.node* d = (std.tr1.node*)@new(_Count * 36u);
-            return d;
+            std.tr1.node* result = (std.tr1.node*)@new(_Count * 36u);
+            return result;
         }
         internal static unsafe void unchecked_fill_n_pointers(sbyte** _First, uint _Count, sbyte** _Val)
         {
@@ -1144,16 +1144,16 @@ namespace RegentWPF
         {
             *(int*)(pi + 8) = *(int*)(pi + 8) + 1;
         }
-        internal static unsafe std.tr1.bound_string* assign_bound_string(std.tr1.bound_string* c, std.tr1.bound_string* d)
+        internal static unsafe std.tr1.bound_string* assign_bound_string(std.tr1.bound_string* self, std.tr1.bound_string* other)
         {
-            *(int*)c = *(int*)d;
-            assign_string((std.basic_string*)((byte*)c + 4), (std.basic_string*)((byte*)d + 4));
-            return c;
+            *(int*)self = *(int*)other;
+            assign_string((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)other + 4));
+            return self;
         }
-        internal static unsafe void delete_function_impl(std.tr1.function_base* c)
+        internal static unsafe void delete_function_impl(std.tr1.function_base* self)
         {
-            delete((void*)(*(int*)((byte*)c + 16)));
-            *(int*)((byte*)c + 16) = 0;
+            delete((void*)(*(int*)((byte*)self + 16)));
+            *(int*)((byte*)self + 16) = 0;
         }
         internal static unsafe void destroy_node_object(std.tr1.node* _Ptr)
         {
@@ -1167,18 +1167,18 @@ namespace RegentWPF
         {
             destroy_function(_Ptr);
         }
-        internal static unsafe void construct_bound_value(std.tr1.bound_value* c, std.basic_string* _Val)
+        internal static unsafe void construct_bound_value(std.tr1.bound_value* self, std.basic_string* _Val)
         {
-            construct_string((std.basic_string*)((byte*)c + 4));
-            assign_string((std.basic_string*)((byte*)c + 4), _Val);
+            construct_string((std.basic_string*)((byte*)self + 4));
+            assign_string((std.basic_string*)((byte*)self + 4), _Val);
         }
-        internal static unsafe void construct_bound_value_copy(std.tr1.bound_value* c, std.basic_string* _Val)
+        internal static unsafe void construct_bound_value_copy(std.tr1.bound_value* self, std.basic_string* _Val)
         {
-            construct_bound_value(c, _Val);
+            construct_bound_value(self, _Val);
         }
-        internal static unsafe void destroy_vector_base(std.th* c)
+        internal static unsafe void destroy_vector_base(std.th* self)
         {
-            TidyVector((std._Container_base_aux*)c);
+            TidyVector((std._Container_base_aux*)self);
         }
         internal static unsafe void destroy_format_item_range(boost.io.detail.format_item* _First, boost.io.detail.format_item* _Last, std.allocator_format_item* _Al)
         {
@@ -1188,39 +1188,39 @@ namespace RegentWPF
                 destroy_string((std.basic_string*)((byte*)_First + 32));
             }
         }
-        internal static unsafe global::System.Windows.Threading.DispatcherTimer dispatcher_timer_target(msclr.auto_gcroot_DispatcherTimer* c)
+        internal static unsafe global::System.Windows.Threading.DispatcherTimer dispatcher_timer_target(msclr.auto_gcroot_DispatcherTimer* self)
         {
-            var ptr = new IntPtr(*(int*)c);
+            var ptr = new IntPtr(*(int*)self);
             global::System.Runtime.InteropServices.GCHandle handle = (global::System.Runtime.InteropServices.GCHandle)ptr;
             global::System.Windows.Threading.DispatcherTimer timer = (global::System.Windows.Threading.DispatcherTimer)handle.Target;
             return timer;
         }
-        internal static unsafe msclr.auto_gcroot_DispatcherTimer* AttachDispatcherTimer(msclr.auto_gcroot_DispatcherTimer* c, global::System.Windows.Threading.DispatcherTimer t)
+        internal static unsafe msclr.auto_gcroot_DispatcherTimer* AttachDispatcherTimer(msclr.auto_gcroot_DispatcherTimer* self, global::System.Windows.Threading.DispatcherTimer t)
         {
             var pointer = (IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(t);
-            *(int*)c = (int)pointer.ToPointer();
-            return c;
+            *(int*)self = (int)pointer.ToPointer();
+            return self;
         }
-        internal static unsafe VSButton* vs_button_init(VSButton* c)
+        internal static unsafe VSButton* vs_button_init(VSButton* self)
         {
             global::System.Windows.Threading.DispatcherTimer timer = new global::System.Windows.Threading.DispatcherTimer();
             timer.Interval = TimeSpan.FromSeconds(1.0);
-            timer.Tick += (sender, e) => vs_button_on_event(c, sender, e);
-            AttachDispatcherTimer((msclr.auto_gcroot_DispatcherTimer*)c, timer);
+            timer.Tick += (sender, e) => vs_button_on_event(self, sender, e);
+            AttachDispatcherTimer((msclr.auto_gcroot_DispatcherTimer*)self, timer);
             Button button = new Button();
             button.Content = "Paste to Visual Studio";
             button.Visibility = System.Windows.Visibility.Collapsed;
-            button.Click += (sender, e) => vs_button_on_click(c, sender, e);
-            InitButtonRef((msclr.auto_gcroot_Button*)((byte*)c + 4), button);
-            construct_string((std.basic_string*)((byte*)c + 8));
-            construct_string((std.basic_string*)((byte*)c + 36));
-            *(System.Boolean*)((byte*)c + 64) = false;
-            *(int*)((byte*)c + 68) = 0;
-            return c;
+            button.Click += (sender, e) => vs_button_on_click(self, sender, e);
+            InitButtonRef((msclr.auto_gcroot_Button*)((byte*)self + 4), button);
+            construct_string((std.basic_string*)((byte*)self + 8));
+            construct_string((std.basic_string*)((byte*)self + 36));
+            *(System.Boolean*)((byte*)self + 64) = false;
+            *(int*)((byte*)self + 68) = 0;
+            return self;
         }
-        internal static unsafe void vs_button_on_click(VSButton* c, object sender, RoutedEventArgs e)
+        internal static unsafe void vs_button_on_click(VSButton* self, object sender, RoutedEventArgs e)
         {
-            visual_studio_insert((VisualStudio*)((byte*)c + 68), (std.basic_string*)((byte*)c + 8));
+            visual_studio_insert((VisualStudio*)((byte*)self + 68), (std.basic_string*)((byte*)self + 8));
         }
         internal static object visual_studio_property(object target, string name)
         {
@@ -1234,7 +1234,7 @@ namespace RegentWPF
             }
             return result;
         }
-        internal static unsafe object visual_studio_dte(VisualStudio* c)
+        internal static unsafe object visual_studio_dte(VisualStudio* self)
         {
             object result = null;
             try
@@ -1247,21 +1247,21 @@ namespace RegentWPF
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean visual_studio_is_running(VisualStudio* c)
+        unsafe internal static System.Boolean visual_studio_is_running(VisualStudio* self)
         {
-            bool d = visual_studio_dte(c) != null;
-            return d;
+            bool result = visual_studio_dte(self) != null;
+            return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean visual_studio_can_insert(VisualStudio* c)
+        unsafe internal static System.Boolean visual_studio_can_insert(VisualStudio* self)
         {
-            object dte = visual_studio_dte(c);
-            bool d = dte != null && visual_studio_property(dte, "ActiveDocument") != null;
-            return d;
+            object dte = visual_studio_dte(self);
+            bool result = dte != null && visual_studio_property(dte, "ActiveDocument") != null;
+            return result;
         }
-        unsafe internal static void visual_studio_insert(VisualStudio* c, std.basic_string* text)
+        unsafe internal static void visual_studio_insert(VisualStudio* self, std.basic_string* text)
         {
-            object dte = visual_studio_dte(c);
+            object dte = visual_studio_dte(self);
             object document = dte == null ? null : visual_studio_property(dte, "ActiveDocument");
             object selection = document == null ? null : visual_studio_property(document, "Selection");
             try
