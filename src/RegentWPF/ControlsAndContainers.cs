@@ -137,7 +137,7 @@ internal unsafe partial class Module1
         uint* destination = (uint*)((nint)_Dest - count * 4);
         if (count > 0)
         {
-            memmove_s((void*)destination, (uint)(count * 4), (void*)_First, (uint)(count * 4));
+            memmove_s(destination, (uint)(count * 4), _First, (uint)(count * 4));
         }
         uint* result = destination;
         return result;
@@ -199,12 +199,12 @@ internal unsafe partial class Module1
     }
     internal static unsafe uint* CopyUnsignedRange(uint* _First, uint* _Last, uint* _Dest, allocator_uint* allocator, _Scalar_ptr_iterator_tag pointerKind, _Range_checked_iterator_tag checkedTag)
     {
-        uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
+        uint count = (uint)((nint)_Last - (nint)_First >> 2);
         uint* result;
         uint* end = (uint*)((nint)_Dest + (int)(count * 4u));
         if (count > 0u)
         {
-            memmove_s((void*)_Dest, count * 4u, (void*)_First, count * 4u);
+            memmove_s(_Dest, count * 4u, _First, count * 4u);
         }
         result = end;
         return result;
@@ -881,7 +881,7 @@ internal unsafe partial class Module1
     internal static unsafe bool ButtonRefIsSet(auto_gcroot_Button* self)
     {
         int flag;
-        if ((object)GetButtonTarget((gcroot_Button*)self) != null)
+        if (GetButtonTarget((gcroot_Button*)self) != null)
         {
             flag = 1;
         }
@@ -940,7 +940,7 @@ internal unsafe partial class Module1
     internal static unsafe bool TextBoxRefIsSet(auto_gcroot_TextBox* self)
     {
         int flag;
-        if ((object)GetTextBoxTarget((gcroot_TextBox*)self) != null)
+        if (GetTextBoxTarget((gcroot_TextBox*)self) != null)
         {
             flag = 1;
         }
@@ -955,7 +955,7 @@ internal unsafe partial class Module1
     internal static unsafe bool RichTextBoxRefIsSet(auto_gcroot_RichTextBox* self)
     {
         int flag;
-        if ((object)GetRichTextBoxTarget((gcroot_RichTextBox*)self) != null)
+        if (GetRichTextBoxTarget((gcroot_RichTextBox*)self) != null)
         {
             flag = 1;
         }
@@ -992,7 +992,7 @@ internal unsafe partial class Module1
     internal static unsafe bool ListViewRefIsSet(auto_gcroot_ListView* self)
     {
         int flag;
-        if ((object)GetListViewTarget((gcroot_ListView*)self) != null)
+        if (GetListViewTarget((gcroot_ListView*)self) != null)
         {
             flag = 1;
         }
@@ -1029,7 +1029,7 @@ internal unsafe partial class Module1
     internal static unsafe bool MenuItemRefIsSet(auto_gcroot_MenuItem* self)
     {
         int flag;
-        if ((object)GetMenuItemTarget((gcroot_MenuItem*)self) != null)
+        if (GetMenuItemTarget((gcroot_MenuItem*)self) != null)
         {
             flag = 1;
         }

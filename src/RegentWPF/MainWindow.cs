@@ -374,7 +374,7 @@ namespace RegentWPF
             {
                 System.Diagnostics.Process.Start(address);
             }
-            catch (Exception exc)
+            catch (Exception)
             {
             }
         }

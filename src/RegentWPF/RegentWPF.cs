@@ -15,18 +15,13 @@ namespace RegentWPF
         }
         internal static unsafe std._String_iterator* erase_range(std._String_iterator* iterator, std.basic_string* Input, std._String_iterator From, std._String_iterator To)
         {
-            std._String_iterator* result;
-            std._String_const_iterator first;
-            std._String_const_iterator last = To;
-            first = From;
-            string_erase(Input, iterator, first, last);
-            result = iterator;
+            string_erase(Input, iterator, From, To);
+            std._String_iterator* result = iterator;
             return result;
         }
         internal static unsafe void insert_range(std.basic_string* Input, std._String_iterator At, std.oh Begin, std.oh End)
         {
-            std._String_const_iterator where = At;
-            string_insert(Input, where, Begin, End);
+            string_insert(Input, At, Begin, End);
         }
         internal static unsafe sbyte* empty_range_begin(boost.algorithm.detail.empty_container* self)
         {
@@ -140,9 +135,7 @@ namespace RegentWPF
         }
         internal static unsafe std._Scalar_ptr_iterator_tag pointer_category(std._String_iterator* first, std._String_iterator* last)
         {
-            std._Scalar_ptr_iterator_tag result, tag;
-            tag = new std._Scalar_ptr_iterator_tag();
-            result = tag;
+            std._Scalar_ptr_iterator_tag result = new std._Scalar_ptr_iterator_tag();
             return result;
         }
         internal static unsafe std._String_iterator* range_begin(std._String_iterator* iterator, boost.iterator_range_string* r)
@@ -166,19 +159,17 @@ namespace RegentWPF
         }
         internal static unsafe std._Scalar_ptr_iterator_tag pointer_category(sbyte*** first, sbyte*** last)
         {
-            std._Scalar_ptr_iterator_tag result, tag;
-            tag = new std._Scalar_ptr_iterator_tag();
-            result = tag;
+            std._Scalar_ptr_iterator_tag result = new std._Scalar_ptr_iterator_tag();
             return result;
         }
         internal static unsafe sbyte** copy_pointers(sbyte** _First, sbyte** _Last, sbyte** _Dest, std.allocator_pointer* allocator, std._Scalar_ptr_iterator_tag pointerKind, std._Range_checked_iterator_tag checkedTag)
         {
-            uint count = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
+            uint count = (uint)(((byte*)_Last - (byte*)_First) >> 2);
             sbyte** result;
             sbyte** end = (sbyte**)((byte*)_Dest + (int)(count * 4u));
             if (count > 0u)
             {
-                memmove_s((void*)_Dest, count * 4u, (void*)_First, count * 4u);
+                memmove_s(_Dest, count * 4u, _First, count * 4u);
             }
             result = end;
             return result;
@@ -238,7 +229,7 @@ namespace RegentWPF
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean iterators_differ(std.oi* self, std.oi* _Right)
+        unsafe internal static bool iterators_differ(std.oi* self, std.oi* _Right)
         {
             int flag;
             if (!iterators_equal(self, _Right))
@@ -267,7 +258,7 @@ namespace RegentWPF
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean iterators_equal(std.oi* self, std.oi* _Right)
+        unsafe internal static bool iterators_equal(std.oi* self, std.oi* _Right)
         {
             if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right))
             {
@@ -302,7 +293,7 @@ namespace RegentWPF
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean string_iterators_equal(std._String_const_iterator* self, std._String_const_iterator* _Right)
+        unsafe internal static bool string_iterators_equal(std._String_const_iterator* self, std._String_const_iterator* _Right)
         {
             if (*(int*)self != -4)
             {
@@ -324,7 +315,7 @@ namespace RegentWPF
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean string_iterators_differ(std._String_const_iterator* self, std._String_const_iterator* _Right)
+        unsafe internal static bool string_iterators_differ(std._String_const_iterator* self, std._String_const_iterator* _Right)
         {
             int flag;
             if (!string_iterators_equal(self, _Right))
@@ -425,12 +416,11 @@ namespace RegentWPF
         internal static void paste_from_clipboard(global::System.Windows.Controls.TextBox box)
         {
             string clip = null;
-            clip = null;
             try
             {
                 clip = Clipboard.GetText();
             }
-            catch (global::System.Exception exc)
+            catch (global::System.Exception)
             {
             }
             if (clip != null)
@@ -448,7 +438,7 @@ namespace RegentWPF
             {
                 Clipboard.SetText(to_managed_string(text));
             }
-            catch (global::System.Exception exc)
+            catch (global::System.Exception)
             {
             }
         }
@@ -559,7 +549,7 @@ namespace RegentWPF
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean block_iterators_differ(std.PrettyFormatBlockConstIterator* self, std.PrettyFormatBlockConstIterator* _Right)
+        unsafe internal static bool block_iterators_differ(std.PrettyFormatBlockConstIterator* self, std.PrettyFormatBlockConstIterator* _Right)
         {
             int flag;
             if (!block_iterators_equal(self, _Right))
@@ -598,7 +588,7 @@ namespace RegentWPF
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean block_iterators_equal(std.PrettyFormatBlockConstIterator* self, std.PrettyFormatBlockConstIterator* _Right)
+        unsafe internal static bool block_iterators_equal(std.PrettyFormatBlockConstIterator* self, std.PrettyFormatBlockConstIterator* _Right)
         {
             if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right))
             {
@@ -691,11 +681,11 @@ namespace RegentWPF
         {
             if (!visual_studio_is_running((VisualStudio*)((byte*)self + 68)))
             {
-                *(System.Boolean*)((byte*)self + 64) = false;
+                *(bool*)((byte*)self + 64) = false;
             }
             else
             {
-                *(System.Boolean*)((byte*)self + 64) = visual_studio_can_insert((VisualStudio*)((byte*)self + 68));
+                *(bool*)((byte*)self + 64) = visual_studio_can_insert((VisualStudio*)((byte*)self + 68));
             }
         }
         internal static unsafe void destroy_optional_guid(boost.optional_GUID* self)
@@ -737,12 +727,12 @@ namespace RegentWPF
         internal static unsafe void destroy_guid_value(boost.optional_detail.optional_base_GUID* self, boost.mpl.false_ tag)
         {
             guid_value(self);
-            *(System.Boolean*)self = false;
+            *(bool*)self = false;
         }
         internal static unsafe void destroy_string_value(boost.optional_detail.optional_base_string* self, boost.mpl.false_ tag)
         {
             destroy_string(string_value(self));
-            *(System.Boolean*)self = false;
+            *(bool*)self = false;
         }
         internal static unsafe _GUID* guid_value(boost.optional_detail.optional_base_GUID* self)
         {
@@ -780,12 +770,12 @@ namespace RegentWPF
         }
         internal static unsafe void* guid_address(boost.optional_detail.aligned_storage_GUID* self)
         {
-            void* result = (void*)self;
+            void* result = self;
             return result;
         }
         internal static unsafe void* string_address(boost.optional_detail.aligned_storage_string* self)
         {
-            void* result = (void*)self;
+            void* result = self;
             return result;
         }
         internal static unsafe std.sm* construct_allocator(std.sm* self)
@@ -811,7 +801,7 @@ namespace RegentWPF
         }
         unsafe internal static void* node_value_address(std.tr1.node* self)
         {
-            void* result = (void*)slot_function_pointer((std.tr1.slot_function*)((byte*)self + 4));
+            void* result = slot_function_pointer((std.tr1.slot_function*)((byte*)self + 4));
             return result;
         }
         internal static unsafe std.sr* construct_node_allocator(std.sr* self)
@@ -825,7 +815,7 @@ namespace RegentWPF
         }
         internal static unsafe std.tr1.node* allocate_nodes(std.sr* self, uint _Count)
         {
-            std.tr1.node* result = allocate_node_storage(_Count, (void*)null);
+            std.tr1.node* result = allocate_node_storage(_Count, null);
             return result;
         }
         internal static unsafe void destroy_slot(std.tr1.slot* self)
@@ -1013,7 +1003,7 @@ namespace RegentWPF
             return self;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean string_empty(std.basic_string* self)
+        unsafe internal static bool string_empty(std.basic_string* self)
         {
             bool result = *(uint*)((byte*)self + 20) == 0u;
             return result;
@@ -1112,11 +1102,11 @@ namespace RegentWPF
         }
         internal static unsafe uint allocator_max_size(std.allocator_char* self)
         {
-            return 0xFFFFFFFFu;
+            return uint.MaxValue;
         }
         internal static unsafe sbyte** allocate_pointer_storage(uint _Count, sbyte* _Ptr)
         {
-            if (0xFFFFFFFFu / 4u < _Count)
+            if (uint.MaxValue / 4u < _Count)
             {
                 throw new OutOfMemoryException();
             }
@@ -1125,7 +1115,7 @@ namespace RegentWPF
         }
         internal static unsafe std.tr1.node* allocate_node_storage(uint _Count, void* _Ptr)
         {
-            if (0xFFFFFFFFu / 36u < _Count)
+            if (uint.MaxValue / 36u < _Count)
             {
                 throw new OutOfMemoryException();
             }
@@ -1214,7 +1204,7 @@ namespace RegentWPF
             InitButtonRef((msclr.auto_gcroot_Button*)((byte*)self + 4), button);
             construct_string((std.basic_string*)((byte*)self + 8));
             construct_string((std.basic_string*)((byte*)self + 36));
-            *(System.Boolean*)((byte*)self + 64) = false;
+            *(bool*)((byte*)self + 64) = false;
             *(int*)((byte*)self + 68) = 0;
             return self;
         }
@@ -1229,7 +1219,7 @@ namespace RegentWPF
             {
                 result = target.GetType().InvokeMember(name, global::System.Reflection.BindingFlags.GetProperty, null, target, null);
             }
-            catch (global::System.Exception exc)
+            catch (global::System.Exception)
             {
             }
             return result;
@@ -1241,19 +1231,19 @@ namespace RegentWPF
             {
                 result = global::System.Runtime.InteropServices.Marshal.GetActiveObject("VisualStudio.DTE");
             }
-            catch (global::System.Exception exc)
+            catch (global::System.Exception)
             {
             }
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean visual_studio_is_running(VisualStudio* self)
+        unsafe internal static bool visual_studio_is_running(VisualStudio* self)
         {
             bool result = visual_studio_dte(self) != null;
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static System.Boolean visual_studio_can_insert(VisualStudio* self)
+        unsafe internal static bool visual_studio_can_insert(VisualStudio* self)
         {
             object dte = visual_studio_dte(self);
             bool result = dte != null && visual_studio_property(dte, "ActiveDocument") != null;
@@ -1268,7 +1258,7 @@ namespace RegentWPF
             {
                 selection.GetType().InvokeMember("Insert", global::System.Reflection.BindingFlags.InvokeMethod, null, selection, new object[] { to_managed_string(text) });
             }
-            catch (global::System.Exception exc)
+            catch (global::System.Exception)
             {
             }
         }
