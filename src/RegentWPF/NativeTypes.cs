@@ -112,16 +112,16 @@ namespace std
             return result;
         }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct oh { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct oi { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct oq { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct storage_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct storage_const_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct storage { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_pointer { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct auto_ptr { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct PrettyFormatBlockConstIterator { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ro { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct rp { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct PrettyFormatBlockRandomIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct PrettyFormatBlockIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct sm { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct sr { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_node { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_format_item { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tg { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct th { }

@@ -19,7 +19,7 @@ namespace RegentWPF
             std._String_iterator* result = iterator;
             return result;
         }
-        internal static unsafe void insert_range(std.basic_string* Input, std._String_iterator At, std.oh Begin, std.oh End)
+        internal static unsafe void insert_range(std.basic_string* Input, std._String_iterator At, std.storage_iterator Begin, std.storage_iterator End)
         {
             string_insert(Input, At, Begin, End);
         }
@@ -54,12 +54,12 @@ namespace RegentWPF
             sbyte* result = (sbyte*)0;
             return result;
         }
-        internal static unsafe sbyte* const_iterator_value(std.oh* self)
+        internal static unsafe sbyte* const_iterator_value(std.storage_iterator* self)
         {
-            sbyte* result = checked_const_iterator_value((std.oi*)self);
+            sbyte* result = checked_const_iterator_value((std.storage_const_iterator*)self);
             return result;
         }
-        internal static unsafe uint max_size(std.oq* self)
+        internal static unsafe uint max_size(std.storage* self)
         {
             uint result = allocator_max_size((std.allocator_char*)((byte*)self + 12));
             return result;
@@ -74,16 +74,16 @@ namespace RegentWPF
             std.random_access_iterator_tag* result = tag;
             return result;
         }
-        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* tag, std.oh* iterator)
+        internal static unsafe std.random_access_iterator_tag* iterator_category(std.random_access_iterator_tag* tag, std.storage_iterator* iterator)
         {
             std.random_access_iterator_tag* result = tag;
             return result;
         }
-        internal static unsafe void replace_range(std.basic_string* self, std._String_const_iterator _Where, std.oh _First, std.oh _Last, std.input_iterator_tag tag)
+        internal static unsafe void replace_range(std.basic_string* self, std._String_const_iterator _Where, std.storage_iterator _First, std.storage_iterator _Last, std.input_iterator_tag tag)
         {
             string_replace(self, _Where, _Where, _First, _Last);
         }
-        internal static unsafe int iterator_difference(std.oi* self, std.oi* _Right)
+        internal static unsafe int iterator_difference(std.storage_const_iterator* self, std.storage_const_iterator* _Right)
         {
             if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right))
             {
@@ -101,13 +101,13 @@ namespace RegentWPF
             int result = difference;
             return result;
         }
-        internal static unsafe std.oh* advance_iterator(std.oh* self, int _Off)
+        internal static unsafe std.storage_iterator* advance_iterator(std.storage_iterator* self, int _Off)
         {
-            advance_const_iterator((std.oi*)self, _Off);
-            std.oh* result = self;
+            advance_const_iterator((std.storage_const_iterator*)self, _Off);
+            std.storage_iterator* result = self;
             return result;
         }
-        internal static unsafe std.oi* advance_const_iterator(std.oi* self, int _Off)
+        internal static unsafe std.storage_const_iterator* advance_const_iterator(std.storage_const_iterator* self, int _Off)
         {
             if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self))
             {
@@ -118,7 +118,7 @@ namespace RegentWPF
                 _invalid_parameter_noinfo();
             }
             *(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + _Off;
-            std.oi* result = self;
+            std.storage_const_iterator* result = self;
             return result;
         }
         internal static unsafe sbyte* checked_base(std._String_iterator* _It)
@@ -222,14 +222,14 @@ namespace RegentWPF
                 _First = (sbyte**)((byte*)_First + 4);
             }
         }
-        internal static unsafe std.oh* increment_iterator(std.oh* self)
+        internal static unsafe std.storage_iterator* increment_iterator(std.storage_iterator* self)
         {
-            increment_const_iterator((std.oi*)self);
-            std.oh* result = self;
+            increment_const_iterator((std.storage_const_iterator*)self);
+            std.storage_iterator* result = self;
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static bool iterators_differ(std.oi* self, std.oi* _Right)
+        unsafe internal static bool iterators_differ(std.storage_const_iterator* self, std.storage_const_iterator* _Right)
         {
             int flag;
             if (!iterators_equal(self, _Right))
@@ -243,7 +243,7 @@ namespace RegentWPF
             bool result = flag != 0;
             return result;
         }
-        internal static unsafe std.oi* increment_const_iterator(std.oi* self)
+        internal static unsafe std.storage_const_iterator* increment_const_iterator(std.storage_const_iterator* self)
         {
             if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self))
             {
@@ -254,11 +254,11 @@ namespace RegentWPF
                 _invalid_parameter_noinfo();
             }
             *(int*)((byte*)self + 4) = *(int*)((byte*)self + 4) + 1;
-            std.oi* result = self;
+            std.storage_const_iterator* result = self;
             return result;
         }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        unsafe internal static bool iterators_equal(std.oi* self, std.oi* _Right)
+        unsafe internal static bool iterators_equal(std.storage_const_iterator* self, std.storage_const_iterator* _Right)
         {
             if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right))
             {
@@ -276,9 +276,9 @@ namespace RegentWPF
             bool result = flag != 0;
             return result;
         }
-        internal static unsafe int iterator_distance(std.oh* self, std.oi* _Right)
+        internal static unsafe int iterator_distance(std.storage_iterator* self, std.storage_const_iterator* _Right)
         {
-            int result = iterator_difference((std.oi*)self, _Right);
+            int result = iterator_difference((std.storage_const_iterator*)self, _Right);
             return result;
         }
         internal static unsafe std._String_iterator* advance_string_iterator(std._String_iterator* self, int _Off)
@@ -565,7 +565,7 @@ namespace RegentWPF
         }
         internal static unsafe std.PrettyFormatBlockConstIterator* init_block_iterator(std.PrettyFormatBlockConstIterator* self, PrettyFormatBlock* _Ptr, std._Container_base_aux* _Pvector)
         {
-            construct_block_iterator((std.ro*)self);
+            construct_block_iterator((std.PrettyFormatBlockRandomIterator*)self);
             if (_Pvector == null || ((uint)(*(int*)((byte*)_Pvector + 12))) > (uint)_Ptr || (uint)_Ptr > (uint)(*(int*)((byte*)_Pvector + 16)))
             {
                 _invalid_parameter_noinfo();
@@ -606,12 +606,12 @@ namespace RegentWPF
             bool result = flag != 0;
             return result;
         }
-        internal static unsafe std.ro* construct_block_iterator(std.ro* self)
+        internal static unsafe std.PrettyFormatBlockRandomIterator* construct_block_iterator(std.PrettyFormatBlockRandomIterator* self)
         {
-            construct_block_iterator_base((std.rp*)self);
+            construct_block_iterator_base((std.PrettyFormatBlockIteratorBase*)self);
             return self;
         }
-        internal static unsafe std.rp* construct_block_iterator_base(std.rp* self)
+        internal static unsafe std.PrettyFormatBlockIteratorBase* construct_block_iterator_base(std.PrettyFormatBlockIteratorBase* self)
         {
             InitIteratorBaseAux((std._Iterator_base_aux*)self);
             return self;
@@ -804,16 +804,16 @@ namespace RegentWPF
             void* result = slot_function_pointer((std.tr1.slot_function*)((byte*)self + 4));
             return result;
         }
-        internal static unsafe std.sr* construct_node_allocator(std.sr* self)
+        internal static unsafe std.allocator_node* construct_node_allocator(std.allocator_node* self)
         {
             return self;
         }
         [global::System.Runtime.CompilerServices.SpecialName]
-        internal static unsafe std.sr* construct_node_allocator(std.sr* self, std.sr* other)
+        internal static unsafe std.allocator_node* construct_node_allocator(std.allocator_node* self, std.allocator_node* other)
         {
             return self;
         }
-        internal static unsafe std.tr1.node* allocate_nodes(std.sr* self, uint _Count)
+        internal static unsafe std.tr1.node* allocate_nodes(std.allocator_node* self, uint _Count)
         {
             std.tr1.node* result = allocate_node_storage(_Count, null);
             return result;
@@ -848,11 +848,11 @@ namespace RegentWPF
             std.tr1.function* result = (std.tr1.function*)self;
             return result;
         }
-        internal static unsafe void deallocate_node(std.sr* self, std.tr1.node* _Ptr, uint count)
+        internal static unsafe void deallocate_node(std.allocator_node* self, std.tr1.node* _Ptr, uint count)
         {
             delete(_Ptr);
         }
-        internal static unsafe void destroy_node(std.sr* self, std.tr1.node* _Ptr)
+        internal static unsafe void destroy_node(std.allocator_node* self, std.tr1.node* _Ptr)
         {
             destroy_node_object(_Ptr);
         }
@@ -861,7 +861,7 @@ namespace RegentWPF
             copy_function((std.tr1.function*)self, _Val);
             return self;
         }
-        internal static unsafe std.sr* construct_node_allocator(std.sr* self, std.sm* other)
+        internal static unsafe std.allocator_node* construct_node_allocator(std.allocator_node* self, std.sm* other)
         {
             return self;
         }
@@ -1021,15 +1021,15 @@ namespace RegentWPF
             *(int*)((byte*)iterator + 4) = (int)(string_chars(Input) + offset);
             return iterator;
         }
-        internal static unsafe void string_insert(std.basic_string* Input, std._String_const_iterator _Where, std.oh _First, std.oh _Last)
+        internal static unsafe void string_insert(std.basic_string* Input, std._String_const_iterator _Where, std.storage_iterator _First, std.storage_iterator _Last)
         {
             replace_range(Input, _Where, _First, _Last, new std.input_iterator_tag());
         }
-        internal static unsafe std.basic_string* string_replace(std.basic_string* self, std._String_const_iterator _First, std._String_const_iterator _Last, std.oh _First2, std.oh _Last2)
+        internal static unsafe std.basic_string* string_replace(std.basic_string* self, std._String_const_iterator _First, std._String_const_iterator _Last, std.storage_iterator _First2, std.storage_iterator _Last2)
         {
             std.basic_string right;
             construct_string(&right);
-            while (iterators_differ((std.oi*)&_First2, (std.oi*)&_Last2))
+            while (iterators_differ((std.storage_const_iterator*)&_First2, (std.storage_const_iterator*)&_Last2))
             {
                 replace_chars(&right, *(uint*)((byte*)&right + 20), 0u, const_iterator_value(&_First2), 1u);
                 increment_iterator(&_First2);
@@ -1044,7 +1044,7 @@ namespace RegentWPF
             destroy_string(&right);
             return self;
         }
-        internal static unsafe sbyte* checked_const_iterator_value(std.oi* self)
+        internal static unsafe sbyte* checked_const_iterator_value(std.storage_const_iterator* self)
         {
             if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self))
             {

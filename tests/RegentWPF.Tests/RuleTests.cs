@@ -89,8 +89,8 @@ public unsafe class RuleTests
         chars[3] = (sbyte)' ';
         *(int*)(source + 24) = (int)chars;
         *(int*)(source + 28) = 4;
-        oh* begin = JobTests.NewIterator<oh>();
-        oh* end = JobTests.NewIterator<oh>();
+        storage_iterator* begin = JobTests.NewIterator<storage_iterator>();
+        storage_iterator* end = JobTests.NewIterator<storage_iterator>();
         *(int*)begin = *(int*)source;
         *(int*)((byte*)begin + 4) = (int)chars;
         *end = *begin;
