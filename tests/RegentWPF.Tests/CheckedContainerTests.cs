@@ -3,7 +3,7 @@ using RegentWPF;
 using std;
 using Xunit;
 
-public unsafe class RuleTests
+public unsafe class CheckedContainerTests
 {
     private static byte* NewContainer(uint size)
     {
@@ -26,8 +26,8 @@ public unsafe class RuleTests
     public void CheckedIteratorsAllowTheRangeAndRefuseWhatLiesPastIt()
     {
         LanguageVector* languages = Module1.CreateLanguages((LanguageVector*)NewContainer(24u));
-        LanguageConstIterator* begin = JobTests.NewIterator<LanguageConstIterator>();
-        LanguageConstIterator* end = JobTests.NewIterator<LanguageConstIterator>();
+        LanguageConstIterator* begin = MainWindowTests.NewIterator<LanguageConstIterator>();
+        LanguageConstIterator* end = MainWindowTests.NewIterator<LanguageConstIterator>();
         Module1.LanguagesBegin(languages, (LanguageIterator*)begin);
         Module1.LanguagesEnd(languages, (LanguageIterator*)end);
         Assert.Equal(0, *(int*)Module1.DereferenceLanguageIterator(begin));
@@ -37,7 +37,7 @@ public unsafe class RuleTests
         Assert.Throws<InvalidOperationException>(() => Module1.LanguageAt(languages, 3u));
 
         LanguageVector* others = Module1.CreateLanguages((LanguageVector*)NewContainer(24u));
-        LanguageConstIterator* other = JobTests.NewIterator<LanguageConstIterator>();
+        LanguageConstIterator* other = MainWindowTests.NewIterator<LanguageConstIterator>();
         Module1.LanguagesBegin(others, (LanguageIterator*)other);
         Assert.Throws<InvalidOperationException>(() => Module1.LanguageIteratorsDiffer(begin, other));
         Module1.InitIteratorBaseAux((_Iterator_base_aux*)other);
@@ -75,8 +75,8 @@ public unsafe class RuleTests
     [Fact]
     public void StringEraseAndInsertKeepTheRestInPlace()
     {
-        basic_string* text = JobTests.NewString("Hello, big world");
-        _String_iterator* erased = JobTests.NewIterator<_String_iterator>();
+        basic_string* text = MainWindowTests.NewString("Hello, big world");
+        _String_iterator* erased = MainWindowTests.NewIterator<_String_iterator>();
         Module1.erase_range(erased, text, StringIterator(text, 5u), StringIterator(text, 10u));
         Assert.Equal("Hello world", Module1.to_managed_string(text));
         Assert.Equal((sbyte)' ', *Module1.string_iterator_value(erased));
@@ -89,8 +89,8 @@ public unsafe class RuleTests
         chars[3] = (sbyte)' ';
         *(int*)(source + 24) = (int)chars;
         *(int*)(source + 28) = 4;
-        storage_iterator* begin = JobTests.NewIterator<storage_iterator>();
-        storage_iterator* end = JobTests.NewIterator<storage_iterator>();
+        storage_iterator* begin = MainWindowTests.NewIterator<storage_iterator>();
+        storage_iterator* end = MainWindowTests.NewIterator<storage_iterator>();
         *(int*)begin = *(int*)source;
         *(int*)((byte*)begin + 4) = (int)chars;
         *end = *begin;
@@ -98,10 +98,10 @@ public unsafe class RuleTests
         Module1.insert_range(text, StringIterator(text, 6u), *begin, *end);
         Assert.Equal("Hello big world!", Module1.to_managed_string(text) + "!");
 
-        basic_string* other = JobTests.NewString("x");
+        basic_string* other = MainWindowTests.NewString("x");
         Assert.Throws<InvalidOperationException>(() => Module1.erase_range(erased, text, StringIterator(other, 0u), StringIterator(text, 1u)));
         Assert.Throws<InvalidOperationException>(() => Module1.erase_range(erased, text, StringIterator(text, 3u), StringIterator(text, 2u)));
-        _String_iterator* past = JobTests.NewIterator<_String_iterator>();
+        _String_iterator* past = MainWindowTests.NewIterator<_String_iterator>();
         *past = StringIterator(text, 15u);
         Assert.Throws<InvalidOperationException>(() => Module1.string_iterator_value(past));
         Assert.Throws<InvalidOperationException>(() => Module1.advance_string_iterator(past, 1));
@@ -132,8 +132,8 @@ public unsafe class RuleTests
     [Fact]
     public void StdStringsBecomeStringsAcrossTheShortBuffer()
     {
-        basic_string* shortText = JobTests.NewString("fifteen chars!!");
-        basic_string* longText = JobTests.NewString("sixteen chars é!");
+        basic_string* shortText = MainWindowTests.NewString("fifteen chars!!");
+        basic_string* longText = MainWindowTests.NewString("sixteen chars é!");
         Assert.Equal("fifteen chars!!", Module1.to_managed_string(shortText));
         Assert.Equal("sixteen chars é!", Module1.to_managed_string(longText));
         Module1.assign_string(shortText, longText);

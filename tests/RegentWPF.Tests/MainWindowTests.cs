@@ -3,7 +3,7 @@ using RegentWPF;
 using std;
 using Xunit;
 
-public unsafe class JobTests
+public unsafe class MainWindowTests
 {
     internal static basic_string* NewString(string text)
     {
